@@ -1,0 +1,40 @@
+using System;
+using System.Diagnostics;
+using System.Xml;
+using System.Xml.Schema;
+using Xml.Schema.Linq;
+using System.Xml.Serialization;
+
+namespace www.telvotra.org.onix.Item2.Item1.reference
+{
+    /// <summary>
+    /// Ten codes from "01" to "10"; "00" is excluded, and since values are strings, "1" and "01"
+    /// are distinct and only "01" passes.
+    /// </summary>
+    public  sealed class List147
+    {
+
+        /// <summary>
+        /// Exact match, whitespace preserved.
+        /// </summary>
+        [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        static public SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new object[] {
+                    "01",
+                    "02",
+                    "03",
+                    "04",
+                    "05",
+                    "06",
+                    "07",
+                    "08",
+                    "09",
+                    "10"}, 0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+
+        /// <summary>
+        /// Private so the class cannot be instantiated.
+        /// </summary>
+        private List147()
+        {
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Diagnostics;
+using System.Xml;
+using System.Xml.Schema;
+using Xml.Schema.Linq;
+using System.Xml.Serialization;
+
+namespace www.telvotra.org.onix.Item2.Item1.reference
+{
+    /// <summary>
+    /// Sparse list: only "01", "04", "14", "15" and "17" pass, so neighbouring values such as "02"
+    /// or "16" fail.
+    /// </summary>
+    public  sealed class List155
+    {
+
+        /// <summary>
+        /// Exact string match, whitespace preserved.
+        /// </summary>
+        [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        static public SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new object[] {
+                    "01",
+                    "04",
+                    "14",
+                    "15",
+                    "17"}, 0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+
+        /// <summary>
+        /// Private so the class cannot be instantiated.
+        /// </summary>
+        private List155()
+        {
+        }
+    }
+}

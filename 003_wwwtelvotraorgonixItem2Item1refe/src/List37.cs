@@ -1,0 +1,39 @@
+using Xml.Schema.Linq;
+using System.Diagnostics;
+using System.Xml.Schema;
+
+namespace www.telvotra.org.onix.Item2.Item1.reference
+{
+	/// <summary>
+	/// Static holder for the code list 37 validator, which accepts "01" to "06".
+	/// </summary>
+	public sealed class List37 {
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public static SimpleTypeValidator TypeDefinition;
+		static List37()
+{
+XmlSchemaSimpleType _base = XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String);
+RestrictionFlags restFlags = RestrictionFlags.Enumeration;
+object[] restValues = new object[] {
+	@"01",
+	@"02",
+	@"03",
+	@"04",
+	@"05",
+	@"06",
+};
+
+// Only membership in the list is enforced. The length, pattern and range arguments are defaults
+// and have no effect.
+RestrictionFacets restFacet = new RestrictionFacets(restFlags, restValues, default(decimal), default(decimal), default(object), default(object), default(int), default(object), default(object), default(int), default(string[]), default(int), default(XmlSchemaWhiteSpace));
+
+// The shared instance is assigned once, inside the static constructor.
+TypeDefinition = new AtomicSimpleTypeValidator(_base, restFacet);
+
+		}
+
+		private List37()
+		{
+		}
+	}
+}

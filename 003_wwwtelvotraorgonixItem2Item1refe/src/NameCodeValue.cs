@@ -1,0 +1,237 @@
+namespace www.telvotra.org.onix.Item2.Item1.reference {
+    using System;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Runtime.CompilerServices;
+    using System.Xml;
+    using System.Xml.Linq;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+    using Xml.Schema.Linq;
+
+    /// <summary>
+    /// Typed wrapper over a NameCodeValue element. It shares the attribute set of the other
+    /// name-code types, but has its own fixed refname and shortname.
+    /// </summary>
+    public class NameCodeValue : XTypedElement, IXMetaData {
+
+        /// <summary>
+        /// Returns an instance of NameCodeValue encapsulating <paramref name="xe"/>
+        /// if <paramref name="xe"/> is not null. Else, null is returned.
+        /// </summary>
+        public static explicit operator NameCodeValue(XElement xe) {
+            return XTypedServices.ToXTypedElement<NameCodeValue>(xe, LinqToXsdTypeManager.Instance);
+        }
+
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        public NameCodeValue() {
+        }
+
+        public string TypedValue {
+            get {
+                XElement c = Untyped;
+                return XTypedServices.ParseValue<string>(c, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+            set {
+                // Text must pass NonEmptyString validation on write, while reads parse it as a
+                // plain string.
+                base.SetValueWithValidation(value, "TypedValue", NonEmptyString.TypeDefinition);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        private static string refnameFixedValue = "NameCodeValue";
+
+        /// <summary>
+        /// The getter never reads the attribute and always reports "NameCodeValue".
+        /// </summary>
+        public string refname {
+            get {
+                return refnameFixedValue;
+            }
+            set {
+                // The empty branch is the accept path. Other values throw before the attribute is
+                // written, and a null value fails on Equals.
+                if (value.Equals(refnameFixedValue)) {}
+                else {
+                    throw new LinqToXsdFixedValueException(value, refnameFixedValue);
+                }
+                base.SetAttribute(XName.Get("refname"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        private static string shortnameFixedValue = "b243";
+
+        /// <summary>
+        /// Reads always return "b243". Writes accept only that exact value.
+        /// </summary>
+        public string shortname {
+            get {
+                return shortnameFixedValue;
+            }
+            set {
+                if (value.Equals(shortnameFixedValue)) {}
+                else {
+                    throw new LinqToXsdFixedValueException(value, shortnameFixedValue);
+                }
+                base.SetAttribute(XName.Get("shortname"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        private static string textformatDefaultValue = "00";
+
+        /// <summary>
+        /// No fixed-value check, so any string is written unchanged.
+        /// </summary>
+        public string textformat {
+            get {
+                XAttribute c = Attribute(XName.Get("textformat"));
+                // When textformat is absent, the default "00" is returned.
+                return XTypedServices.ParseValue<string>(c, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+            }
+            set {
+                base.SetAttribute(XName.Get("textformat"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        private static string textcaseDefaultValue = "00";
+
+        public string textcase {
+            get {
+                XAttribute c = Attribute(XName.Get("textcase"));
+                // A missing textcase attribute reads as "00".
+                return XTypedServices.ParseValue<string>(c, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+            }
+            set {
+                base.SetAttribute(XName.Get("textcase"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+        }
+
+        public string language {
+            get {
+                XAttribute c = Attribute(XName.Get("language"));
+                // There is no default here, so an absent language attribute has no fallback
+                // string.
+                return XTypedServices.ParseValue<string>(c, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+            set {
+                base.SetAttribute(XName.Get("language"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+        }
+
+        public string transliteration {
+            get {
+                XAttribute c = Attribute(XName.Get("transliteration"));
+                return XTypedServices.ParseValue<string>(c, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+            set {
+                base.SetAttribute(XName.Get("transliteration"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+        }
+
+        public string datestamp {
+            get {
+                XAttribute c = Attribute(XName.Get("datestamp"));
+                // Stored and returned as a plain string with no date parsing or format check.
+                return XTypedServices.ParseValue<string>(c, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+            set {
+                base.SetAttribute(XName.Get("datestamp"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        private static string sourcetypeDefaultValue = "00";
+
+        public string sourcetype {
+            get {
+                XAttribute c = Attribute(XName.Get("sourcetype"));
+                // A missing sourcetype attribute reads as "00".
+                return XTypedServices.ParseValue<string>(c, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+            }
+            set {
+                base.SetAttribute(XName.Get("sourcetype"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+        }
+
+        public string sourcename {
+            get {
+                XAttribute c = Attribute(XName.Get("sourcename"));
+                return XTypedServices.ParseValue<string>(c, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+            set {
+                base.SetAttribute(XName.Get("sourcename"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName {
+            get {
+                // Name in the ONIX 2.1 reference namespace. It must match the element name the
+                // type manager maps to this class.
+                return XName.Get("NameCodeValue", "http://www.telvotra.org/onix/2.1/reference");
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin {
+            get {
+                return SchemaOrigin.Element;
+            }
+        }
+
+        /// <summary>
+        /// <para>Gets an instance of LinqToXsdTypeManager</para>
+        /// </summary>
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager {
+            get {
+                return LinqToXsdTypeManager.Instance;
+            }
+        }
+
+        public void Save(string xmlFile) {
+            XTypedServices.Save(xmlFile, Untyped);
+        }
+
+        public void Save(TextWriter tw) {
+            XTypedServices.Save(tw, Untyped);
+        }
+
+        public void Save(XmlWriter xmlWriter) {
+            XTypedServices.Save(xmlWriter, Untyped);
+        }
+
+        /// <summary>
+        /// Loads the whole file and wraps its root as this type.
+        /// </summary>
+        public static NameCodeValue Load(string xmlFile) {
+            return XTypedServices.Load<NameCodeValue>(xmlFile);
+        }
+
+        public static NameCodeValue Load(TextReader xmlFile) {
+            return XTypedServices.Load<NameCodeValue>(xmlFile);
+        }
+
+        public static NameCodeValue Parse(string xml) {
+            return XTypedServices.Parse<NameCodeValue>(xml);
+        }
+
+        /// <summary>
+        /// Returns a wrapper over a cloned tree, so the original is unaffected by edits to the
+        /// copy.
+        /// </summary>
+        public override XTypedElement Clone() {
+            return XTypedServices.CloneXTypedElement<NameCodeValue>(this);
+        }
+
+        ContentModelEntity IXMetaData.GetContentModel() {
+            return ContentModelEntity.Default;
+        }
+    }
+}

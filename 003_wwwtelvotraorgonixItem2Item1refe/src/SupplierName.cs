@@ -1,0 +1,259 @@
+namespace www.telvotra.org.onix.Item2.Item1.reference {
+    
+    /// <summary>
+    /// Typed wrapper for a SupplierName element, whose text content is a simple value with no child
+    /// elements; it carries the same reference attributes as the other supplier elements.
+    /// </summary>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq.Extensions", "1.0.0.9")]
+    public class SupplierName : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
+        
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static string refnameFixedValue = "SupplierName";
+        
+        /// <summary>
+        /// Fixed shortname that the shortname setter enforces; the getter always reports this
+        /// value.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static string shortnameFixedValue = "j137";
+        
+        /// <summary>
+        /// Returned by the textformat, textcase and sourcetype getters when those attributes are
+        /// missing.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static string textformatDefaultValue = "00";
+        
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static string textcaseDefaultValue = "00";
+        
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static string sourcetypeDefaultValue = "00";
+        
+        /// <summary>
+        /// An explicit conversion operator for converting XElement to SupplierName.
+        /// </summary>
+        /// <parameter name="xe">XElement to convert to SupplierName.</parameter>
+        /// <returns>SupplierName that is the XTypedElement for the XElement.</returns>
+        public static explicit operator SupplierName(global::System.Xml.Linq.XElement xe) {
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName>(xe, global::www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance as global::Xml.Schema.Linq.ILinqToXsdTypeManager);
+        }
+        
+        /// <summary>
+        /// Default constructor of SupplierName.
+        /// </summary>
+        public SupplierName() {
+        }
+        
+        /// <summary>
+        /// The getter reads the raw element text as a string with no check. The setter validates
+        /// against NonEmptyString.TypeDefinition before storing, so a value that fails that type is
+        /// rejected rather than written.
+        /// </summary>
+        public string TypedValue {
+            get {
+                global::System.Xml.Linq.XElement x = this.Untyped;
+                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+            }
+            set {
+                this.SetValueWithValidation(value, "TypedValue", NonEmptyString.TypeDefinition);
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the string of this SupplierName instance.
+        /// </summary>
+        public string refname {
+            get {
+                return global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName.refnameFixedValue;
+            }
+            // Only the exact fixed string is written; any other value throws
+            // LinqToXsdFixedValueException, and null fails on Equals.
+            set {
+                if (value.Equals(global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName.refnameFixedValue)) {
+                    this.SetAttribute(global::System.Xml.Linq.XName.Get("refname", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                }
+                else {
+                    throw new global::Xml.Schema.Linq.LinqToXsdFixedValueException(value, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName.refnameFixedValue);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the string of this SupplierName instance.
+        /// </summary>
+        public string shortname {
+            get {
+                return global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName.shortnameFixedValue;
+            }
+            // Only the exact fixed string is written; any other value throws
+            // LinqToXsdFixedValueException, and null fails on Equals.
+            set {
+                if (value.Equals(global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName.shortnameFixedValue)) {
+                    this.SetAttribute(global::System.Xml.Linq.XName.Get("shortname", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                }
+                else {
+                    throw new global::Xml.Schema.Linq.LinqToXsdFixedValueException(value, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName.shortnameFixedValue);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute value of textformat in string.
+        /// </summary>
+        public string textformat {
+            // Returns "00" when the attribute is absent, which cannot be told apart from an
+            // explicit "00".
+            get {
+                global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName.textformatDefaultValue)));
+            }
+            set {
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("textformat", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute value of textcase in string.
+        /// </summary>
+        public string textcase {
+            get {
+                global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName.textcaseDefaultValue)));
+            }
+            set {
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute value of language in string.
+        /// </summary>
+        public string language {
+            // Returns null when the attribute is absent; transliteration, datestamp and sourcename
+            // behave the same way.
+            get {
+                global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+            }
+            set {
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute value of transliteration in string.
+        /// </summary>
+        public string transliteration {
+            get {
+                global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+            }
+            set {
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute value of datestamp in string.
+        /// </summary>
+        public string datestamp {
+            get {
+                global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+            }
+            set {
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute value of sourcetype in string.
+        /// </summary>
+        public string sourcetype {
+            get {
+                global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName.sourcetypeDefaultValue)));
+            }
+            set {
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute value of sourcename in string.
+        /// </summary>
+        public string sourcename {
+            get {
+                global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+            }
+            set {
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
+            get {
+                return global::System.Xml.Linq.XName.Get("SupplierName", "http://www.telvotra.org/onix/2.1/reference");
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
+            get {
+                return global::Xml.Schema.Linq.SchemaOrigin.Xsd;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
+            get {
+                return global::www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        /// <summary>
+        /// Writes this element alone, through its underlying XElement.
+        /// </summary>
+        public void Save(string xmlFile) {
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlFile, this.Untyped);
+        }
+        
+        public void Save(global::System.IO.TextWriter tw) {
+            global::Xml.Schema.Linq.XTypedServices.Save(tw, this.Untyped);
+        }
+        
+        public void Save(global::System.Xml.XmlWriter xmlWriter) {
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlWriter, this.Untyped);
+        }
+        
+        public static global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName Load(string xmlFile) {
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName>(xmlFile);
+        }
+        
+        public static global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName Load(global::System.IO.TextReader xmlFile) {
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName>(xmlFile);
+        }
+        
+        public static global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName Parse(string xml) {
+            return global::Xml.Schema.Linq.XTypedServices.Parse<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierName>(xml);
+        }
+        
+        /// <summary>
+        /// Deep copy; the clone shares no nodes with the original.
+        /// </summary>
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        }
+        
+        /// <summary>
+        /// Default content model, since this element holds only text content and no children.
+        /// </summary>
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+    }
+}
