@@ -1,6 +1,6 @@
 namespace www.telvotra.org.onix.Item2.Item1.reference {
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Collections.Generic;
     using System.Diagnostics;
     

@@ -24,7 +24,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public System.String TypedValue { 
             get {
-                var instance = Untyped;
+                System.Xml.Linq.XElement instance = Untyped;
                 // Reads the element's text as an xs:string through Untyped. Because no
                 // NonEmptyString check is applied here, parsed input is returned as it stands.
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<System.String>(instance, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -87,7 +87,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public System.String textformat {
             get {
-                var instance = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+                System.Xml.Linq.XAttribute instance = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
                 // When the textformat attribute is absent, this returns textformatDefaultValue
                 // ("00") rather than null. Callers therefore cannot tell an omitted attribute from
                 // an explicit "00".
@@ -105,7 +105,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public System.String textcase {
             get {
-                var instance = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+                System.Xml.Linq.XAttribute instance = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
                 // An absent textcase attribute reads as the default "00", so omitted and explicit
                 // "00" look the same.
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<System.String>(instance, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.AlternativeProductISBN.textcaseDefaultValue);
@@ -120,7 +120,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public System.String language {
             get {
-                var instance = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+                System.Xml.Linq.XAttribute instance = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
                 // There is no default for language, so the getter gives whatever ParseValue
                 // returns for a missing attribute.
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<System.String>(instance, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -135,7 +135,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public System.String transliteration {
             get {
-                var instance = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+                System.Xml.Linq.XAttribute instance = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<System.String>(instance, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
@@ -148,7 +148,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public System.String datestamp {
             get {
-                var instance = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+                System.Xml.Linq.XAttribute instance = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<System.String>(instance, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
@@ -161,7 +161,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public System.String sourcetype {
             get {
-                var instance = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+                System.Xml.Linq.XAttribute instance = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
                 // An absent sourcetype attribute reads as the default "00", so omitted and
                 // explicit "00" look the same.
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<System.String>(instance, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.AlternativeProductISBN.sourcetypeDefaultValue);
@@ -176,7 +176,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public System.String sourcename {
             get {
-                var instance = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+                System.Xml.Linq.XAttribute instance = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<System.String>(instance, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {

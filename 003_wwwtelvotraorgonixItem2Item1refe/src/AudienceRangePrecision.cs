@@ -22,7 +22,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// </summary>
 		public string TypedValue {
 			get {
-				var content = Untyped;
+				System.Xml.Linq.XElement content = Untyped;
 				// Reads the element's text as a plain string, so nothing in List31 is checked on
 				// the way out and any text found in loaded XML is returned as it is.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(content, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -72,7 +72,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string textformat {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
 				// An absent attribute reads as the default "00", so reads cannot tell a missing
 				// attribute from one set to "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
@@ -84,7 +84,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string textcase {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
 				// Falls back to "00" when the attribute is absent.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
@@ -95,7 +95,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string language {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("language", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("language", ""));
 				// No default here, so a missing attribute comes back as null rather than an empty
 				// string.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -107,7 +107,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string transliteration {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -117,7 +117,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string datestamp {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -127,7 +127,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string sourcetype {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
 				// Falls back to "00" when absent, like textformat and textcase.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
@@ -138,7 +138,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string sourcename {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {

@@ -21,7 +21,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// </summary>
 		public string TypedValue {
 			get {
-				var content = Untyped;
+				System.Xml.Linq.XElement content = Untyped;
 				// Returned as plain text with no List30 check, so loaded values outside the list
 				// still come back as they are.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(content, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -68,7 +68,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string textformat {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
 				// Reads as "00" when the attribute is missing, hiding whether it was ever set.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
@@ -79,7 +79,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string textcase {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
 				// Missing attribute reads as "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
@@ -90,7 +90,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string language {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("language", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("language", ""));
 				// No default, so absence reads as null.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -101,7 +101,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string transliteration {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -111,7 +111,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string datestamp {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -121,7 +121,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string sourcetype {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
 				// Missing attribute reads as "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
@@ -132,7 +132,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string sourcename {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {

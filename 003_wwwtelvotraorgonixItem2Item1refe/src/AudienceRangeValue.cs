@@ -21,7 +21,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// </summary>
 		public string TypedValue {
 			get {
-				var content = Untyped;
+				System.Xml.Linq.XElement content = Untyped;
 				// Read back as plain text; the NonEmptyString rule is not applied on reads, so an
 				// empty element loaded from XML still returns its text.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(content, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -67,7 +67,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string textformat {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
 				// Absent attribute reads as "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
@@ -78,7 +78,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string textcase {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
 				// Absent attribute reads as "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
@@ -89,7 +89,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string language {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("language", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("language", ""));
 				// No default, so a missing attribute reads as null.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -100,7 +100,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string transliteration {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -110,7 +110,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string datestamp {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -120,7 +120,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string sourcetype {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
 				// Absent attribute reads as "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
@@ -131,7 +131,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		
 		public string sourcename {
 			get {
-				var xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+				System.Xml.Linq.XAttribute xAttribute = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xAttribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {

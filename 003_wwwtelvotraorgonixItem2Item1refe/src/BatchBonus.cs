@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Diagnostics;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 #pragma warning disable 1591
 namespace www.telvotra.org.onix.Item2.Item1.reference

@@ -13,7 +13,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// match the one this class is registered for, or the cast cannot yield a ConferenceName.
         /// </summary>
         public static explicit operator ConferenceName(System.Xml.Linq.XElement xe) {
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ConferenceName>(xe, global::LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ConferenceName>(xe, LinqToXsdTypeManager.Instance);
         }
         
         public ConferenceName() {
@@ -30,7 +30,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetValueWithValidation(value, "TypedValue", global::NonEmptyString.TypeDefinition);
+                this.SetValueWithValidation(value, "TypedValue", NonEmptyString.TypeDefinition);
             }
         }
         
@@ -179,14 +179,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.GlobalElement;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return LinqToXsdTypeManager.Instance;
             }
         }
         

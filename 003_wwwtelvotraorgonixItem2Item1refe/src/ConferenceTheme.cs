@@ -167,7 +167,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.OutOfLine;
+                return SchemaOrigin.Element;
             }
         }
 

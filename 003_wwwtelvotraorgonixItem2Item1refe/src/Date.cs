@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 using System.Xml.Schema;
 using System.Xml.Linq;
 using System.Linq.Expressions;

@@ -196,7 +196,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Global;
+                return SchemaOrigin.Element;
             }
         }
         

@@ -207,7 +207,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                return SchemaOrigin.UserDefined;
+                return SchemaOrigin.Element;
             }
         }
 

@@ -164,7 +164,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.UserDefined;
+				return SchemaOrigin.Element;
 			}
 		}
 

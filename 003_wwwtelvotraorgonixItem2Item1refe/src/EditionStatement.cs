@@ -1,7 +1,6 @@
 namespace www.telvotra.org.onix.Item2.Item1.reference {
     using System.Xml.Linq;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
     using System.Xml.Schema;

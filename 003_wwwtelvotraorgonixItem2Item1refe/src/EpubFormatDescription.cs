@@ -34,7 +34,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string TypedValue
 		{
 			get
-			{ var xobj = Untyped; return XTypedServices.ParseValue<string>(xobj, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype); }
+			{ XElement xobj = Untyped; return XTypedServices.ParseValue<string>(xobj, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype); }
 			// Validation runs against NonEmptyString on write only; the getter parses whatever
 			// text the element already holds without that check.
 			set
@@ -141,7 +141,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin
-		{ get { return SchemaOrigin.Schema; } }
+		{ get { return SchemaOrigin.Element; } }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		ILinqToXsdTypeManager IXMetaData.TypeManager

@@ -32,7 +32,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string TypedValue
 		{
 			get
-			{ var xobj = Untyped; return XTypedServices.ParseValue<string>(xobj, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype); }
+			{ XElement xobj = Untyped; return XTypedServices.ParseValue<string>(xobj, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype); }
 			// Text is validated against NonEmptyString on assignment; reading does not repeat the
 			// check.
 			set
@@ -134,7 +134,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin
-		{ get { return SchemaOrigin.Schema; } }
+		{ get { return SchemaOrigin.Element; } }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		ILinqToXsdTypeManager IXMetaData.TypeManager

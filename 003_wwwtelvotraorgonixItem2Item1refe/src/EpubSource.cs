@@ -30,7 +30,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string TypedValue
 		{
 			get
-			{ var xobj = Untyped; return XTypedServices.ParseValue<string>(xobj, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype); }
+			{ XElement xobj = Untyped; return XTypedServices.ParseValue<string>(xobj, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype); }
 			// Assignment is checked against List11.TypeDefinition, so only values allowed by that
 			// list type are accepted. Reading returns the raw text without that check.
 			set
@@ -135,7 +135,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin
-		{ get { return SchemaOrigin.Schema; } }
+		{ get { return SchemaOrigin.Element; } }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		ILinqToXsdTypeManager IXMetaData.TypeManager

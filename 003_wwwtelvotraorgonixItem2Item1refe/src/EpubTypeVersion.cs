@@ -208,7 +208,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				return SchemaOrigin.StronglyTyped;
+				return SchemaOrigin.Element;
 			}
 		}
 

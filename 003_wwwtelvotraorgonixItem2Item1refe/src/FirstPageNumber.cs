@@ -189,7 +189,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Global;
+                return SchemaOrigin.Element;
             }
         }
         

@@ -143,7 +143,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attribute = base.Attribute(XName.Get("textformat"));
                 // A missing textformat attribute reads back as the default "00"; an attribute that
                 // is present is returned as it stands.
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.textformatDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textformat"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -153,7 +153,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("textcase"));
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.textcaseDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textcase"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -164,7 +164,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("language"));
                 // Without a default, a missing language attribute reads back as null.
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("language"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -174,7 +174,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string transliteration {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("transliteration"));
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("transliteration"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -184,7 +184,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string datestamp {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("datestamp"));
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("datestamp"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -196,7 +196,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attribute = base.Attribute(XName.Get("sourcetype"));
                 // Like textformat and textcase, sourcetype falls back to "00" when the attribute
                 // is absent.
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -206,7 +206,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcename {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("sourcename"));
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("sourcename"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

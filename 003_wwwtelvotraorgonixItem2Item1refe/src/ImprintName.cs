@@ -41,7 +41,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XElement element = this.Untyped;
                 // Reads the element's text content as a plain string, with no default when it is
                 // empty.
-                return XTypedServices.ParseValue(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 // Writes are checked against NonEmptyString, so an empty value is rejected here,
@@ -87,7 +87,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attribute = base.Attribute(XName.Get("textformat"));
                 // A missing textformat attribute reads back as "00"; the same holds for textcase
                 // and sourcetype.
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.textformatDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textformat"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -97,7 +97,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("textcase"));
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.textcaseDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textcase"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -109,7 +109,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attribute = base.Attribute(XName.Get("language"));
                 // With no default, a missing language attribute reads back as null;
                 // transliteration, datestamp and sourcename behave the same way.
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("language"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -119,7 +119,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string transliteration {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("transliteration"));
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("transliteration"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -129,7 +129,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string datestamp {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("datestamp"));
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("datestamp"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -139,7 +139,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("sourcetype"));
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -149,7 +149,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcename {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("sourcename"));
-                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("sourcename"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

@@ -4,7 +4,6 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 	using System.Xml;
 	using System.Xml.Linq;
 	using System.Collections.Generic;
-	using www.telvotra.org.onix.Item2.Item1.Onix;
 	using System.Xml.Schema;
 	using Xml.Schema.Linq;
 	
@@ -134,7 +133,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("textformat"));
 				// When the attribute is absent, the schema default "00" is returned. Callers
 				// therefore cannot tell an explicit "00" from a missing attribute.
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.textformatDefaultValue);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.textformatDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("textformat"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -145,7 +144,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("textcase"));
 				// Same fallback to "00" as textformat when the attribute is absent.
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.textcaseDefaultValue);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.textcaseDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("textcase"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -157,7 +156,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("language"));
 				// There is no default here, so an absent attribute is parsed without a fallback
 				// value.
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("language"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -167,7 +166,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string transliteration {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("transliteration"));
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("transliteration"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -177,7 +176,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string datestamp {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("datestamp"));
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("datestamp"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -188,7 +187,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("sourcetype"));
 				// Falls back to "00" when the attribute is absent, like textformat and textcase.
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.sourcetypeDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("sourcetype"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -198,7 +197,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string sourcename {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("sourcename"));
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("sourcename"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

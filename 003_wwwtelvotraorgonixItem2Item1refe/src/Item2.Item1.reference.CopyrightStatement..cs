@@ -5,7 +5,6 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 	using System.Xml.Linq;
 	using System.Collections;
 	using System.Collections.Generic;
-	using www.telvotra.org.onix.Item2.Item1.Onix;
 	using System.Xml.Schema;
 	using Xml.Schema.Linq;
 	
@@ -148,7 +147,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("textformat"));
 				// Returns "00" when the attribute is absent, so a missing value and an explicit
 				// "00" read the same.
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.textformatDefaultValue);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.textformatDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("textformat"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -159,7 +158,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("textcase"));
 				// Same "00" fallback as textformat.
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.textcaseDefaultValue);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.textcaseDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("textcase"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -170,7 +169,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("language"));
 				// There is no default, so an absent attribute is parsed without a fallback.
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("language"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -180,7 +179,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string transliteration {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("transliteration"));
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("transliteration"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -190,7 +189,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string datestamp {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("datestamp"));
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("datestamp"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -201,7 +200,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("sourcetype"));
 				// Falls back to "00" when absent, as textformat and textcase do.
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.sourcetypeDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("sourcetype"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -211,7 +210,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string sourcename {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("sourcename"));
-				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("sourcename"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

@@ -168,7 +168,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Inline;
+                return SchemaOrigin.Element;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

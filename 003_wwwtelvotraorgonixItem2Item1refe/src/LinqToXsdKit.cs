@@ -37,7 +37,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = (System.Xml.Linq.XElement)Untyped;
+				System.Xml.Linq.XElement tempXTypedServices = (System.Xml.Linq.XElement)Untyped;
 
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -98,7 +98,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textformat", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textformat", @""));
 
 				// When the attribute is absent, the default of "00" is returned, so callers cannot
 				// tell a missing attribute from an explicit "00".
@@ -114,7 +114,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textcase", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textcase", @""));
 
 				// Falls back to textcaseDefaultValue when the attribute is absent.
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
@@ -129,7 +129,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"language", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"language", @""));
 
 				// No default is passed here, unlike textformat, textcase and sourcetype.
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -144,7 +144,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"transliteration", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"transliteration", @""));
 
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -158,7 +158,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"datestamp", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"datestamp", @""));
 
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -172,7 +172,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcetype", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcetype", @""));
 
 				// Falls back to sourcetypeDefaultValue when the attribute is absent.
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
@@ -187,7 +187,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcename", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcename", @""));
 
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -306,7 +306,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = (System.Xml.Linq.XElement)Untyped;
+				System.Xml.Linq.XElement tempXTypedServices = (System.Xml.Linq.XElement)Untyped;
 
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -366,7 +366,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textformat", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textformat", @""));
 
 				// When the attribute is absent, the default of "00" is returned, so a missing
 				// attribute reads the same as an explicit "00".
@@ -382,7 +382,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textcase", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textcase", @""));
 
 				// Falls back to textcaseDefaultValue when the attribute is absent.
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
@@ -397,7 +397,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"language", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"language", @""));
 
 				// No default is passed here, unlike textformat, textcase and sourcetype.
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -412,7 +412,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"transliteration", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"transliteration", @""));
 
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -426,7 +426,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"datestamp", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"datestamp", @""));
 
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -440,7 +440,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcetype", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcetype", @""));
 
 				// Falls back to sourcetypeDefaultValue when the attribute is absent.
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
@@ -455,7 +455,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				var tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcename", @""));
+				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcename", @""));
 
 				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}

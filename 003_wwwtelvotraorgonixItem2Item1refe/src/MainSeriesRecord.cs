@@ -5,7 +5,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     using System.Xml;
     using System.Xml.Linq;
     using System.Collections.Generic;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System;
     using System.Diagnostics;
     using System.IO;

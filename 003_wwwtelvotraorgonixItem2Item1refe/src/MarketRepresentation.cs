@@ -8,7 +8,6 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
     using System.Xml;
     using System.Linq;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.RuntimeHelpers;
 
     /// <summary>
     /// Typed wrapper over one MarketRepresentation element. Child lists and single children read
@@ -277,7 +276,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public AgentRole AgentRole {
             get {
-                var tmpElement = GetElement(XName.Get("AgentRole", "http://www.telvotra.org/onix/2.1/reference"));
+                XElement tmpElement = GetElement(XName.Get("AgentRole", "http://www.telvotra.org/onix/2.1/reference"));
                 return ((AgentRole)(tmpElement));
             }
             set {
@@ -290,7 +289,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public MarketCountry MarketCountry {
             get {
-                var tmpElement = GetElement(XName.Get("MarketCountry", "http://www.telvotra.org/onix/2.1/reference"));
+                XElement tmpElement = GetElement(XName.Get("MarketCountry", "http://www.telvotra.org/onix/2.1/reference"));
                 return ((MarketCountry)(tmpElement));
             }
             set {
@@ -300,7 +299,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public MarketTerritory MarketTerritory {
             get {
-                var tmpElement = GetElement(XName.Get("MarketTerritory", "http://www.telvotra.org/onix/2.1/reference"));
+                XElement tmpElement = GetElement(XName.Get("MarketTerritory", "http://www.telvotra.org/onix/2.1/reference"));
                 return ((MarketTerritory)(tmpElement));
             }
             set {
@@ -310,7 +309,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public MarketCountryExcluded MarketCountryExcluded {
             get {
-                var tmpElement = GetElement(XName.Get("MarketCountryExcluded", "http://www.telvotra.org/onix/2.1/reference"));
+                XElement tmpElement = GetElement(XName.Get("MarketCountryExcluded", "http://www.telvotra.org/onix/2.1/reference"));
                 return ((MarketCountryExcluded)(tmpElement));
             }
             set {
@@ -320,7 +319,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public MarketRestrictionDetail MarketRestrictionDetail {
             get {
-                var tmpElement = GetElement(XName.Get("MarketRestrictionDetail", "http://www.telvotra.org/onix/2.1/reference"));
+                XElement tmpElement = GetElement(XName.Get("MarketRestrictionDetail", "http://www.telvotra.org/onix/2.1/reference"));
                 return ((MarketRestrictionDetail)(tmpElement));
             }
             set {
@@ -330,7 +329,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public MarketPublishingStatus MarketPublishingStatus {
             get {
-                var tmpElement = GetElement(XName.Get("MarketPublishingStatus", "http://www.telvotra.org/onix/2.1/reference"));
+                XElement tmpElement = GetElement(XName.Get("MarketPublishingStatus", "http://www.telvotra.org/onix/2.1/reference"));
                 return ((MarketPublishingStatus)(tmpElement));
             }
             set {

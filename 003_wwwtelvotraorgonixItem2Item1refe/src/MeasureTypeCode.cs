@@ -4,7 +4,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 	using System.Xml;
 	using System.Xml.Schema;
 	using System.Xml.Linq;
-	using System.Xml.Schema.Linq;
+	using Xml.Schema.Linq;
 	using System.Diagnostics;
 	using System.IO;
 	

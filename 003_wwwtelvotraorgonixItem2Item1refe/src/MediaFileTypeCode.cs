@@ -17,7 +17,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public MediaFileTypeCode() {}
         public string TypedValue {
             get {
-                var retval = Untyped;
+                XElement retval = Untyped;
                 // The getter only reads the text as a plain string; the List38 rule is checked
                 // just when a value is set.
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -68,7 +68,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // When the attribute is missing, the parse falls back to "00", so a read never
                 // shows that it was absent.
-                var retval = Attribute(XName.Get("textformat", ""));
+                XAttribute retval = Attribute(XName.Get("textformat", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
@@ -80,7 +80,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 // Same default rule as textformat: a missing attribute reads as "00".
-                var retval = Attribute(XName.Get("textcase", ""));
+                XAttribute retval = Attribute(XName.Get("textcase", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
@@ -91,7 +91,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // This one has no default, so a missing attribute does not fall back to a value
                 // the way textformat does.
-                var retval = Attribute(XName.Get("language", ""));
+                XAttribute retval = Attribute(XName.Get("language", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -100,7 +100,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string transliteration {
             get {
-                var retval = Attribute(XName.Get("transliteration", ""));
+                XAttribute retval = Attribute(XName.Get("transliteration", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -109,7 +109,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string datestamp {
             get {
-                var retval = Attribute(XName.Get("datestamp", ""));
+                XAttribute retval = Attribute(XName.Get("datestamp", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -121,7 +121,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 // A missing sourcetype reads as "00", while sourcename has no such default.
-                var retval = Attribute(XName.Get("sourcetype", ""));
+                XAttribute retval = Attribute(XName.Get("sourcetype", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
@@ -130,7 +130,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string sourcename {
             get {
-                var retval = Attribute(XName.Get("sourcename", ""));
+                XAttribute retval = Attribute(XName.Get("sourcename", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {

@@ -15,7 +15,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public MessageNote() {}
         public string TypedValue {
             get {
-                var retval = Untyped;
+                XElement retval = Untyped;
                 // The read is not checked, so text loaded from a file that breaks NonEmptyString
                 // still comes back as it is.
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -64,7 +64,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // A missing textformat reads as "00", so callers cannot tell it apart from an
                 // explicit "00".
-                var retval = Attribute(XName.Get("textformat", ""));
+                XAttribute retval = Attribute(XName.Get("textformat", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
@@ -76,7 +76,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 // textcase also falls back to "00" when absent.
-                var retval = Attribute(XName.Get("textcase", ""));
+                XAttribute retval = Attribute(XName.Get("textcase", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
@@ -87,7 +87,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // language, transliteration, datestamp and sourcename have no default, so a
                 // missing attribute does not fall back to a value.
-                var retval = Attribute(XName.Get("language", ""));
+                XAttribute retval = Attribute(XName.Get("language", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -96,7 +96,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string transliteration {
             get {
-                var retval = Attribute(XName.Get("transliteration", ""));
+                XAttribute retval = Attribute(XName.Get("transliteration", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -105,7 +105,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string datestamp {
             get {
-                var retval = Attribute(XName.Get("datestamp", ""));
+                XAttribute retval = Attribute(XName.Get("datestamp", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -116,7 +116,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         private static string sourcetypeDefaultValue = "00";
         public string sourcetype {
             get {
-                var retval = Attribute(XName.Get("sourcetype", ""));
+                XAttribute retval = Attribute(XName.Get("sourcetype", ""));
                 // sourcetype falls back to "00" when missing.
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
@@ -126,7 +126,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string sourcename {
             get {
-                var retval = Attribute(XName.Get("sourcename", ""));
+                XAttribute retval = Attribute(XName.Get("sourcename", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {

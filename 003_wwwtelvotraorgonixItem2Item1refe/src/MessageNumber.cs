@@ -14,7 +14,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public MessageNumber() {}
         public string TypedValue {
             get {
-                var retval = Untyped;
+                XElement retval = Untyped;
                 // The getter returns the raw text without checking it against NonEmptyString.
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
@@ -61,7 +61,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textformat {
             get {
                 // A missing textformat reads as "00".
-                var retval = Attribute(XName.Get("textformat", ""));
+                XAttribute retval = Attribute(XName.Get("textformat", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
@@ -73,7 +73,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 // A missing textcase reads as "00".
-                var retval = Attribute(XName.Get("textcase", ""));
+                XAttribute retval = Attribute(XName.Get("textcase", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
@@ -83,7 +83,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string language {
             get {
                 // There is no default here; a missing attribute does not fall back to a value.
-                var retval = Attribute(XName.Get("language", ""));
+                XAttribute retval = Attribute(XName.Get("language", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -92,7 +92,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string transliteration {
             get {
-                var retval = Attribute(XName.Get("transliteration", ""));
+                XAttribute retval = Attribute(XName.Get("transliteration", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -101,7 +101,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string datestamp {
             get {
-                var retval = Attribute(XName.Get("datestamp", ""));
+                XAttribute retval = Attribute(XName.Get("datestamp", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -113,7 +113,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 // A missing sourcetype reads as "00"; sourcename below has no default.
-                var retval = Attribute(XName.Get("sourcetype", ""));
+                XAttribute retval = Attribute(XName.Get("sourcetype", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
@@ -122,7 +122,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string sourcename {
             get {
-                var retval = Attribute(XName.Get("sourcename", ""));
+                XAttribute retval = Attribute(XName.Get("sourcename", ""));
                 return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {

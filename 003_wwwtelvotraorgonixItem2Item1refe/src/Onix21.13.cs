@@ -1,14 +1,12 @@
-using www.telvotra.org.onix.Item1;
 using www.telvotra.org.onix.Item2;
 using www.telvotra.org.onix.Item2.Item1;
 using www.telvotra.org.onix.Item2.Item1.reference;
-using www.telvotra.org.onix.WhiteSpaceModule;
 using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Linq;
 using System.IO;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 namespace www.telvotra.org.onix.Item2.Item1.reference
 {
     /// <summary>

@@ -374,7 +374,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.XmlSchema; }
+            get { return SchemaOrigin.Element; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -630,7 +630,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.XmlSchema; }
+            get { return SchemaOrigin.Element; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -9,7 +9,6 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     using System.Diagnostics;
     using System.Linq;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Validation;
     
     
     /// <summary>A strongly-typed element named code in namespace 'http://www.telvotra.org/onix/2.1/reference'</summary>

@@ -145,7 +145,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Global;
+                return SchemaOrigin.Element;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -327,7 +327,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Global;
+                return SchemaOrigin.Element;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -522,7 +522,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Global;
+                return SchemaOrigin.Element;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -204,7 +204,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification="Used for debugging, useful for manual inspection of generated code")]
-			get { return SchemaOrigin.Xsd; }
+			get { return SchemaOrigin.Element; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -447,7 +447,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification="Used for debugging, useful for manual inspection of generated code")]
-			get { return SchemaOrigin.Xsd; }
+			get { return SchemaOrigin.Element; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -546,7 +546,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification="Used for debugging, useful for manual inspection of generated code")]
-			get { return SchemaOrigin.Xsd; }
+			get { return SchemaOrigin.Element; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 
 namespace www.telvotra.org.onix.Item2.Item1.reference

@@ -20,7 +20,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string TypedValue {
 			get {
-				var e = Untyped;
+				System.Xml.Linq.XElement e = Untyped;
 				// The content is read as a built-in string, so a document loaded with empty text
 				// still reads back without error even though the setter would refuse that value.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -71,7 +71,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		static string textformatDefaultValue = "00";
 		public string textformat {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("textformat", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("textformat", ""));
 				// When the textformat attribute is missing, the default "00" is returned, so
 				// callers cannot tell an absent attribute from one explicitly set to "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
@@ -86,7 +86,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		static string textcaseDefaultValue = "00";
 		public string textcase {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("textcase", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("textcase", ""));
 				// A missing textcase attribute reads as "00", the same as the textformat default.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
@@ -96,7 +96,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string language {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("language", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("language", ""));
 				// No default is given, so the getter's result for a missing language attribute is
 				// whatever ParseValue returns without a fallback.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -107,7 +107,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string transliteration {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("transliteration", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("transliteration", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -116,7 +116,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string datestamp {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("datestamp", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("datestamp", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -127,7 +127,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		static string sourcetypeDefaultValue = "00";
 		public string sourcetype {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("sourcetype", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("sourcetype", ""));
 				// A missing sourcetype attribute reads as the default "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
@@ -137,7 +137,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string sourcename {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("sourcename", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("sourcename", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -225,7 +225,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string TypedValue {
 			get {
-				var e = Untyped;
+				System.Xml.Linq.XElement e = Untyped;
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -267,7 +267,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		static string textformatDefaultValue = "00";
 		public string textformat {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("textformat", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("textformat", ""));
 				// A missing textformat attribute reads as "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
@@ -279,7 +279,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		static string textcaseDefaultValue = "00";
 		public string textcase {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("textcase", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("textcase", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set {
@@ -288,7 +288,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string language {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("language", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("language", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -297,7 +297,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string transliteration {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("transliteration", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("transliteration", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -306,7 +306,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string datestamp {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("datestamp", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("datestamp", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -317,7 +317,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		static string sourcetypeDefaultValue = "00";
 		public string sourcetype {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("sourcetype", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("sourcetype", ""));
 				// A missing sourcetype attribute reads as "00", so an absent attribute is
 				// indistinguishable from an explicit "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
@@ -328,7 +328,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string sourcename {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("sourcename", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("sourcename", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -403,7 +403,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string TypedValue {
 			get {
-				var e = Untyped;
+				System.Xml.Linq.XElement e = Untyped;
 				// The value comes back as a string, so callers that need a numeric year have to
 				// parse it and handle failure themselves.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -448,7 +448,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		static string textformatDefaultValue = "00";
 		public string textformat {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("textformat", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("textformat", ""));
 				// A missing textformat attribute reads as "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
@@ -460,7 +460,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		static string textcaseDefaultValue = "00";
 		public string textcase {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("textcase", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("textcase", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set {
@@ -469,7 +469,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string language {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("language", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("language", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -478,7 +478,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string transliteration {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("transliteration", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("transliteration", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -487,7 +487,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string datestamp {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("datestamp", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("datestamp", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
@@ -498,7 +498,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		static string sourcetypeDefaultValue = "00";
 		public string sourcetype {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("sourcetype", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("sourcetype", ""));
 				// A missing sourcetype attribute reads as "00".
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
@@ -508,7 +508,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		public string sourcename {
 			get {
-				var e = Attribute (global::System.Xml.Linq.XName.Get ("sourcename", ""));
+				System.Xml.Linq.XAttribute e = Attribute (global::System.Xml.Linq.XName.Get ("sourcename", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string> (e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {

@@ -27,7 +27,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         public string TypedValue{
            // Reads the element's text as a plain string, so no non-empty check is applied on the
            // way in; an element with empty text is returned as it stands.
-           get{ var x = Untyped; return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);}
+           get{ XElement x = Untyped; return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);}
 
            // Unlike the getter, writing goes through the NonEmptyString type definition, so a
            // value that fails it is rejected before the text changes.
@@ -91,7 +91,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
         public string textformat {
            get{
-              var x = Attribute("textformat");
+              XAttribute x = Attribute("textformat");
               // When the attribute is absent, the default "00" is returned, so callers cannot tell
               // a missing attribute from one explicitly set to "00".
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
@@ -109,7 +109,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
         public string textcase {
            get{
-              var x = Attribute("textcase");
+              XAttribute x = Attribute("textcase");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
            }
 
@@ -122,7 +122,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
         public string language {
            get{
-              var x = Attribute("language");
+              XAttribute x = Attribute("language");
               // This attribute has no default, so the getter returns whatever the parser yields
               // for a missing attribute rather than a fallback value.
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -137,7 +137,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
         public string transliteration {
            get{
-              var x = Attribute("transliteration");
+              XAttribute x = Attribute("transliteration");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
            }
 
@@ -150,7 +150,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
         public string datestamp {
            get{
-              var x = Attribute("datestamp");
+              XAttribute x = Attribute("datestamp");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
            }
 
@@ -166,7 +166,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
         public string sourcetype {
            get{
-              var x = Attribute("sourcetype");
+              XAttribute x = Attribute("sourcetype");
               // Returns "00" when the attribute is absent, as textformat and textcase do.
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
            }
@@ -180,7 +180,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
         public string sourcename {
            get{
-              var x = Attribute("sourcename");
+              XAttribute x = Attribute("sourcename");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
            }
 

@@ -46,7 +46,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get{
                 // Looks the child up by its namespace-qualified name; a child in another namespace
                 // will not be found.
-                var x = GetElement(XName.Get("FirstPageNumber", @"http://www.telvotra.org/onix/2.1/reference"));
+                XElement x = GetElement(XName.Get("FirstPageNumber", @"http://www.telvotra.org/onix/2.1/reference"));
                 // The explicit cast wraps the found child as a typed FirstPageNumber. When the
                 // child is absent, the value returned is whatever the cast yields for that case.
                 return (FirstPageNumber)x;
@@ -61,7 +61,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public LastPageNumber LastPageNumber
         {
             get{
-                var x = GetElement(XName.Get("LastPageNumber", @"http://www.telvotra.org/onix/2.1/reference"));
+                XElement x = GetElement(XName.Get("LastPageNumber", @"http://www.telvotra.org/onix/2.1/reference"));
                 // Same lookup and cast as FirstPageNumber, applied to the second element in the
                 // sequence.
                 return (LastPageNumber)x;
@@ -127,7 +127,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string textformat {
            get{
-              var x = Attribute("textformat");
+              XAttribute x = Attribute("textformat");
               // Supplies "00" when the attribute is missing; the default is never written back to
               // the XML.
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
@@ -145,7 +145,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string textcase {
            get{
-              var x = Attribute("textcase");
+              XAttribute x = Attribute("textcase");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
            }
 
@@ -158,7 +158,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string language {
            get{
-              var x = Attribute("language");
+              XAttribute x = Attribute("language");
               // Optional attribute without a default, so absence is passed straight through to the
               // caller.
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -173,7 +173,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string transliteration {
            get{
-              var x = Attribute("transliteration");
+              XAttribute x = Attribute("transliteration");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
            }
 
@@ -186,7 +186,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string datestamp {
            get{
-              var x = Attribute("datestamp");
+              XAttribute x = Attribute("datestamp");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
            }
 
@@ -202,7 +202,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string sourcetype {
            get{
-              var x = Attribute("sourcetype");
+              XAttribute x = Attribute("sourcetype");
               // Shares the "00" default with textformat and textcase.
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
            }
@@ -216,7 +216,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string sourcename {
            get{
-              var x = Attribute("sourcename");
+              XAttribute x = Attribute("sourcename");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
            }
 

@@ -28,7 +28,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string TypedValue{
            // The content is typed as a string, not a number, so the page count is read back
            // exactly as written, with no numeric parsing or range check.
-           get{ var x = Untyped; return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);}
+           get{ XElement x = Untyped; return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);}
 
            // The setter validates against NonEmptyString only; a non-numeric but non-empty value
            // is still accepted.
@@ -88,7 +88,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string textformat {
            get{
-              var x = Attribute("textformat");
+              XAttribute x = Attribute("textformat");
               // An absent attribute reads back as "00".
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
            }
@@ -105,7 +105,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string textcase {
            get{
-              var x = Attribute("textcase");
+              XAttribute x = Attribute("textcase");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
            }
 
@@ -118,7 +118,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string language {
            get{
-              var x = Attribute("language");
+              XAttribute x = Attribute("language");
               // There is no default here, so a missing language attribute is not replaced by a
               // fallback value.
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -133,7 +133,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string transliteration {
            get{
-              var x = Attribute("transliteration");
+              XAttribute x = Attribute("transliteration");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
            }
 
@@ -146,7 +146,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string datestamp {
            get{
-              var x = Attribute("datestamp");
+              XAttribute x = Attribute("datestamp");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
            }
 
@@ -162,7 +162,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string sourcetype {
            get{
-              var x = Attribute("sourcetype");
+              XAttribute x = Attribute("sourcetype");
               // An absent sourcetype also reads back as "00", as the other defaulted attributes
               // do.
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
@@ -177,7 +177,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string sourcename {
            get{
-              var x = Attribute("sourcename");
+              XAttribute x = Attribute("sourcename");
               return XTypedServices.ParseValue<string>(x, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
            }
 

@@ -51,7 +51,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         ///</summary>
         public string TypedValue {
             get {
-                var value = Untyped;
+                XElement value = Untyped;
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -115,7 +115,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         ///</summary>
         public string textformat {
             get {
-                var attr = Attribute(XName.Get("textformat", ""));
+                XAttribute attr = Attribute(XName.Get("textformat", ""));
                 // When the attribute is missing, the default "00" is returned instead of null, so
                 // callers cannot tell an absent attribute from one set to "00".
                 return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
@@ -131,7 +131,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         ///</summary>
         public string textcase {
             get {
-                var attr = Attribute(XName.Get("textcase", ""));
+                XAttribute attr = Attribute(XName.Get("textcase", ""));
                 // Same rule as textformat: an absent attribute reads as the default "00".
                 return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
@@ -146,7 +146,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         ///</summary>
         public string language {
             get {
-                var attr = Attribute(XName.Get("language", ""));
+                XAttribute attr = Attribute(XName.Get("language", ""));
                 // Parsed as a plain string, so any text is returned as written with no
                 // language-code check.
                 return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -163,7 +163,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         ///</summary>
         public string transliteration {
             get {
-                var attr = Attribute(XName.Get("transliteration", ""));
+                XAttribute attr = Attribute(XName.Get("transliteration", ""));
                 return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
@@ -177,7 +177,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         ///</summary>
         public string datestamp {
             get {
-                var attr = Attribute(XName.Get("datestamp", ""));
+                XAttribute attr = Attribute(XName.Get("datestamp", ""));
                 // Kept as a plain string; the date text is not parsed or checked here.
                 return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
@@ -192,7 +192,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         ///</summary>
         public string sourcetype {
             get {
-                var attr = Attribute(XName.Get("sourcetype", ""));
+                XAttribute attr = Attribute(XName.Get("sourcetype", ""));
                 // An absent attribute reads as the default "00"; language, transliteration,
                 // datestamp and sourcename have no default and read as null when missing.
                 return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
@@ -209,7 +209,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         ///</summary>
         public string sourcename {
             get {
-                var attr = Attribute(XName.Get("sourcename", ""));
+                XAttribute attr = Attribute(XName.Get("sourcename", ""));
                 return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {

@@ -199,7 +199,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 global::System.Xml.Linq.XAttribute _baseComplexTypeTempVariable = this.Attribute(global::System.Xml.Linq.XName.Get("textformat"));
                 // A missing attribute reads as the default "00", so a caller cannot tell an absent
                 // textformat from one written as "00".
-                var result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                string result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
                 return result;
             }
             set {
@@ -221,7 +221,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 global::System.Xml.Linq.XAttribute _baseComplexTypeTempVariable = this.Attribute(global::System.Xml.Linq.XName.Get("textcase"));
                 // Same fallback as textformat: an absent textcase reads as "00".
-                var result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                string result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
                 return result;
             }
             set {
@@ -294,7 +294,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 global::System.Xml.Linq.XAttribute _baseComplexTypeTempVariable = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype"));
                 // An absent sourcetype reads as the default "00".
-                var result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                string result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
                 return result;
             }
             set {

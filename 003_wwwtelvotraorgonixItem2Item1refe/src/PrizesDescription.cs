@@ -185,7 +185,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 global::System.Xml.Linq.XAttribute _baseComplexTypeTempVariable = this.Attribute(global::System.Xml.Linq.XName.Get("textformat"));
                 // An absent textformat reads as "00", so it cannot be told apart from an explicit
                 // "00"; nothing here ties it to the markup in the text.
-                var result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                string result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
                 return result;
             }
             set {
@@ -206,7 +206,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 global::System.Xml.Linq.XAttribute _baseComplexTypeTempVariable = this.Attribute(global::System.Xml.Linq.XName.Get("textcase"));
                 // An absent textcase reads as "00".
-                var result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                string result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
                 return result;
             }
             set {
@@ -278,7 +278,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 global::System.Xml.Linq.XAttribute _baseComplexTypeTempVariable = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype"));
                 // An absent sourcetype reads as "00".
-                var result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                string result = global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_baseComplexTypeTempVariable, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
                 return result;
             }
             set {

@@ -1,5 +1,5 @@
 namespace www.telvotra.org.onix.Item2.Item1.reference {
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml.Linq;
     using System.Xml;
     using System.Xml.Schema;

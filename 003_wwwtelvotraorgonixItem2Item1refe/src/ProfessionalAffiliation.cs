@@ -265,7 +265,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.UserProvided;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

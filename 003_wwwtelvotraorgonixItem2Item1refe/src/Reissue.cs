@@ -44,7 +44,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		XName IXMetaData.SchemaName { get { return XName.Get("Reissue", "http://www.telvotra.org/onix/2.1/reference"); } }
 
 		[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
-		Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin { get { return Xml.Schema.Linq.SchemaOrigin.LocalXmlSchema; } }
+		Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin { get { return Xml.Schema.Linq.SchemaOrigin.Element; } }
 
 		[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
 		ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }

@@ -27,7 +27,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         private static string sourcetypeDefaultValue = "00";
         public string TypedValue {
             get {
-                var value = this.Untyped;
+                System.Xml.Linq.XElement value = this.Untyped;
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
@@ -68,7 +68,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string textformat {
             get {
-                var value = this.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // When the attribute is absent the default "00" is returned, so a caller cannot
                 // tell an explicit "00" from a missing attribute.
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
@@ -81,7 +81,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string textcase {
             get {
-                var value = this.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
                 // Falls back to "00" when the attribute is absent, the same as textformat.
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
@@ -91,7 +91,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string language {
             get {
-                var value = this.Attribute(System.Xml.Linq.XName.Get("language", ""));
+                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("language", ""));
                 // Has no default, unlike textformat, textcase and sourcetype, so an absent
                 // attribute comes back as whatever ParseValue gives for a missing attribute, not
                 // "00".
@@ -103,7 +103,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string transliteration {
             get {
-                var value = this.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
@@ -112,7 +112,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string datestamp {
             get {
-                var value = this.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
                 // Read and written as a plain string with no date parsing or format check on
                 // either side.
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -123,7 +123,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string sourcetype {
             get {
-                var value = this.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // Falls back to "00" when the attribute is absent, the same as textformat and
                 // textcase.
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
@@ -134,7 +134,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string sourcename {
             get {
-                var value = this.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {

@@ -1399,7 +1399,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // This marks the type as generated from a top-level element declaration that other
                 // content refers to, matching the @ref paths in the property summaries.
-                return global::Xml.Schema.Linq.SchemaOrigin.Referenced;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

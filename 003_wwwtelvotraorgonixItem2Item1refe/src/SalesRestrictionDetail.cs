@@ -251,7 +251,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                return SchemaOrigin.Global;
+                return SchemaOrigin.Element;
             }
         }
 

@@ -5,7 +5,7 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 namespace www.telvotra.org.onix.Item2.Item1.reference
 {

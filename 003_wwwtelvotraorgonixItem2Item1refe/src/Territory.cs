@@ -6,7 +6,7 @@ using System.Xml.Schema;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Collections;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System.Collections.Generic;
 
 namespace www.telvotra.org.onix.Item2.Item1.reference

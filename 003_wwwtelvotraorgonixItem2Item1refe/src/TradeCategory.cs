@@ -96,7 +96,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var av = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // An absent textformat attribute reads as "00", indistinguishable from an explicit
                 // "00".
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
@@ -112,7 +112,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var av = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
 
@@ -126,7 +126,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var av = Attribute(System.Xml.Linq.XName.Get("language", ""));
+                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("language", ""));
                 // language has no default, so a missing attribute reads back as null.
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
@@ -141,7 +141,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var av = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
 
@@ -155,7 +155,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var av = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
 
@@ -169,7 +169,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var av = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // An absent sourcetype attribute reads as "00".
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
@@ -184,7 +184,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var av = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
 

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Linq;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 namespace www.telvotra.org.onix.Item2.Item1.reference
 {

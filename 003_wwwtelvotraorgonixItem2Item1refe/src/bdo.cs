@@ -8,8 +8,6 @@ using System.Xml.Schema;
 using System.Diagnostics;
 using System.Xml;
 using System.IO;
-using System.Runtime.Remoting.Metadata.W3cXsd2001;
-using ValidationType = System.Xml.Schema.ValidationType;
 namespace www.telvotra.org.onix.Item2.Item1.reference
 {
 	/// <summary>

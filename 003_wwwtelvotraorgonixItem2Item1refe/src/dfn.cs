@@ -107,7 +107,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // The conversion goes through LinqToXsdTypeManager.Instance. This is the same manager
             // that TypeManager reports and that every child list in this class is created with, so
             // all of them resolve wrapper types the same way.
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<dfn>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<dfn>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -143,7 +143,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                     // This name and namespace must stay identical to those in the setter and to
                     // the "a" key in BuildElementDictionary. If they drift apart, the list and the
                     // type table would disagree about which children are "a" elements.
-                    this.aField = new global::Xml.Schema.Linq.XTypedList<a>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.aField = new global::Xml.Schema.Linq.XTypedList<a>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.aField;
             }
@@ -157,7 +157,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.aField == null)) {
-                        this.aField = global::Xml.Schema.Linq.XTypedList<a>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.aField = global::Xml.Schema.Linq.XTypedList<a>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         // Once a list exists, later assignments reuse it, so other code holding
@@ -171,7 +171,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<br> br {
             get {
                 if ((this.brField == null)) {
-                    this.brField = new global::Xml.Schema.Linq.XTypedList<br>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.brField = new global::Xml.Schema.Linq.XTypedList<br>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.brField;
             }
@@ -181,7 +181,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.brField == null)) {
-                        this.brField = global::Xml.Schema.Linq.XTypedList<br>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.brField = global::Xml.Schema.Linq.XTypedList<br>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.brField, value);
@@ -193,7 +193,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<span> span {
             get {
                 if ((this.spanField == null)) {
-                    this.spanField = new global::Xml.Schema.Linq.XTypedList<span>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.spanField = new global::Xml.Schema.Linq.XTypedList<span>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.spanField;
             }
@@ -203,7 +203,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.spanField == null)) {
-                        this.spanField = global::Xml.Schema.Linq.XTypedList<span>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.spanField = global::Xml.Schema.Linq.XTypedList<span>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.spanField, value);
@@ -220,7 +220,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<bdo> bdo {
             get {
                 if ((this.bdoField == null)) {
-                    this.bdoField = new global::Xml.Schema.Linq.XTypedList<bdo>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bdoField = new global::Xml.Schema.Linq.XTypedList<bdo>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bdoField;
             }
@@ -230,7 +230,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.bdoField == null)) {
-                        this.bdoField = global::Xml.Schema.Linq.XTypedList<bdo>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bdoField = global::Xml.Schema.Linq.XTypedList<bdo>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.bdoField, value);
@@ -246,7 +246,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<@object> @object {
             get {
                 if ((this.objectField == null)) {
-                    this.objectField = new global::Xml.Schema.Linq.XTypedList<@object>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.objectField = new global::Xml.Schema.Linq.XTypedList<@object>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.objectField;
             }
@@ -256,7 +256,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.objectField == null)) {
-                        this.objectField = global::Xml.Schema.Linq.XTypedList<@object>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.objectField = global::Xml.Schema.Linq.XTypedList<@object>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.objectField, value);
@@ -268,7 +268,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<img> img {
             get {
                 if ((this.imgField == null)) {
-                    this.imgField = new global::Xml.Schema.Linq.XTypedList<img>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.imgField = new global::Xml.Schema.Linq.XTypedList<img>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.imgField;
             }
@@ -278,7 +278,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.imgField == null)) {
-                        this.imgField = global::Xml.Schema.Linq.XTypedList<img>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.imgField = global::Xml.Schema.Linq.XTypedList<img>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.imgField, value);
@@ -290,7 +290,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<map> map {
             get {
                 if ((this.mapField == null)) {
-                    this.mapField = new global::Xml.Schema.Linq.XTypedList<map>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.mapField = new global::Xml.Schema.Linq.XTypedList<map>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.mapField;
             }
@@ -300,7 +300,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.mapField == null)) {
-                        this.mapField = global::Xml.Schema.Linq.XTypedList<map>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.mapField = global::Xml.Schema.Linq.XTypedList<map>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.mapField, value);
@@ -312,7 +312,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<tt> tt {
             get {
                 if ((this.ttField == null)) {
-                    this.ttField = new global::Xml.Schema.Linq.XTypedList<tt>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ttField = new global::Xml.Schema.Linq.XTypedList<tt>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ttField;
             }
@@ -322,7 +322,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ttField == null)) {
-                        this.ttField = global::Xml.Schema.Linq.XTypedList<tt>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ttField = global::Xml.Schema.Linq.XTypedList<tt>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.ttField, value);
@@ -334,7 +334,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<i> i {
             get {
                 if ((this.iField == null)) {
-                    this.iField = new global::Xml.Schema.Linq.XTypedList<i>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.iField = new global::Xml.Schema.Linq.XTypedList<i>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.iField;
             }
@@ -344,7 +344,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.iField == null)) {
-                        this.iField = global::Xml.Schema.Linq.XTypedList<i>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.iField = global::Xml.Schema.Linq.XTypedList<i>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.iField, value);
@@ -356,7 +356,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<b> b {
             get {
                 if ((this.bField == null)) {
-                    this.bField = new global::Xml.Schema.Linq.XTypedList<b>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bField = new global::Xml.Schema.Linq.XTypedList<b>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bField;
             }
@@ -366,7 +366,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.bField == null)) {
-                        this.bField = global::Xml.Schema.Linq.XTypedList<b>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bField = global::Xml.Schema.Linq.XTypedList<b>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.bField, value);
@@ -378,7 +378,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<big> big {
             get {
                 if ((this.bigField == null)) {
-                    this.bigField = new global::Xml.Schema.Linq.XTypedList<big>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bigField = new global::Xml.Schema.Linq.XTypedList<big>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bigField;
             }
@@ -388,7 +388,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.bigField == null)) {
-                        this.bigField = global::Xml.Schema.Linq.XTypedList<big>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bigField = global::Xml.Schema.Linq.XTypedList<big>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.bigField, value);
@@ -400,7 +400,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<small> small {
             get {
                 if ((this.smallField == null)) {
-                    this.smallField = new global::Xml.Schema.Linq.XTypedList<small>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.smallField = new global::Xml.Schema.Linq.XTypedList<small>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.smallField;
             }
@@ -410,7 +410,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.smallField == null)) {
-                        this.smallField = global::Xml.Schema.Linq.XTypedList<small>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.smallField = global::Xml.Schema.Linq.XTypedList<small>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.smallField, value);
@@ -422,7 +422,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<em> em {
             get {
                 if ((this.emField == null)) {
-                    this.emField = new global::Xml.Schema.Linq.XTypedList<em>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.emField = new global::Xml.Schema.Linq.XTypedList<em>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.emField;
             }
@@ -432,7 +432,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.emField == null)) {
-                        this.emField = global::Xml.Schema.Linq.XTypedList<em>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.emField = global::Xml.Schema.Linq.XTypedList<em>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.emField, value);
@@ -444,7 +444,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<strong> strong {
             get {
                 if ((this.strongField == null)) {
-                    this.strongField = new global::Xml.Schema.Linq.XTypedList<strong>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.strongField = new global::Xml.Schema.Linq.XTypedList<strong>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.strongField;
             }
@@ -454,7 +454,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.strongField == null)) {
-                        this.strongField = global::Xml.Schema.Linq.XTypedList<strong>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.strongField = global::Xml.Schema.Linq.XTypedList<strong>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.strongField, value);
@@ -471,7 +471,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<dfn> dfn1 {
             get {
                 if ((this.dfn1Field == null)) {
-                    this.dfn1Field = new global::Xml.Schema.Linq.XTypedList<dfn>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.dfn1Field = new global::Xml.Schema.Linq.XTypedList<dfn>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.dfn1Field;
             }
@@ -481,7 +481,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.dfn1Field == null)) {
-                        this.dfn1Field = global::Xml.Schema.Linq.XTypedList<dfn>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.dfn1Field = global::Xml.Schema.Linq.XTypedList<dfn>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.dfn1Field, value);
@@ -497,7 +497,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<code> code {
             get {
                 if ((this.codeField == null)) {
-                    this.codeField = new global::Xml.Schema.Linq.XTypedList<code>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.codeField = new global::Xml.Schema.Linq.XTypedList<code>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.codeField;
             }
@@ -507,7 +507,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.codeField == null)) {
-                        this.codeField = global::Xml.Schema.Linq.XTypedList<code>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.codeField = global::Xml.Schema.Linq.XTypedList<code>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.codeField, value);
@@ -519,7 +519,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<q> q {
             get {
                 if ((this.qField == null)) {
-                    this.qField = new global::Xml.Schema.Linq.XTypedList<q>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.qField = new global::Xml.Schema.Linq.XTypedList<q>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.qField;
             }
@@ -529,7 +529,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.qField == null)) {
-                        this.qField = global::Xml.Schema.Linq.XTypedList<q>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.qField = global::Xml.Schema.Linq.XTypedList<q>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.qField, value);
@@ -541,7 +541,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<sub> sub {
             get {
                 if ((this.subField == null)) {
-                    this.subField = new global::Xml.Schema.Linq.XTypedList<sub>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.subField = new global::Xml.Schema.Linq.XTypedList<sub>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.subField;
             }
@@ -551,7 +551,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.subField == null)) {
-                        this.subField = global::Xml.Schema.Linq.XTypedList<sub>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.subField = global::Xml.Schema.Linq.XTypedList<sub>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.subField, value);
@@ -563,7 +563,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<sup> sup {
             get {
                 if ((this.supField == null)) {
-                    this.supField = new global::Xml.Schema.Linq.XTypedList<sup>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.supField = new global::Xml.Schema.Linq.XTypedList<sup>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.supField;
             }
@@ -573,7 +573,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.supField == null)) {
-                        this.supField = global::Xml.Schema.Linq.XTypedList<sup>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.supField = global::Xml.Schema.Linq.XTypedList<sup>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.supField, value);
@@ -585,7 +585,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<samp> samp {
             get {
                 if ((this.sampField == null)) {
-                    this.sampField = new global::Xml.Schema.Linq.XTypedList<samp>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.sampField = new global::Xml.Schema.Linq.XTypedList<samp>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.sampField;
             }
@@ -595,7 +595,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.sampField == null)) {
-                        this.sampField = global::Xml.Schema.Linq.XTypedList<samp>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.sampField = global::Xml.Schema.Linq.XTypedList<samp>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.sampField, value);
@@ -607,7 +607,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<kbd> kbd {
             get {
                 if ((this.kbdField == null)) {
-                    this.kbdField = new global::Xml.Schema.Linq.XTypedList<kbd>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.kbdField = new global::Xml.Schema.Linq.XTypedList<kbd>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.kbdField;
             }
@@ -617,7 +617,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.kbdField == null)) {
-                        this.kbdField = global::Xml.Schema.Linq.XTypedList<kbd>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.kbdField = global::Xml.Schema.Linq.XTypedList<kbd>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.kbdField, value);
@@ -633,7 +633,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<@var> @var {
             get {
                 if ((this.varField == null)) {
-                    this.varField = new global::Xml.Schema.Linq.XTypedList<@var>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.varField = new global::Xml.Schema.Linq.XTypedList<@var>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.varField;
             }
@@ -643,7 +643,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.varField == null)) {
-                        this.varField = global::Xml.Schema.Linq.XTypedList<@var>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.varField = global::Xml.Schema.Linq.XTypedList<@var>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.varField, value);
@@ -655,7 +655,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<cite> cite {
             get {
                 if ((this.citeField == null)) {
-                    this.citeField = new global::Xml.Schema.Linq.XTypedList<cite>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.citeField = new global::Xml.Schema.Linq.XTypedList<cite>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.citeField;
             }
@@ -665,7 +665,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.citeField == null)) {
-                        this.citeField = global::Xml.Schema.Linq.XTypedList<cite>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.citeField = global::Xml.Schema.Linq.XTypedList<cite>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.citeField, value);
@@ -677,7 +677,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<abbr> abbr {
             get {
                 if ((this.abbrField == null)) {
-                    this.abbrField = new global::Xml.Schema.Linq.XTypedList<abbr>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.abbrField = new global::Xml.Schema.Linq.XTypedList<abbr>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.abbrField;
             }
@@ -687,7 +687,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.abbrField == null)) {
-                        this.abbrField = global::Xml.Schema.Linq.XTypedList<abbr>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.abbrField = global::Xml.Schema.Linq.XTypedList<abbr>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.abbrField, value);
@@ -699,7 +699,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::System.Collections.Generic.IList<acronym> acronym {
             get {
                 if ((this.acronymField == null)) {
-                    this.acronymField = new global::Xml.Schema.Linq.XTypedList<acronym>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.acronymField = new global::Xml.Schema.Linq.XTypedList<acronym>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.acronymField;
             }
@@ -709,7 +709,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.acronymField == null)) {
-                        this.acronymField = global::Xml.Schema.Linq.XTypedList<acronym>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.acronymField = global::Xml.Schema.Linq.XTypedList<acronym>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.acronymField, value);
@@ -838,7 +838,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // This returns the same shared manager used by the conversion operator and by every
             // child list created in the getters and setters.
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return LinqToXsdTypeManager.Instance;
             }
         }
         

@@ -9,7 +9,6 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using System.IO;
     
     /// <summary>

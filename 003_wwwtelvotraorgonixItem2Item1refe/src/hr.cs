@@ -5,8 +5,6 @@ using System.Diagnostics;
 using System.Xml;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
-using Xml.Schema.Linq.Extensions;
 using System.IO;
 
 
@@ -140,7 +138,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 

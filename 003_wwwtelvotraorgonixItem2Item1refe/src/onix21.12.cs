@@ -9,7 +9,6 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     using System.Runtime;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
 
     #region Global Elements
     #region Global Complex Types

@@ -28,7 +28,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // The getter reads the element's text through the untyped XElement without
                 // checking it against List60. Only the setter validates, so a loaded document can
                 // hold a code outside the list and still be read back.
-                var value = this.Untyped;
+                XElement value = this.Untyped;
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -101,7 +101,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("textformat", ""));
+                XAttribute value = this.Attribute(XName.Get("textformat", ""));
                 // When the attribute is absent the default "00" is returned, so a caller cannot
                 // tell a missing attribute from an explicit "00". Saving does not add the
                 // attribute unless it was set.
@@ -120,7 +120,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("textcase", ""));
+                XAttribute value = this.Attribute(XName.Get("textcase", ""));
                 // The default is returned only on read. "00" is never written unless assigned.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
@@ -135,7 +135,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("language", ""));
+                XAttribute value = this.Attribute(XName.Get("language", ""));
                 // This attribute has no default, so the result is whatever ParseValue gives for a
                 // missing attribute. Callers should allow for a null or empty result.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -151,7 +151,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("transliteration", ""));
+                XAttribute value = this.Attribute(XName.Get("transliteration", ""));
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -163,7 +163,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("datestamp", ""));
+                XAttribute value = this.Attribute(XName.Get("datestamp", ""));
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -179,7 +179,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("sourcetype", ""));
+                XAttribute value = this.Attribute(XName.Get("sourcetype", ""));
                 // As with textformat and textcase, "00" is supplied only when the attribute is
                 // absent.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
@@ -194,7 +194,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("sourcename", ""));
+                XAttribute value = this.Attribute(XName.Get("sourcename", ""));
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -297,7 +297,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 // The getter does not validate. Only the setter checks the value against List59.
-                var value = this.Untyped;
+                XElement value = this.Untyped;
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -365,7 +365,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("textformat", ""));
+                XAttribute value = this.Attribute(XName.Get("textformat", ""));
                 // An absent attribute reads as "00", but nothing is written back to the XML.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
@@ -382,7 +382,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("textcase", ""));
+                XAttribute value = this.Attribute(XName.Get("textcase", ""));
                 // "00" is used when the attribute is absent, and it is applied on read only.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
@@ -397,7 +397,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("language", ""));
+                XAttribute value = this.Attribute(XName.Get("language", ""));
                 // There is no default here, so an absent attribute yields ParseValue's empty
                 // result.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -413,7 +413,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("transliteration", ""));
+                XAttribute value = this.Attribute(XName.Get("transliteration", ""));
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -425,7 +425,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("datestamp", ""));
+                XAttribute value = this.Attribute(XName.Get("datestamp", ""));
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -441,7 +441,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("sourcetype", ""));
+                XAttribute value = this.Attribute(XName.Get("sourcetype", ""));
                 // "00" is returned only when the attribute is missing.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
@@ -455,7 +455,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("sourcename", ""));
+                XAttribute value = this.Attribute(XName.Get("sourcename", ""));
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -555,7 +555,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             {
                 // The getter does not check the value against List61, so codes read from a
                 // document are not validated.
-                var value = this.Untyped;
+                XElement value = this.Untyped;
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -623,7 +623,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("textformat", ""));
+                XAttribute value = this.Attribute(XName.Get("textformat", ""));
                 // A missing attribute reads as "00", and the default is never stored.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
@@ -640,7 +640,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("textcase", ""));
+                XAttribute value = this.Attribute(XName.Get("textcase", ""));
                 // The "00" default is applied on read only.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
@@ -655,7 +655,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("language", ""));
+                XAttribute value = this.Attribute(XName.Get("language", ""));
                 // With no default, an absent attribute gives ParseValue's empty result.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
@@ -670,7 +670,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("transliteration", ""));
+                XAttribute value = this.Attribute(XName.Get("transliteration", ""));
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -682,7 +682,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("datestamp", ""));
+                XAttribute value = this.Attribute(XName.Get("datestamp", ""));
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -698,7 +698,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("sourcetype", ""));
+                XAttribute value = this.Attribute(XName.Get("sourcetype", ""));
                 // "00" is returned only when the attribute is absent.
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
@@ -712,7 +712,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                var value = this.Attribute(XName.Get("sourcename", ""));
+                XAttribute value = this.Attribute(XName.Get("sourcename", ""));
                 return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set

@@ -105,7 +105,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static explicit operator q(System.Xml.Linq.XElement xe)
         {
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<q>(xe, Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<q>(xe, LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>

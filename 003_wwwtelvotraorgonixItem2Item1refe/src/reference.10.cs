@@ -43,7 +43,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = this.Untyped;
+                XElement d = this.Untyped;
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -97,7 +97,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("textformat", ""));
+                XAttribute d = Attribute(XName.Get("textformat", ""));
                 // When the attribute is absent, the default is passed in as a fallback, so a
                 // reader gets "00" instead of null. The setter does not write that default, so an
                 // unset attribute stays absent from saved XML.
@@ -113,7 +113,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("textcase", ""));
+                XAttribute d = Attribute(XName.Get("textcase", ""));
                 // When the attribute is missing, the default "00" is returned. Reading this value
                 // does not add the attribute to the element.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDescription.textcaseDefaultValue);
@@ -128,7 +128,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("language", ""));
+                XAttribute d = Attribute(XName.Get("language", ""));
                 // This attribute has no default, so the getter can return null when the attribute
                 // is absent.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -143,7 +143,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("transliteration", ""));
+                XAttribute d = Attribute(XName.Get("transliteration", ""));
                 // No default is supplied, so a missing attribute reads as null.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
@@ -157,7 +157,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("datestamp", ""));
+                XAttribute d = Attribute(XName.Get("datestamp", ""));
                 // The value is kept as a plain string; it is not parsed as a date, and a missing
                 // attribute reads as null.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -172,7 +172,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("sourcetype", ""));
+                XAttribute d = Attribute(XName.Get("sourcetype", ""));
                 // When the attribute is absent, the getter falls back to "00"; only an explicit
                 // set writes the attribute.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDescription.sourcetypeDefaultValue);
@@ -187,7 +187,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("sourcename", ""));
+                XAttribute d = Attribute(XName.Get("sourcename", ""));
                 // No default is supplied, so a missing attribute reads as null.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
@@ -320,7 +320,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = this.Untyped;
+                XElement d = this.Untyped;
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -372,7 +372,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("textformat", ""));
+                XAttribute d = Attribute(XName.Get("textformat", ""));
                 // When the attribute is missing, the getter supplies "00". Saved output contains
                 // the attribute only after a set.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDetail.textformatDefaultValue);
@@ -387,7 +387,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("textcase", ""));
+                XAttribute d = Attribute(XName.Get("textcase", ""));
                 // When the attribute is absent, the getter falls back to "00", and the element is
                 // not changed by the read.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDetail.textcaseDefaultValue);
@@ -402,7 +402,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("language", ""));
+                XAttribute d = Attribute(XName.Get("language", ""));
                 // This attribute has no default, so a missing attribute reads as null.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
@@ -416,7 +416,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("transliteration", ""));
+                XAttribute d = Attribute(XName.Get("transliteration", ""));
                 // No default is supplied, so the getter returns null when the attribute is absent.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
@@ -430,7 +430,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("datestamp", ""));
+                XAttribute d = Attribute(XName.Get("datestamp", ""));
                 // The value is handled as a plain string, with no date parsing, and reads as null
                 // when absent.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -445,7 +445,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("sourcetype", ""));
+                XAttribute d = Attribute(XName.Get("sourcetype", ""));
                 // When the attribute is absent, the getter returns "00" instead of null.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDetail.sourcetypeDefaultValue);
             }
@@ -459,7 +459,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                var d = Attribute(XName.Get("sourcename", ""));
+                XAttribute d = Attribute(XName.Get("sourcename", ""));
                 // No default is supplied, so a missing attribute reads as null.
                 return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }

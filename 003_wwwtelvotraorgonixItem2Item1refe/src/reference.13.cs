@@ -182,7 +182,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			// The type is declared in a local schema document, as reported to the library.
-			get { return Xml.Schema.Linq.SchemaOrigin.LocalSchemaDocument; }
+			get { return Xml.Schema.Linq.SchemaOrigin.Element; }
 		}
 		
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -433,7 +433,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-			get { return Xml.Schema.Linq.SchemaOrigin.LocalSchemaDocument; }
+			get { return Xml.Schema.Linq.SchemaOrigin.Element; }
 		}
 		
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -726,7 +726,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-			get { return Xml.Schema.Linq.SchemaOrigin.LocalSchemaDocument; }
+			get { return Xml.Schema.Linq.SchemaOrigin.Element; }
 		}
 		
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -6,7 +6,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
     using global::System.Text;
     using global::System.Xml.Linq;
     using global::System.Xml.Schema;
-    using global::System.Xml.Schema.Linq;
+    using global::Xml.Schema.Linq;
     
     
     /// <summary>
@@ -310,7 +310,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
     using global::System.Text;
     using global::System.Xml.Linq;
     using global::System.Xml.Schema;
-    using global::System.Xml.Schema.Linq;
+    using global::Xml.Schema.Linq;
     
     
     /// <summary>
@@ -590,7 +590,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
     using global::System.Text;
     using global::System.Xml.Linq;
     using global::System.Xml.Schema;
-    using global::System.Xml.Schema.Linq;
+    using global::Xml.Schema.Linq;
     
     
     /// <summary>

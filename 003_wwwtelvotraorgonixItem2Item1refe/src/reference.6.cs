@@ -7,7 +7,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
     using System.IO;
     using System.Xml;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     /// <summary>Letters to be used immediately following a personal name, to indicate higher or professional qualifications (for example, the letters FCLIP, showing that a librarian is a fellow of the Chartered Institute of Library and Information Professionals)</summary>

@@ -1,4 +1,5 @@
 namespace www.telvotra.org.onix.Item2.Item1.reference {
+    using System;
     using System.Xml.Linq;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
@@ -62,7 +63,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var element = Untyped;
+				XElement element = Untyped;
 				return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -115,7 +116,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             {
 				// Attribute names are in no namespace, while the element itself is named in the
 				// reference namespace.
-				var attribute = Attribute(XName.Get("textformat", ""));
+				XAttribute attribute = Attribute(XName.Get("textformat", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
@@ -128,7 +129,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("textcase", ""));
+				XAttribute attribute = Attribute(XName.Get("textcase", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
@@ -144,7 +145,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("language", ""));
+				XAttribute attribute = Attribute(XName.Get("language", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -157,7 +158,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("transliteration", ""));
+				XAttribute attribute = Attribute(XName.Get("transliteration", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -170,7 +171,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("datestamp", ""));
+				XAttribute attribute = Attribute(XName.Get("datestamp", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -183,7 +184,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("sourcetype", ""));
+				XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
@@ -196,7 +197,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("sourcename", ""));
+				XAttribute attribute = Attribute(XName.Get("sourcename", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -221,7 +222,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                return SchemaOrigin.Model;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -324,7 +325,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var element = Untyped;
+				XElement element = Untyped;
 				return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -369,7 +370,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("textformat", ""));
+				XAttribute attribute = Attribute(XName.Get("textformat", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
@@ -382,7 +383,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("textcase", ""));
+				XAttribute attribute = Attribute(XName.Get("textcase", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
@@ -395,7 +396,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("language", ""));
+				XAttribute attribute = Attribute(XName.Get("language", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -408,7 +409,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("transliteration", ""));
+				XAttribute attribute = Attribute(XName.Get("transliteration", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -421,7 +422,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("datestamp", ""));
+				XAttribute attribute = Attribute(XName.Get("datestamp", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -434,7 +435,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("sourcetype", ""));
+				XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
@@ -447,7 +448,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("sourcename", ""));
+				XAttribute attribute = Attribute(XName.Get("sourcename", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -470,7 +471,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                return SchemaOrigin.Model;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -585,7 +586,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var element = GetElement(XName.Get("WorkIDType", "http://www.telvotra.org/onix/2.1/reference"));
+				XElement element = GetElement(XName.Get("WorkIDType", "http://www.telvotra.org/onix/2.1/reference"));
 				return ((WorkIDType)(element));
             }
             set
@@ -598,7 +599,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var element = GetElement(XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
+				XElement element = GetElement(XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
 				return ((IDTypeName)(element));
             }
             set
@@ -611,7 +612,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var element = GetElement(XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
+				XElement element = GetElement(XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
 				return ((IDValue)(element));
             }
             set
@@ -654,7 +655,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("textformat", ""));
+				XAttribute attribute = Attribute(XName.Get("textformat", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
@@ -667,7 +668,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("textcase", ""));
+				XAttribute attribute = Attribute(XName.Get("textcase", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
@@ -680,7 +681,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("language", ""));
+				XAttribute attribute = Attribute(XName.Get("language", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -693,7 +694,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("transliteration", ""));
+				XAttribute attribute = Attribute(XName.Get("transliteration", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -706,7 +707,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("datestamp", ""));
+				XAttribute attribute = Attribute(XName.Get("datestamp", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -719,7 +720,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("sourcetype", ""));
+				XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
@@ -732,7 +733,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-				var attribute = Attribute(XName.Get("sourcename", ""));
+				XAttribute attribute = Attribute(XName.Get("sourcename", ""));
 				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
@@ -768,7 +769,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                return SchemaOrigin.Model;
+                return SchemaOrigin.Element;
             }
         }
         

@@ -5,7 +5,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
     using System.Xml.Linq;
     using System.Xml.Serialization;
     using System.Collections;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System;
     using System.Collections.Generic;
     using System.IO;

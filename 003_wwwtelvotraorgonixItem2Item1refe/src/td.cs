@@ -162,7 +162,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static explicit operator td(global::System.Xml.Linq.XElement xe)
         {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<td>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<td>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -194,7 +194,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     // The name and namespace here must match the entry for p in
                     // BuildElementDictionary and the name passed to the setter.
-                    this.pField = new global::Xml.Schema.Linq.XTypedList<p>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("p", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.pField = new global::Xml.Schema.Linq.XTypedList<p>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("p", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.pField;
             }
@@ -213,7 +213,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                     // wrapper, so an IList handed out earlier stays in use.
                     if ((this.pField == null))
                     {
-                        this.pField = global::Xml.Schema.Linq.XTypedList<p>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("p", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.pField = global::Xml.Schema.Linq.XTypedList<p>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("p", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -236,7 +236,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // h1 name in the reference namespace.
                 if ((this.h1Field == null))
                 {
-                    this.h1Field = new global::Xml.Schema.Linq.XTypedList<h1>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h1", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h1Field = new global::Xml.Schema.Linq.XTypedList<h1>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h1", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h1Field;
             }
@@ -254,7 +254,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                     // assignments go through SetList so the same wrapper object is kept.
                     if ((this.h1Field == null))
                     {
-                        this.h1Field = global::Xml.Schema.Linq.XTypedList<h1>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h1", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h1Field = global::Xml.Schema.Linq.XTypedList<h1>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h1", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -274,7 +274,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the h2 list wrapper on first access.
                 if ((this.h2Field == null))
                 {
-                    this.h2Field = new global::Xml.Schema.Linq.XTypedList<h2>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h2", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h2Field = new global::Xml.Schema.Linq.XTypedList<h2>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h2", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h2Field;
             }
@@ -291,7 +291,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                     // existing wrapper.
                     if ((this.h2Field == null))
                     {
-                        this.h2Field = global::Xml.Schema.Linq.XTypedList<h2>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h2", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h2Field = global::Xml.Schema.Linq.XTypedList<h2>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h2", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -311,7 +311,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the h3 list wrapper on first access.
                 if ((this.h3Field == null))
                 {
-                    this.h3Field = new global::Xml.Schema.Linq.XTypedList<h3>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h3", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h3Field = new global::Xml.Schema.Linq.XTypedList<h3>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h3", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h3Field;
             }
@@ -328,7 +328,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                     // existing wrapper.
                     if ((this.h3Field == null))
                     {
-                        this.h3Field = global::Xml.Schema.Linq.XTypedList<h3>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h3", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h3Field = global::Xml.Schema.Linq.XTypedList<h3>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h3", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -348,7 +348,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the h4 list wrapper on first access.
                 if ((this.h4Field == null))
                 {
-                    this.h4Field = new global::Xml.Schema.Linq.XTypedList<h4>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h4", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h4Field = new global::Xml.Schema.Linq.XTypedList<h4>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h4", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h4Field;
             }
@@ -365,7 +365,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                     // existing wrapper.
                     if ((this.h4Field == null))
                     {
-                        this.h4Field = global::Xml.Schema.Linq.XTypedList<h4>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h4", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h4Field = global::Xml.Schema.Linq.XTypedList<h4>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h4", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -385,7 +385,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the h5 list wrapper on first access.
                 if ((this.h5Field == null))
                 {
-                    this.h5Field = new global::Xml.Schema.Linq.XTypedList<h5>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h5", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h5Field = new global::Xml.Schema.Linq.XTypedList<h5>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h5", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h5Field;
             }
@@ -402,7 +402,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                     // existing wrapper.
                     if ((this.h5Field == null))
                     {
-                        this.h5Field = global::Xml.Schema.Linq.XTypedList<h5>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h5", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h5Field = global::Xml.Schema.Linq.XTypedList<h5>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h5", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -422,7 +422,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the h6 list wrapper on first access.
                 if ((this.h6Field == null))
                 {
-                    this.h6Field = new global::Xml.Schema.Linq.XTypedList<h6>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h6", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h6Field = new global::Xml.Schema.Linq.XTypedList<h6>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("h6", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h6Field;
             }
@@ -439,7 +439,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                     // existing wrapper.
                     if ((this.h6Field == null))
                     {
-                        this.h6Field = global::Xml.Schema.Linq.XTypedList<h6>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h6", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h6Field = global::Xml.Schema.Linq.XTypedList<h6>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("h6", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -459,7 +459,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the div list wrapper on first access.
                 if ((this.divField == null))
                 {
-                    this.divField = new global::Xml.Schema.Linq.XTypedList<div>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("div", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.divField = new global::Xml.Schema.Linq.XTypedList<div>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("div", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.divField;
             }
@@ -476,7 +476,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                     // existing wrapper.
                     if ((this.divField == null))
                     {
-                        this.divField = global::Xml.Schema.Linq.XTypedList<div>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("div", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.divField = global::Xml.Schema.Linq.XTypedList<div>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("div", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -496,7 +496,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the ul list wrapper on first access.
                 if ((this.ulField == null))
                 {
-                    this.ulField = new global::Xml.Schema.Linq.XTypedList<ul>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ul", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ulField = new global::Xml.Schema.Linq.XTypedList<ul>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ul", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ulField;
             }
@@ -513,7 +513,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                     // existing wrapper.
                     if ((this.ulField == null))
                     {
-                        this.ulField = global::Xml.Schema.Linq.XTypedList<ul>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ul", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ulField = global::Xml.Schema.Linq.XTypedList<ul>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ul", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -533,7 +533,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the ol list wrapper on first access.
                 if ((this.olField == null))
                 {
-                    this.olField = new global::Xml.Schema.Linq.XTypedList<ol>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ol", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.olField = new global::Xml.Schema.Linq.XTypedList<ol>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ol", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.olField;
             }
@@ -548,7 +548,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.olField == null))
                     {
-                        this.olField = global::Xml.Schema.Linq.XTypedList<ol>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ol", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.olField = global::Xml.Schema.Linq.XTypedList<ol>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ol", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -567,7 +567,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             {
                 if ((this.dlField == null))
                 {
-                    this.dlField = new global::Xml.Schema.Linq.XTypedList<dl>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("dl", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.dlField = new global::Xml.Schema.Linq.XTypedList<dl>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("dl", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.dlField;
             }
@@ -581,7 +581,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.dlField == null))
                     {
-                        this.dlField = global::Xml.Schema.Linq.XTypedList<dl>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("dl", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.dlField = global::Xml.Schema.Linq.XTypedList<dl>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("dl", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -601,7 +601,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the pre list wrapper on first access.
                 if ((this.preField == null))
                 {
-                    this.preField = new global::Xml.Schema.Linq.XTypedList<pre>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("pre", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.preField = new global::Xml.Schema.Linq.XTypedList<pre>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("pre", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.preField;
             }
@@ -615,7 +615,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.preField == null))
                     {
-                        this.preField = global::Xml.Schema.Linq.XTypedList<pre>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("pre", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.preField = global::Xml.Schema.Linq.XTypedList<pre>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("pre", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -635,7 +635,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the hr list wrapper on first access.
                 if ((this.hrField == null))
                 {
-                    this.hrField = new global::Xml.Schema.Linq.XTypedList<hr>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("hr", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.hrField = new global::Xml.Schema.Linq.XTypedList<hr>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("hr", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.hrField;
             }
@@ -649,7 +649,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.hrField == null))
                     {
-                        this.hrField = global::Xml.Schema.Linq.XTypedList<hr>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("hr", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.hrField = global::Xml.Schema.Linq.XTypedList<hr>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("hr", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -669,7 +669,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the blockquote list wrapper on first access.
                 if ((this.blockquoteField == null))
                 {
-                    this.blockquoteField = new global::Xml.Schema.Linq.XTypedList<blockquote>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("blockquote", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.blockquoteField = new global::Xml.Schema.Linq.XTypedList<blockquote>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("blockquote", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.blockquoteField;
             }
@@ -683,7 +683,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.blockquoteField == null))
                     {
-                        this.blockquoteField = global::Xml.Schema.Linq.XTypedList<blockquote>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("blockquote", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.blockquoteField = global::Xml.Schema.Linq.XTypedList<blockquote>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("blockquote", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -703,7 +703,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the address list wrapper on first access.
                 if ((this.addressField == null))
                 {
-                    this.addressField = new global::Xml.Schema.Linq.XTypedList<address>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("address", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.addressField = new global::Xml.Schema.Linq.XTypedList<address>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("address", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.addressField;
             }
@@ -717,7 +717,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.addressField == null))
                     {
-                        this.addressField = global::Xml.Schema.Linq.XTypedList<address>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("address", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.addressField = global::Xml.Schema.Linq.XTypedList<address>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("address", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -738,7 +738,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // this cell.
                 if ((this.tableField == null))
                 {
-                    this.tableField = new global::Xml.Schema.Linq.XTypedList<table>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("table", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.tableField = new global::Xml.Schema.Linq.XTypedList<table>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("table", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.tableField;
             }
@@ -752,7 +752,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.tableField == null))
                     {
-                        this.tableField = global::Xml.Schema.Linq.XTypedList<table>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("table", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.tableField = global::Xml.Schema.Linq.XTypedList<table>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("table", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -772,7 +772,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the a list wrapper on first access.
                 if ((this.aField == null))
                 {
-                    this.aField = new global::Xml.Schema.Linq.XTypedList<a>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.aField = new global::Xml.Schema.Linq.XTypedList<a>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.aField;
             }
@@ -786,7 +786,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.aField == null))
                     {
-                        this.aField = global::Xml.Schema.Linq.XTypedList<a>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.aField = global::Xml.Schema.Linq.XTypedList<a>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -806,7 +806,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the br list wrapper on first access.
                 if ((this.brField == null))
                 {
-                    this.brField = new global::Xml.Schema.Linq.XTypedList<br>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.brField = new global::Xml.Schema.Linq.XTypedList<br>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.brField;
             }
@@ -820,7 +820,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.brField == null))
                     {
-                        this.brField = global::Xml.Schema.Linq.XTypedList<br>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.brField = global::Xml.Schema.Linq.XTypedList<br>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -840,7 +840,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the span list wrapper on first access.
                 if ((this.spanField == null))
                 {
-                    this.spanField = new global::Xml.Schema.Linq.XTypedList<span>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.spanField = new global::Xml.Schema.Linq.XTypedList<span>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.spanField;
             }
@@ -854,7 +854,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.spanField == null))
                     {
-                        this.spanField = global::Xml.Schema.Linq.XTypedList<span>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.spanField = global::Xml.Schema.Linq.XTypedList<span>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -874,7 +874,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the bdo list wrapper on first access.
                 if ((this.bdoField == null))
                 {
-                    this.bdoField = new global::Xml.Schema.Linq.XTypedList<bdo>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bdoField = new global::Xml.Schema.Linq.XTypedList<bdo>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bdoField;
             }
@@ -888,7 +888,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.bdoField == null))
                     {
-                        this.bdoField = global::Xml.Schema.Linq.XTypedList<bdo>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bdoField = global::Xml.Schema.Linq.XTypedList<bdo>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -910,7 +910,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 if ((this.objectField == null))
                 {
                     // The element name string is "object", without the @ used on the C# side.
-                    this.objectField = new global::Xml.Schema.Linq.XTypedList<@object>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.objectField = new global::Xml.Schema.Linq.XTypedList<@object>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.objectField;
             }
@@ -924,7 +924,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.objectField == null))
                     {
-                        this.objectField = global::Xml.Schema.Linq.XTypedList<@object>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.objectField = global::Xml.Schema.Linq.XTypedList<@object>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -944,7 +944,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the img list wrapper on first access.
                 if ((this.imgField == null))
                 {
-                    this.imgField = new global::Xml.Schema.Linq.XTypedList<img>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.imgField = new global::Xml.Schema.Linq.XTypedList<img>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.imgField;
             }
@@ -958,7 +958,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.imgField == null))
                     {
-                        this.imgField = global::Xml.Schema.Linq.XTypedList<img>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.imgField = global::Xml.Schema.Linq.XTypedList<img>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -978,7 +978,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the map list wrapper on first access.
                 if ((this.mapField == null))
                 {
-                    this.mapField = new global::Xml.Schema.Linq.XTypedList<map>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.mapField = new global::Xml.Schema.Linq.XTypedList<map>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.mapField;
             }
@@ -992,7 +992,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.mapField == null))
                     {
-                        this.mapField = global::Xml.Schema.Linq.XTypedList<map>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.mapField = global::Xml.Schema.Linq.XTypedList<map>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1012,7 +1012,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the tt list wrapper on first access.
                 if ((this.ttField == null))
                 {
-                    this.ttField = new global::Xml.Schema.Linq.XTypedList<tt>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ttField = new global::Xml.Schema.Linq.XTypedList<tt>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ttField;
             }
@@ -1026,7 +1026,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.ttField == null))
                     {
-                        this.ttField = global::Xml.Schema.Linq.XTypedList<tt>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ttField = global::Xml.Schema.Linq.XTypedList<tt>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1046,7 +1046,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the i list wrapper on first access.
                 if ((this.iField == null))
                 {
-                    this.iField = new global::Xml.Schema.Linq.XTypedList<i>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.iField = new global::Xml.Schema.Linq.XTypedList<i>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.iField;
             }
@@ -1060,7 +1060,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.iField == null))
                     {
-                        this.iField = global::Xml.Schema.Linq.XTypedList<i>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.iField = global::Xml.Schema.Linq.XTypedList<i>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1080,7 +1080,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the b list wrapper on first access.
                 if ((this.bField == null))
                 {
-                    this.bField = new global::Xml.Schema.Linq.XTypedList<b>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bField = new global::Xml.Schema.Linq.XTypedList<b>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bField;
             }
@@ -1094,7 +1094,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.bField == null))
                     {
-                        this.bField = global::Xml.Schema.Linq.XTypedList<b>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bField = global::Xml.Schema.Linq.XTypedList<b>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1114,7 +1114,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the big list wrapper on first access.
                 if ((this.bigField == null))
                 {
-                    this.bigField = new global::Xml.Schema.Linq.XTypedList<big>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bigField = new global::Xml.Schema.Linq.XTypedList<big>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bigField;
             }
@@ -1128,7 +1128,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.bigField == null))
                     {
-                        this.bigField = global::Xml.Schema.Linq.XTypedList<big>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bigField = global::Xml.Schema.Linq.XTypedList<big>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1148,7 +1148,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the small list wrapper on first access.
                 if ((this.smallField == null))
                 {
-                    this.smallField = new global::Xml.Schema.Linq.XTypedList<small>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.smallField = new global::Xml.Schema.Linq.XTypedList<small>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.smallField;
             }
@@ -1162,7 +1162,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.smallField == null))
                     {
-                        this.smallField = global::Xml.Schema.Linq.XTypedList<small>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.smallField = global::Xml.Schema.Linq.XTypedList<small>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1182,7 +1182,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the em list wrapper on first access.
                 if ((this.emField == null))
                 {
-                    this.emField = new global::Xml.Schema.Linq.XTypedList<em>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.emField = new global::Xml.Schema.Linq.XTypedList<em>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.emField;
             }
@@ -1196,7 +1196,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.emField == null))
                     {
-                        this.emField = global::Xml.Schema.Linq.XTypedList<em>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.emField = global::Xml.Schema.Linq.XTypedList<em>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1216,7 +1216,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the strong list wrapper on first access.
                 if ((this.strongField == null))
                 {
-                    this.strongField = new global::Xml.Schema.Linq.XTypedList<strong>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.strongField = new global::Xml.Schema.Linq.XTypedList<strong>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.strongField;
             }
@@ -1230,7 +1230,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.strongField == null))
                     {
-                        this.strongField = global::Xml.Schema.Linq.XTypedList<strong>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.strongField = global::Xml.Schema.Linq.XTypedList<strong>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1250,7 +1250,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the dfn list wrapper on first access.
                 if ((this.dfnField == null))
                 {
-                    this.dfnField = new global::Xml.Schema.Linq.XTypedList<dfn>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.dfnField = new global::Xml.Schema.Linq.XTypedList<dfn>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.dfnField;
             }
@@ -1264,7 +1264,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.dfnField == null))
                     {
-                        this.dfnField = global::Xml.Schema.Linq.XTypedList<dfn>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.dfnField = global::Xml.Schema.Linq.XTypedList<dfn>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1284,7 +1284,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the code list wrapper on first access.
                 if ((this.codeField == null))
                 {
-                    this.codeField = new global::Xml.Schema.Linq.XTypedList<code>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.codeField = new global::Xml.Schema.Linq.XTypedList<code>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.codeField;
             }
@@ -1298,7 +1298,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.codeField == null))
                     {
-                        this.codeField = global::Xml.Schema.Linq.XTypedList<code>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.codeField = global::Xml.Schema.Linq.XTypedList<code>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1318,7 +1318,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the q list wrapper on first access.
                 if ((this.qField == null))
                 {
-                    this.qField = new global::Xml.Schema.Linq.XTypedList<q>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.qField = new global::Xml.Schema.Linq.XTypedList<q>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.qField;
             }
@@ -1332,7 +1332,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.qField == null))
                     {
-                        this.qField = global::Xml.Schema.Linq.XTypedList<q>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.qField = global::Xml.Schema.Linq.XTypedList<q>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1352,7 +1352,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the sub list wrapper on first access.
                 if ((this.subField == null))
                 {
-                    this.subField = new global::Xml.Schema.Linq.XTypedList<sub>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.subField = new global::Xml.Schema.Linq.XTypedList<sub>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.subField;
             }
@@ -1366,7 +1366,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.subField == null))
                     {
-                        this.subField = global::Xml.Schema.Linq.XTypedList<sub>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.subField = global::Xml.Schema.Linq.XTypedList<sub>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1386,7 +1386,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the sup list wrapper on first access.
                 if ((this.supField == null))
                 {
-                    this.supField = new global::Xml.Schema.Linq.XTypedList<sup>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.supField = new global::Xml.Schema.Linq.XTypedList<sup>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.supField;
             }
@@ -1400,7 +1400,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.supField == null))
                     {
-                        this.supField = global::Xml.Schema.Linq.XTypedList<sup>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.supField = global::Xml.Schema.Linq.XTypedList<sup>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1420,7 +1420,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the samp list wrapper on first access.
                 if ((this.sampField == null))
                 {
-                    this.sampField = new global::Xml.Schema.Linq.XTypedList<samp>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.sampField = new global::Xml.Schema.Linq.XTypedList<samp>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.sampField;
             }
@@ -1434,7 +1434,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.sampField == null))
                     {
-                        this.sampField = global::Xml.Schema.Linq.XTypedList<samp>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.sampField = global::Xml.Schema.Linq.XTypedList<samp>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1454,7 +1454,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the kbd list wrapper on first access.
                 if ((this.kbdField == null))
                 {
-                    this.kbdField = new global::Xml.Schema.Linq.XTypedList<kbd>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.kbdField = new global::Xml.Schema.Linq.XTypedList<kbd>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.kbdField;
             }
@@ -1468,7 +1468,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.kbdField == null))
                     {
-                        this.kbdField = global::Xml.Schema.Linq.XTypedList<kbd>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.kbdField = global::Xml.Schema.Linq.XTypedList<kbd>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1488,7 +1488,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the var list wrapper on first access.
                 if ((this.varField == null))
                 {
-                    this.varField = new global::Xml.Schema.Linq.XTypedList<var>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.varField = new global::Xml.Schema.Linq.XTypedList<var>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.varField;
             }
@@ -1502,7 +1502,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.varField == null))
                     {
-                        this.varField = global::Xml.Schema.Linq.XTypedList<var>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.varField = global::Xml.Schema.Linq.XTypedList<var>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1522,7 +1522,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the cite list wrapper on first access.
                 if ((this.citeField == null))
                 {
-                    this.citeField = new global::Xml.Schema.Linq.XTypedList<cite>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.citeField = new global::Xml.Schema.Linq.XTypedList<cite>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.citeField;
             }
@@ -1536,7 +1536,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.citeField == null))
                     {
-                        this.citeField = global::Xml.Schema.Linq.XTypedList<cite>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.citeField = global::Xml.Schema.Linq.XTypedList<cite>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1557,7 +1557,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // attribute exposed as abbr1.
                 if ((this.abbrField == null))
                 {
-                    this.abbrField = new global::Xml.Schema.Linq.XTypedList<abbr>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.abbrField = new global::Xml.Schema.Linq.XTypedList<abbr>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.abbrField;
             }
@@ -1571,7 +1571,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.abbrField == null))
                     {
-                        this.abbrField = global::Xml.Schema.Linq.XTypedList<abbr>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.abbrField = global::Xml.Schema.Linq.XTypedList<abbr>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1591,7 +1591,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // This builds and caches the acronym list wrapper on first access.
                 if ((this.acronymField == null))
                 {
-                    this.acronymField = new global::Xml.Schema.Linq.XTypedList<acronym>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.acronymField = new global::Xml.Schema.Linq.XTypedList<acronym>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.acronymField;
             }
@@ -1605,7 +1605,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 {
                     if ((this.acronymField == null))
                     {
-                        this.acronymField = global::Xml.Schema.Linq.XTypedList<acronym>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.acronymField = global::Xml.Schema.Linq.XTypedList<acronym>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else
                     {
@@ -1947,7 +1947,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             {
                 // This returns the same manager instance used by every list and by the explicit
                 // cast, so all lookups share one registry.
-                return global::LinqToXsdTypeManager.Instance;
+                return LinqToXsdTypeManager.Instance;
             }
         }
         

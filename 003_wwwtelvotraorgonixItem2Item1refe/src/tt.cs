@@ -2,7 +2,6 @@ using System.Xml.Linq;
 using System.Linq;
 using System.Collections.Generic;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 using System.Xml.Schema;
 using System.Xml;
 using System.Collections;
