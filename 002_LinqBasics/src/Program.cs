@@ -23,21 +23,21 @@ namespace LinqBasics
                 fileAsString = fileAsString.Replace(@"http://www.telvotra.org/onix/2.1/02/short/onix-international.dtd", @"C:\Onix\Files\21\ShortDTD\onix-international.dtd");
                 fileAsString = fileAsString.Replace(@"http://www.telvotra.org/onix/2.1/03/short/onix-international.dtd", @"C:\Onix\Files\21\ShortDTD\onix-international.dtd");
 
-                var doc = new XmlDocument();
+                XmlDocument doc = new XmlDocument();
                 // LoadXml must come after the replacements; until then the DOCTYPE still points to
                 // the remote addresses.
                 doc.LoadXml(fileAsString);
 
                 string transformedDoc;
 
-                using (var memoryStream = new MemoryStream())
+                using (MemoryStream memoryStream = new MemoryStream())
                 {
-                    var writer = XmlWriter.Create(memoryStream);
-                    var compiledTransform = new XslCompiledTransform();
+                    XmlWriter writer = XmlWriter.Create(memoryStream);
+                    XslCompiledTransform compiledTransform = new XslCompiledTransform();
 
                     // These settings are never passed to Load, so the stylesheet is loaded with
                     // default settings and script stays off.
-                    var settings = new XsltSettings { EnableScript = true };
+                    XsltSettings settings = new XsltSettings { EnableScript = true };
                     compiledTransform.Load(@"C:\Onix\OnixTaggedName.xsl");
 
                     compiledTransform.Transform(doc, writer);
@@ -46,7 +46,7 @@ namespace LinqBasics
                     // ReadToEnd would return nothing.
                     memoryStream.Position = 0;
 
-                    using (var sr = new StreamReader(memoryStream))
+                    using (StreamReader sr = new StreamReader(memoryStream))
                     {
                         transformedDoc = sr.ReadToEnd();
                     }
@@ -63,9 +63,9 @@ namespace LinqBasics
 						xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' 
 						xmlns='http://www.telvotra.org/onix/2.1/reference'>";
                 transformedDoc = names + transformedDoc;
-                var onixMessage = XRoot.Load(XmlReader.Create(new StringReader(transformedDoc)));
+                XRootNamespace onixMessage = XRootNamespace.Load(XmlReader.Create(new StringReader(transformedDoc)));
 
-                var productList = new List<Product>();
+                List<Product> productList = new List<Product>();
 
                 foreach (www.telvotra.org.onix.Item2.Item1.reference.Product product in onixMessage.ONIXMessage.Product)
                 {
@@ -94,9 +94,9 @@ namespace LinqBasics
                         }
                     }
 
-                    foreach (var shiteBlock in product.SupplyDetail)
+                    foreach (SupplyDetail shiteBlock in product.SupplyDetail)
                     {
-                        foreach (var supplierName in shiteBlock.SupplierName)
+                        foreach (SupplierName supplierName in shiteBlock.SupplierName)
                         {
                             if (supplierName == null)
                             {
@@ -146,7 +146,7 @@ namespace LinqBasics
 
                 // OrderBy on the long ISBN is a stable sort, so products with equal ISBNs,
                 // including the 0 default, keep their feed order.
-                var newProducts = list.OrderBy(x => x.ISBN);
+                IOrderedEnumerable<Product> newProducts = list.OrderBy(x => x.ISBN);
 
                 StringBuilder sb = new StringBuilder();
 
