@@ -143,7 +143,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attribute = base.Attribute(XName.Get("textformat"));
                 // A missing textformat attribute reads back as the default "00"; an attribute that
                 // is present is returned as it stands.
-                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.textformatDefaultValue);
+                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.textformatDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textformat"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -153,7 +153,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("textcase"));
-                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.textcaseDefaultValue);
+                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textcase"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -196,7 +196,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attribute = base.Attribute(XName.Get("sourcetype"));
                 // Like textformat and textcase, sourcetype falls back to "00" when the attribute
                 // is absent.
-                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.sourcetypeDefaultValue);
+                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, Imprint.sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

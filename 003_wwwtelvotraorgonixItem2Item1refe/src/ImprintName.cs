@@ -87,7 +87,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attribute = base.Attribute(XName.Get("textformat"));
                 // A missing textformat attribute reads back as "00"; the same holds for textcase
                 // and sourcetype.
-                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.textformatDefaultValue);
+                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.textformatDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textformat"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -97,7 +97,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("textcase"));
-                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.textcaseDefaultValue);
+                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textcase"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -139,7 +139,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 XAttribute attribute = base.Attribute(XName.Get("sourcetype"));
-                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.sourcetypeDefaultValue);
+                return XTypedServices.ParseValue(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ImprintName.sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

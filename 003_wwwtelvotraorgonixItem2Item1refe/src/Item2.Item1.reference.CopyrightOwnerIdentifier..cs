@@ -133,7 +133,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("textformat"));
 				// When the attribute is absent, the schema default "00" is returned. Callers
 				// therefore cannot tell an explicit "00" from a missing attribute.
-				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.textformatDefaultValue);
+				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.textformatDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("textformat"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -144,7 +144,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("textcase"));
 				// Same fallback to "00" as textformat when the attribute is absent.
-				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.textcaseDefaultValue);
+				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.textcaseDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("textcase"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -187,7 +187,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("sourcetype"));
 				// Falls back to "00" when the attribute is absent, like textformat and textcase.
-				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.sourcetypeDefaultValue);
+				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightOwnerIdentifier.sourcetypeDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("sourcetype"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

@@ -147,7 +147,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("textformat"));
 				// Returns "00" when the attribute is absent, so a missing value and an explicit
 				// "00" read the same.
-				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.textformatDefaultValue);
+				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.textformatDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("textformat"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -158,7 +158,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("textcase"));
 				// Same "00" fallback as textformat.
-				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.textcaseDefaultValue);
+				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.textcaseDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("textcase"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -200,7 +200,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 			get {
 				XAttribute a = base.Attribute(System.Xml.Linq.XName.Get("sourcetype"));
 				// Falls back to "00" when absent, as textformat and textcase do.
-				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.sourcetypeDefaultValue);
+				return XTypedServices.ParseValue(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, CopyrightStatement.sourcetypeDefaultValue);
 			}
 			set {
 				base.SetAttribute(System.Xml.Linq.XName.Get("sourcetype"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

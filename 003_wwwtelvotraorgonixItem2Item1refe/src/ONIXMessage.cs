@@ -686,7 +686,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 // When the attribute is missing, the schema default "00" is returned in place of
                 // null. Because of this, reading the value cannot tell an explicit "00" from an
                 // absent attribute.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(att, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, ONIXMessage.textformatDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(att, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, ONIXMessage.textformatDefaultValue);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -704,7 +704,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 System.Xml.Linq.XAttribute att = base.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
                 // A missing attribute again yields the default "00", so an explicit "00" and an
                 // absent textcase look the same when read.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(att, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, ONIXMessage.textcaseDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(att, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, ONIXMessage.textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -773,7 +773,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 // A missing sourcetype attribute returns "00". The language, transliteration,
                 // datestamp and sourcename getters have no default and return null when their
                 // attribute is absent.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(att, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, ONIXMessage.sourcetypeDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(att, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, ONIXMessage.sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -132,7 +132,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // The attribute is looked up with no namespace. A textformat attribute in any
                 // namespace is not seen and yields the default.
                 global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FreeQuantity.textformatDefaultValue);
+                return XTypedServices.ParseValue(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FreeQuantity.textformatDefaultValue);
             }
             set
             {
@@ -154,7 +154,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FreeQuantity.textcaseDefaultValue);
+                return XTypedServices.ParseValue(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FreeQuantity.textcaseDefaultValue);
             }
             set
             {
@@ -226,7 +226,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FreeQuantity.sourcetypeDefaultValue);
+                return XTypedServices.ParseValue(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FreeQuantity.sourcetypeDefaultValue);
             }
             set
             {
@@ -478,7 +478,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromCompany.textformatDefaultValue);
+                return XTypedServices.ParseValue(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromCompany.textformatDefaultValue);
             }
             set
             {
@@ -497,7 +497,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromCompany.textcaseDefaultValue);
+                return XTypedServices.ParseValue(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromCompany.textcaseDefaultValue);
             }
             set
             {
@@ -561,7 +561,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromCompany.sourcetypeDefaultValue);
+                return XTypedServices.ParseValue(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromCompany.sourcetypeDefaultValue);
             }
             set
             {
@@ -793,7 +793,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromEANNumber.textformatDefaultValue);
+                return XTypedServices.ParseValue(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromEANNumber.textformatDefaultValue);
             }
             set
             {
@@ -812,7 +812,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromEANNumber.textcaseDefaultValue);
+                return XTypedServices.ParseValue(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromEANNumber.textcaseDefaultValue);
             }
             set
             {
@@ -876,7 +876,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromEANNumber.sourcetypeDefaultValue);
+                return XTypedServices.ParseValue(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, www.telvotra.org.onix.Item2.Item1.reference.FromEANNumber.sourcetypeDefaultValue);
             }
             set
             {

@@ -47,7 +47,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XElement item = Untyped;
+				global::System.Xml.Linq.XElement item = Untyped;
 				// Reads the element's own text content as an xs:string.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -110,7 +110,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
 				// The default is passed to the parser, so an absent textformat attribute reads as
 				// the default value instead of null.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
@@ -127,7 +127,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
 				// An absent textcase attribute reads as the default value, so callers cannot tell
 				// a missing attribute from one set explicitly to it.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
@@ -142,7 +142,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
 				// No default is given here, so a missing language attribute gives no value rather
 				// than a fallback.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -157,7 +157,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -170,7 +170,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -183,7 +183,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
 				// An absent sourcetype attribute reads as the default value.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
@@ -197,7 +197,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -318,7 +318,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XElement item = Untyped;
+				global::System.Xml.Linq.XElement item = Untyped;
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -374,7 +374,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
 				// An absent textformat attribute reads as the default value.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
@@ -388,7 +388,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
 				// An absent textcase attribute reads as the default value.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
@@ -402,7 +402,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -415,7 +415,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -428,7 +428,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -441,7 +441,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
 				// An absent sourcetype attribute reads as the default value.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
@@ -455,7 +455,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -572,7 +572,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XElement item = Untyped;
+				global::System.Xml.Linq.XElement item = Untyped;
 				// Returns the raw text, so callers must parse the amount themselves.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
@@ -630,7 +630,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
 				// An absent textformat attribute reads as the default value.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
@@ -644,7 +644,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
 				// An absent textcase attribute reads as the default value.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
@@ -658,7 +658,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -671,7 +671,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -684,7 +684,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
@@ -697,7 +697,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
 				// An absent sourcetype attribute reads as the default value.
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
@@ -711,7 +711,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
 				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set

@@ -405,7 +405,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 // When the attribute is absent, the schema default "00" is returned. That default
                 // is only reported here and is never written into the XML, so a saved document
                 // stays without the attribute until the setter is called.
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 // Any string is accepted here without checking it against the default. Assigning
@@ -419,7 +419,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attr = base.Attribute(XName.Get("textcase", ""));
                 // A missing attribute reads as the default "00". The default is not stored, so
                 // reading never changes the document.
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -463,7 +463,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attr = base.Attribute(XName.Get("sourcetype", ""));
                 // As with textformat, a missing attribute reads as "00", so callers cannot tell an
                 // explicit "00" from an absent attribute.
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

@@ -188,7 +188,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 System.Xml.Linq.XAttribute temp = this.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // An absent attribute yields the "00" default; a present one is returned as
                 // written.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 // Setting null removes the attribute, after which reads fall back to "00".
@@ -230,7 +230,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 System.Xml.Linq.XAttribute temp = this.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
                 // An absent attribute yields the "00" default.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -333,7 +333,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 System.Xml.Linq.XAttribute temp = this.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // An absent attribute reads as "00", the same value as a sourcetype set explicitly
                 // to "00".
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

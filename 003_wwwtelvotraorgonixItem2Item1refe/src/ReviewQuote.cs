@@ -1397,8 +1397,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // This marks the type as generated from a top-level element declaration that other
-                // content refers to, matching the @ref paths in the property summaries.
+                // This marks the type as generated from a top-level element declaration.
                 return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }

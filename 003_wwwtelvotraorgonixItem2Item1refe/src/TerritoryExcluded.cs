@@ -101,7 +101,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 System.Xml.Linq.XAttribute a = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // When the attribute is absent, the getter returns the schema default "00" rather
                 // than null, so callers cannot tell an explicit "00" from a missing attribute.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(a, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), @value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -115,7 +115,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 System.Xml.Linq.XAttribute a = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
                 // As with textformat, an absent attribute reads as the default "00".
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(a, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), @value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -172,7 +172,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 System.Xml.Linq.XAttribute a = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // As with textformat, an absent attribute reads as the default "00".
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(a, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), @value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

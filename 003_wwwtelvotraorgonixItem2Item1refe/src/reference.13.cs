@@ -181,7 +181,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-			// The type is declared in a local schema document, as reported to the library.
+			// The type comes from a global element declaration, as reported to the library.
 			get { return Xml.Schema.Linq.SchemaOrigin.Element; }
 		}
 		

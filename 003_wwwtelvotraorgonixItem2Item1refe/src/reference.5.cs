@@ -169,7 +169,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attr = base.Attribute(XName.Get("textformat", ""));
                 // When the attribute is absent, this returns the default "00" rather than null. A
                 // caller cannot tell a missing attribute from one explicitly set to the default.
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -183,7 +183,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute attr = base.Attribute(XName.Get("textcase", ""));
                 // The same absent-means-"00" rule applies to textcase.
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -243,7 +243,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute attr = base.Attribute(XName.Get("sourcetype", ""));
                 // The same absent-means-"00" rule applies to sourcetype. Attributes without a
                 // default, such as sourcename, return null when absent.
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -289,8 +289,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                // Local origin marks this as a locally declared element rather than a global
-                // schema type.
+                // Element origin marks this as generated from an element declaration rather than
+                // from a named schema type.
                 return SchemaOrigin.Element;
             }
         }
@@ -478,7 +478,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute attr = base.Attribute(XName.Get("textformat", ""));
                 // A missing textformat attribute reads as the default "00".
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, LanguageCode.textformatDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, LanguageCode.textformatDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -492,7 +492,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute attr = base.Attribute(XName.Get("textcase", ""));
                 // A missing textcase attribute reads as the default "00".
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, LanguageCode.textcaseDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, LanguageCode.textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -549,7 +549,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 // A missing sourcetype attribute reads as the default "00". Unlike the
                 // neighbouring lines, the field is referenced without the class-name prefix, which
                 // resolves to the same static field.
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -752,7 +752,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute attr = base.Attribute(XName.Get("textformat", ""));
                 // A missing textformat attribute reads as the default "00".
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, LanguageOfText.textformatDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, LanguageOfText.textformatDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -766,7 +766,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute attr = base.Attribute(XName.Get("textcase", ""));
                 // A missing textcase attribute reads as the default "00".
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, LanguageOfText.textcaseDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, LanguageOfText.textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -819,7 +819,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute attr = base.Attribute(XName.Get("sourcetype", ""));
                 // A missing sourcetype attribute reads as the default "00".
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
