@@ -57,7 +57,7 @@ namespace LinqBasics
                 // throws.
                 transformedDoc = transformedDoc.Remove(0, transformedDoc.IndexOf(@"<Header>"));
                 // Replacement root element that puts all elements in the ONIX 2.1 reference
-                // namespace, so the typed XRoot classes can recognise them.
+                // namespace, so the typed XRootNamespace classes can recognise them.
                 string names = @"<?xml version='1.0' encoding='utf-8'?>
 						<ONIXMessage xmlns:xsd='http://www.w3.org/2001/XMLSchema' 
 						xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' 
