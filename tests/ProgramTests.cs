@@ -72,10 +72,12 @@ namespace Tests
                 + "</ONIXmessage>");
 
             Run(folder);
+            string priceList = File.ReadAllText(Path.Combine(folder, PriceList));
+            Directory.Delete(folder, true);
 
             Assert.Equal("9780712345675;Tides;USD;24.95;\n"
                 + "9781907352096;Rivers and Ports;GBP;45.00;GBP;Member/subscriber price - 30.00;\n",
-                File.ReadAllText(Path.Combine(folder, PriceList)).Replace("\r\n", "\n"));
+                priceList.Replace("\r\n", "\n"));
         }
 
         [Fact]
@@ -84,9 +86,11 @@ namespace Tests
             string folder = NewFolder();
 
             string output = Run(folder);
+            bool written = File.Exists(Path.Combine(folder, PriceList));
+            Directory.Delete(folder, true);
 
             Assert.Contains("PublisherFeed20110510031135.xml", output);
-            Assert.False(File.Exists(Path.Combine(folder, PriceList)));
+            Assert.False(written);
         }
     }
 }
