@@ -1583,9 +1583,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Marks the type as coming from a schema fragment rather than a top-level global
-                // element.
-                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+                // Marks the class as a top-level global element, as the type manager maps it.
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

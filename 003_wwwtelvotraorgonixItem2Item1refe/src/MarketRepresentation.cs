@@ -493,13 +493,13 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         
         /// <summary>
-        /// Fragment marks this as a type taken from a schema fragment rather than a whole document
-        /// schema.
+        /// Element marks this class as a global element of the schema, as the type manager maps
+        /// it.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         

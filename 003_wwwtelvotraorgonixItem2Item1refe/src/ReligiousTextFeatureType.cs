@@ -179,7 +179,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Fragment;
+				return SchemaOrigin.Element;
 			}
 		}
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

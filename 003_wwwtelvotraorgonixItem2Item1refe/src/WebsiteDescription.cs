@@ -2150,8 +2150,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            // Fragment marks this as a type from a schema fragment and not a full document root.
-            get { return SchemaOrigin.Fragment; }
+            // Element marks this class as a global element of the schema.
+            get { return SchemaOrigin.Element; }
 
         }
 

@@ -201,7 +201,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         

@@ -213,8 +213,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                // Fragment marks this as a type taken from part of a schema, not a whole document.
-                return SchemaOrigin.Fragment;
+                // Element marks this class as a global element of the schema.
+                return SchemaOrigin.Element;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -485,7 +485,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
