@@ -35,9 +35,6 @@ namespace LinqBasics
                     XmlWriter writer = XmlWriter.Create(memoryStream);
                     XslCompiledTransform compiledTransform = new XslCompiledTransform();
 
-                    // These settings are never passed to Load, so the stylesheet is loaded with
-                    // default settings and script stays off.
-                    XsltSettings settings = new XsltSettings { EnableScript = true };
                     compiledTransform.Load(@"C:\Onix\OnixTaggedName.xsl");
 
                     compiledTransform.Transform(doc, writer);
@@ -58,27 +55,27 @@ namespace LinqBasics
                 transformedDoc = transformedDoc.Remove(0, transformedDoc.IndexOf(@"<Header>"));
                 // Replacement root element that puts all elements in the ONIX 2.1 reference
                 // namespace, so the typed XRootNamespace classes can recognise them.
-                string names = @"<?xml version='1.0' encoding='utf-8'?>
+                string newRoot = @"<?xml version='1.0' encoding='utf-8'?>
 						<ONIXMessage xmlns:xsd='http://www.w3.org/2001/XMLSchema' 
 						xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' 
 						xmlns='http://www.telvotra.org/onix/2.1/reference'>";
-                transformedDoc = names + transformedDoc;
+                transformedDoc = newRoot + transformedDoc;
                 XRootNamespace onixMessage = XRootNamespace.Load(XmlReader.Create(new StringReader(transformedDoc)));
 
                 List<Product> productList = new List<Product>();
 
                 foreach (www.telvotra.org.onix.Item2.Item1.reference.Product product in onixMessage.ONIXMessage.Product)
                 {
-                    Product shiteProduct = new Product();
-                    shiteProduct.Prices = new List<Price>();
+                    Product priceListProduct = new Product();
+                    priceListProduct.Prices = new List<Price>();
                     // Only the first Title is read; a product without one throws here.
-                    shiteProduct.Title = product.Title[0].TitleText.TypedValue;
+                    priceListProduct.Title = product.Title[0].TitleText.TypedValue;
 
                     if (product.Title[0].Subtitle != null)
                     {
                         if (!string.IsNullOrWhiteSpace(product.Title[0].Subtitle.TypedValue))
                         {
-                            shiteProduct.Title = shiteProduct.Title + " " + product.Title[0].Subtitle.TypedValue;
+                            priceListProduct.Title = priceListProduct.Title + " " + product.Title[0].Subtitle.TypedValue;
                         }
                     }
 
@@ -90,13 +87,13 @@ namespace LinqBasics
                         {
                             // Parse throws on a value that is not purely digits, for example one
                             // containing hyphens, and that aborts the whole run.
-                            shiteProduct.ISBN = Int64.Parse(productIdentifier.IDValue.TypedValue);
+                            priceListProduct.ISBN = Int64.Parse(productIdentifier.IDValue.TypedValue);
                         }
                     }
 
-                    foreach (SupplyDetail shiteBlock in product.SupplyDetail)
+                    foreach (SupplyDetail supplyDetail in product.SupplyDetail)
                     {
-                        foreach (SupplierName supplierName in shiteBlock.SupplierName)
+                        foreach (SupplierName supplierName in supplyDetail.SupplierName)
                         {
                             if (supplierName == null)
                             {
@@ -107,7 +104,7 @@ namespace LinqBasics
                             // kept; the match is case-sensitive.
                             if (supplierName.TypedValue.Equals("Turpin Distribution Services"))
                             {
-                                foreach (www.telvotra.org.onix.Item2.Item1.reference.Price price in shiteBlock.Price)
+                                foreach (www.telvotra.org.onix.Item2.Item1.reference.Price price in supplyDetail.Price)
                                 {
                                     string finalPrice;
 
@@ -130,12 +127,12 @@ namespace LinqBasics
                                         finalPrice = price.PriceAmount.TypedValue;
                                     }
 
-                                    shiteProduct.Prices.Add(new Price() { Currency = price.CurrencyCode.TypedValue, Amount = finalPrice });
+                                    priceListProduct.Prices.Add(new Price() { Currency = price.CurrencyCode.TypedValue, Amount = finalPrice });
                                 }
                             }
                         }
                     }
-                    productList.Add(shiteProduct);
+                    productList.Add(priceListProduct);
                 }
 
                 // Products with no matching distributor price are dropped, and they never reach
@@ -146,11 +143,11 @@ namespace LinqBasics
 
                 // OrderBy on the long ISBN is a stable sort, so products with equal ISBNs,
                 // including the 0 default, keep their feed order.
-                IOrderedEnumerable<Product> newProducts = list.OrderBy(x => x.ISBN);
+                IOrderedEnumerable<Product> sortedProducts = list.OrderBy(x => x.ISBN);
 
                 StringBuilder sb = new StringBuilder();
 
-                foreach (Product product in newProducts)
+                foreach (Product product in sortedProducts)
                 {
                     // Each line holds ISBN;Title;, then Currency;Amount; for every price, so lines
                     // end with a trailing separator. A semicolon inside a title would shift the
