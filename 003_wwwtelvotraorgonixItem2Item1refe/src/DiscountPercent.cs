@@ -83,7 +83,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 // Reached only when the value equals the fixed constant, so the attribute can only
                 // ever be written with that one value.
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("refname"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("refname"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
         }
         
@@ -99,7 +99,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 else {
                     throw new global::Xml.Schema.Linq.LinqToXsdFixedValueException(value, shortnameFixedValue);
                 }
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("shortname"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("shortname"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
         }
 
@@ -107,66 +107,66 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // With the attribute absent, this returns the default instead of null. A caller
                 // therefore cannot tell "absent" from "explicitly set to the default".
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("textformat")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("textformat")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("textformat"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("textformat"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string textcase {
             get {
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("textcase")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("textcase")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("textcase"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("textcase"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string language {
             get {
                 // Has no default, so an absent attribute comes back as null.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("language")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("language")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("language"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("language"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string transliteration {
             get {
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("transliteration")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("transliteration")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("transliteration"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("transliteration"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string datestamp {
             get {
                 // Kept as an unparsed string. No date format is checked on read or on write.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("datestamp")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("datestamp")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("datestamp"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("datestamp"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string sourcetype {
             get {
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("sourcetype")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("sourcetype"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcetype"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string sourcename {
             get {
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("sourcename")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("sourcename")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("sourcename"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcename"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         

@@ -82,7 +82,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                     throw new global::Xml.Schema.Linq.LinqToXsdFixedValueException(value, refnameFixedValue);
                 }
                 // Writes the attribute as an NMTOKEN, and only with the fixed constant.
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("refname"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("refname"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
         }
         
@@ -98,7 +98,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 else {
                     throw new global::Xml.Schema.Linq.LinqToXsdFixedValueException(value, shortnameFixedValue);
                 }
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("shortname"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("shortname"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
         }
         
@@ -106,48 +106,48 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // Missing attribute yields the default rather than null. Setting the default
                 // explicitly reads back the same way.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("textformat")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("textformat")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("textformat"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("textformat"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string textcase {
             get {
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("textcase")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("textcase")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("textcase"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("textcase"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string language {
             get {
                 // No default here, so an absent language attribute reads as null.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("language")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("language")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("language"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("language"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string transliteration {
             get {
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("transliteration")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("transliteration")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("transliteration"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("transliteration"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string datestamp {
             get {
                 // Stored and returned as raw text, with no date parsing or range check.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("datestamp")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("datestamp")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("datestamp"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("datestamp"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
@@ -155,19 +155,19 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // Missing attribute yields the default. Values present in the document are
                 // returned as written.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("sourcetype")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("sourcetype"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcetype"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
         public string sourcename {
             get {
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("sourcename")))), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(global::System.Xml.Linq.XName.Get("sourcename")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetAttribute(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("sourcename"))), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcename"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         

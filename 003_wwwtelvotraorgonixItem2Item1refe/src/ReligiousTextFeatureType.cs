@@ -54,7 +54,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				if ((value.Equals(refnameFixedValue) == false)) {
 					throw new LinqToXsdFixedValueException(value, refnameFixedValue);
 				}
-				SetAttribute(((global::System.Xml.Linq.XName)(XName.Get("refname", ""))), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
+				SetAttribute(XName.Get("refname", ""), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
 			}
 		}
 		
@@ -72,7 +72,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				if ((value.Equals(shortnameFixedValue) == false)) {
 					throw new LinqToXsdFixedValueException(value, shortnameFixedValue);
 				}
-				SetAttribute(((global::System.Xml.Linq.XName)(XName.Get("shortname", ""))), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
+				SetAttribute(XName.Get("shortname", ""), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
 			}
 		}
 		
@@ -84,11 +84,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// </summary>
 		public string textformat {
 			get {
-				global::System.Xml.Linq.XAttribute temp = Attribute(((global::System.Xml.Linq.XName)(XName.Get("textformat", ""))));
+				global::System.Xml.Linq.XAttribute temp = Attribute(XName.Get("textformat", ""));
 				return XTypedServices.ParseValue<string>(temp, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set {
-				SetAttribute(((global::System.Xml.Linq.XName)(XName.Get("textformat", ""))), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				SetAttribute(XName.Get("textformat", ""), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 		
@@ -100,11 +100,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// </summary>
 		public string textcase {
 			get {
-				global::System.Xml.Linq.XAttribute temp = Attribute(((global::System.Xml.Linq.XName)(XName.Get("textcase", ""))));
+				global::System.Xml.Linq.XAttribute temp = Attribute(XName.Get("textcase", ""));
 				return XTypedServices.ParseValue<string>(temp, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set {
-				SetAttribute(((global::System.Xml.Linq.XName)(XName.Get("textcase", ""))), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				SetAttribute(XName.Get("textcase", ""), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 		
@@ -114,21 +114,21 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// </summary>
 		public string language {
 			get {
-				global::System.Xml.Linq.XAttribute temp = Attribute(((global::System.Xml.Linq.XName)(XName.Get("language", ""))));
+				global::System.Xml.Linq.XAttribute temp = Attribute(XName.Get("language", ""));
 				return XTypedServices.ParseValue<string>(temp, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
-				SetAttribute(((global::System.Xml.Linq.XName)(XName.Get("language", ""))), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				SetAttribute(XName.Get("language", ""), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 		
 		public string transliteration {
 			get {
-				global::System.Xml.Linq.XAttribute temp = Attribute(((global::System.Xml.Linq.XName)(XName.Get("transliteration", ""))));
+				global::System.Xml.Linq.XAttribute temp = Attribute(XName.Get("transliteration", ""));
 				return XTypedServices.ParseValue<string>(temp, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
-				SetAttribute(((global::System.Xml.Linq.XName)(XName.Get("transliteration", ""))), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				SetAttribute(XName.Get("transliteration", ""), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 		
@@ -137,11 +137,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// </summary>
 		public string datestamp {
 			get {
-				global::System.Xml.Linq.XAttribute temp = Attribute(((global::System.Xml.Linq.XName)(XName.Get("datestamp", ""))));
+				global::System.Xml.Linq.XAttribute temp = Attribute(XName.Get("datestamp", ""));
 				return XTypedServices.ParseValue<string>(temp, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
-				SetAttribute(((global::System.Xml.Linq.XName)(XName.Get("datestamp", ""))), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				SetAttribute(XName.Get("datestamp", ""), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 		
@@ -153,21 +153,21 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// </summary>
 		public string sourcetype {
 			get {
-				global::System.Xml.Linq.XAttribute temp = Attribute(((global::System.Xml.Linq.XName)(XName.Get("sourcetype", ""))));
+				global::System.Xml.Linq.XAttribute temp = Attribute(XName.Get("sourcetype", ""));
 				return XTypedServices.ParseValue<string>(temp, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set {
-				SetAttribute(((global::System.Xml.Linq.XName)(XName.Get("sourcetype", ""))), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				SetAttribute(XName.Get("sourcetype", ""), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 		
 		public string sourcename {
 			get {
-				global::System.Xml.Linq.XAttribute temp = Attribute(((global::System.Xml.Linq.XName)(XName.Get("sourcename", ""))));
+				global::System.Xml.Linq.XAttribute temp = Attribute(XName.Get("sourcename", ""));
 				return XTypedServices.ParseValue<string>(temp, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
-				SetAttribute(((global::System.Xml.Linq.XName)(XName.Get("sourcename", ""))), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				SetAttribute(XName.Get("sourcename", ""), ((object)(value)), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
