@@ -195,7 +195,7 @@ namespace urn.books
             }
         }
         #endregion
-        #region IXTypedElement Members
+        #region IXMetaData Members
         // Returns schema name of the source
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName

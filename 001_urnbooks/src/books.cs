@@ -100,7 +100,7 @@ namespace urn.books
         }
 
         /// <summary>
-        /// Returns a dynamic XSchema manager, loaded from the
+        /// Returns a dynamic LinqToXsdTypeManager, loaded from the
         /// schema used to generate code for this object model.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -162,7 +162,7 @@ namespace urn.books
         }
         #endregion
 
-        #region IXTypedElement Members
+        #region IXMetaData Members
 
         /// <summary>
         /// Returns a clone of the object. If object is instance of
@@ -176,9 +176,9 @@ namespace urn.books
         /// <summary>
         /// Sets the local inner global element type.
         /// </summary>
-        private void SetInnerType(BooksForm ContentField)
+        private void SetInnerType(BooksForm content)
         {
-            this.ContentField = ((BooksForm)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
+            this.ContentField = ((BooksForm)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(content)));
             Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
         }
 
