@@ -24,9 +24,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static string shortnameFixedValue = "addresseeidentifier";
         /// <summary>
-        /// textformat, textcase and sourcetype defaults are held here, but the getters pass the
-        /// literal "00" instead; changing only these fields would not change what the getters
-        /// return.
+        /// textformat, textcase and sourcetype defaults are held here; the getters return these
+        /// values when the attribute is absent.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static string textformatDefaultValue = "00";
@@ -168,7 +167,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             {
                 XAttribute attr = this.Attribute(XName.Get("textformat", ""));
                 // When the attribute is absent, the getter returns "00" rather than null.
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, "00");
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
             {
@@ -181,7 +180,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 XAttribute attr = this.Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, "00");
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
             {
@@ -236,7 +235,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             {
                 XAttribute attr = this.Attribute(XName.Get("sourcetype", ""));
                 // Like textformat, a missing sourcetype attribute reads as "00".
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, "00");
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
             {

@@ -107,7 +107,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 XAttribute attr = this.Attribute(XName.Get("textformat", ""));
                 // A missing textformat attribute reads as "00", the same value held in
                 // textformatDefaultValue.
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, "00");
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
             {
@@ -120,7 +120,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 XAttribute attr = this.Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, "00");
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
             {
@@ -174,7 +174,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             {
                 XAttribute attr = this.Attribute(XName.Get("sourcetype", ""));
                 // A missing sourcetype attribute reads as "00".
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, "00");
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
             {

@@ -8,7 +8,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <summary>
         /// Type cast from XElement to AudienceRestrictionFlag
         /// </summary>
-        public static explicit operator AudienceRestrictionFlag(global::System.Xml.Linq.XElement xe) { return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<AudienceRestrictionFlag>(xe, (global::Xml.Schema.Linq.ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance); }
+        public static explicit operator AudienceRestrictionFlag(global::System.Xml.Linq.XElement xe) { return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<AudienceRestrictionFlag>(xe, LinqToXsdTypeManager.Instance); }
         /// <summary>
         /// Creator to create an new AudienceRestrictionFlag instance
         /// </summary>

@@ -8,7 +8,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <summary>
         /// Type cast from XElement to AudienceRestrictionNote
         /// </summary>
-        public static explicit operator AudienceRestrictionNote(global::System.Xml.Linq.XElement xe) { return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<AudienceRestrictionNote>(xe, (global::Xml.Schema.Linq.ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance); }
+        public static explicit operator AudienceRestrictionNote(global::System.Xml.Linq.XElement xe) { return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<AudienceRestrictionNote>(xe, LinqToXsdTypeManager.Instance); }
         /// <summary>
         /// Creator to create an new AudienceRestrictionNote instance
         /// </summary>

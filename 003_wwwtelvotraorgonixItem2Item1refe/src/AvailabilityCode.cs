@@ -8,7 +8,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <summary>
         /// Type cast from XElement to AvailabilityCode
         /// </summary>
-        public static explicit operator AvailabilityCode(global::System.Xml.Linq.XElement xe) { return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<AvailabilityCode>(xe, (global::Xml.Schema.Linq.ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance); }
+        public static explicit operator AvailabilityCode(global::System.Xml.Linq.XElement xe) { return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<AvailabilityCode>(xe, LinqToXsdTypeManager.Instance); }
         /// <summary>
         /// Creator to create an new AvailabilityCode instance
         /// </summary>

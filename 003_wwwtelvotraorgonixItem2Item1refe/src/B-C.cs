@@ -52,8 +52,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement usce = Untyped;
-                return XTypedServices.ParseValue<string>(usce, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -110,8 +110,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textformat", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
             {
@@ -123,8 +123,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
             {
@@ -140,8 +140,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("language", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("language", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -155,8 +155,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -168,8 +168,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -184,8 +184,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
             {
@@ -197,8 +197,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -349,8 +349,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement usce = Untyped;
-                return XTypedServices.ParseValue<string>(usce, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -400,8 +400,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textformat", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
             {
@@ -413,8 +413,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
             {
@@ -426,8 +426,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("language", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("language", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -439,8 +439,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -452,8 +452,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -465,8 +465,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
             {
@@ -478,8 +478,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -614,8 +614,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement usce = Untyped;
-                return XTypedServices.ParseValue<string>(usce, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -664,8 +664,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textformat", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
             {
@@ -677,8 +677,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
             {
@@ -690,8 +690,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("language", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("language", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -703,8 +703,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -716,8 +716,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -729,8 +729,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
             {
@@ -742,8 +742,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute usca = Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(usca, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {

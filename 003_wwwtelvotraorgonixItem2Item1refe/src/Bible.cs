@@ -187,8 +187,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             {
                 // Returns null when the element is absent, and the explicit cast then yields null
                 // rather than throwing.
-                XElement value = GetElement(XName.Get("StudyBibleType", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((StudyBibleType)(value));
+                XElement element = GetElement(XName.Get("StudyBibleType", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((StudyBibleType)(element));
             }
             set
             {
@@ -240,8 +240,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 // Single-valued, unlike the list properties; an absent element reads as null.
-                XElement value = GetElement(XName.Get("BibleTextOrganization", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((BibleTextOrganization)(value));
+                XElement element = GetElement(XName.Get("BibleTextOrganization", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((BibleTextOrganization)(element));
             }
             set
             {
@@ -256,8 +256,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement value = GetElement(XName.Get("BibleReferenceLocation", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((BibleReferenceLocation)(value));
+                XElement element = GetElement(XName.Get("BibleReferenceLocation", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((BibleReferenceLocation)(element));
             }
             set
             {
@@ -350,10 +350,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("textformat", ""));
+                XAttribute attribute = Attribute(XName.Get("textformat", ""));
                 // A missing attribute reads as "00", so a caller cannot tell an absent attribute
                 // from one explicitly set to "00".
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
             {
@@ -368,8 +368,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
             {
@@ -384,9 +384,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("language", ""));
+                XAttribute attribute = Attribute(XName.Get("language", ""));
                 // No default applies here; a missing language attribute reads as null.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -401,8 +401,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -417,8 +417,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -433,9 +433,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("sourcetype", ""));
+                XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
                 // Like textformat, an absent sourcetype reads as "00".
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
             {
@@ -450,8 +450,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {

@@ -64,10 +64,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             {
                 // The text content is read from the element itself, since this type has simple
                 // content and no child elements.
-                XElement value = Untyped;
+                XElement element = Untyped;
                 // Reading is not validated, so text that would fail the setter's check is still
                 // returned unchanged.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -127,9 +127,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("textformat", ""));
+                XAttribute attribute = Attribute(XName.Get("textformat", ""));
                 // A missing attribute reads as "00", the same as one explicitly set to "00".
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
             {
@@ -144,8 +144,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
             {
@@ -160,9 +160,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("language", ""));
+                XAttribute attribute = Attribute(XName.Get("language", ""));
                 // No default applies here, so an absent attribute reads as null.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -177,8 +177,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -193,8 +193,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -209,9 +209,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("sourcetype", ""));
+                XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
                 // An absent sourcetype reads as "00".
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
             {
@@ -226,8 +226,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {

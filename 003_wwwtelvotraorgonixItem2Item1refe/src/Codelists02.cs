@@ -10,7 +10,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -45,7 +45,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -68,7 +68,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -118,7 +118,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -150,7 +150,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), null);
@@ -163,7 +163,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -188,7 +188,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -212,7 +212,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -245,7 +245,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -266,7 +266,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -287,7 +287,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -311,7 +311,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -333,7 +333,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -354,7 +354,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -384,7 +384,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), null);
@@ -397,7 +397,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -418,7 +418,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -440,7 +440,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -463,7 +463,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -484,7 +484,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -689,7 +689,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -721,7 +721,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -744,7 +744,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -788,7 +788,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -819,7 +819,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -848,7 +848,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
 
         /// <summary>
-        /// Locally cached TypeValidator instance
+        /// Locally cached SimpleTypeValidator instance
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;

@@ -83,16 +83,16 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string refname {
             get {
-                return "ComponentTypeName";
+                return ComponentTypeName.refnameFixedValue;
             }
             set {
                 // Any other value throws before the tree is touched, so a rejected write leaves
                 // the element unchanged. A null value throws a NullReferenceException here instead
                 // of the fixed-value exception.
-                if (value.Equals("ComponentTypeName")) {
+                if (value.Equals(ComponentTypeName.refnameFixedValue)) {
                 }
                 else {
-                    throw new Xml.Schema.Linq.LinqToXsdFixedValueException(value, "ComponentTypeName");
+                    throw new Xml.Schema.Linq.LinqToXsdFixedValueException(value, ComponentTypeName.refnameFixedValue);
                 }
                 base.SetAttribute(System.Xml.Linq.XName.Get("refname", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
@@ -100,15 +100,15 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string shortname {
             get {
-                return "b288";
+                return ComponentTypeName.shortnameFixedValue;
             }
             // Same fixed-value rule as refname: only "b288" is accepted, and the getter ignores
             // what is stored.
             set {
-                if (value.Equals("b288")) {
+                if (value.Equals(ComponentTypeName.shortnameFixedValue)) {
                 }
                 else {
-                    throw new Xml.Schema.Linq.LinqToXsdFixedValueException(value, "b288");
+                    throw new Xml.Schema.Linq.LinqToXsdFixedValueException(value, ComponentTypeName.shortnameFixedValue);
                 }
                 base.SetAttribute(System.Xml.Linq.XName.Get("shortname", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
@@ -121,7 +121,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textformat {
             get {
                 System.Xml.Linq.XAttribute temp = base.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -134,7 +134,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 System.Xml.Linq.XAttribute temp = base.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -183,7 +183,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 System.Xml.Linq.XAttribute temp = base.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -247,13 +247,13 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string refname {
             get {
-                return "Conference";
+                return Conference.refnameFixedValue;
             }
             set {
-                if (value.Equals("Conference")) {
+                if (value.Equals(Conference.refnameFixedValue)) {
                 }
                 else {
-                    throw new Xml.Schema.Linq.LinqToXsdFixedValueException(value, "Conference");
+                    throw new Xml.Schema.Linq.LinqToXsdFixedValueException(value, Conference.refnameFixedValue);
                 }
                 base.SetAttribute(System.Xml.Linq.XName.Get("refname", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
@@ -265,13 +265,13 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string shortname {
             get {
-                return "conference";
+                return Conference.shortnameFixedValue;
             }
             set {
-                if (value.Equals("conference")) {
+                if (value.Equals(Conference.shortnameFixedValue)) {
                 }
                 else {
-                    throw new Xml.Schema.Linq.LinqToXsdFixedValueException(value, "conference");
+                    throw new Xml.Schema.Linq.LinqToXsdFixedValueException(value, Conference.shortnameFixedValue);
                 }
                 base.SetAttribute(System.Xml.Linq.XName.Get("shortname", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
@@ -284,7 +284,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textformat {
             get {
                 System.Xml.Linq.XAttribute temp = base.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -294,7 +294,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 System.Xml.Linq.XAttribute temp = base.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -337,7 +337,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 System.Xml.Linq.XAttribute temp = base.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(temp, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

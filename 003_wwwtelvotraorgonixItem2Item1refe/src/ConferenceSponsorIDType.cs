@@ -44,7 +44,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				XElement xe = this.Untyped;
 				// Reads the element text as a plain XML string; the code-list check happens only
 				// on assignment, so a loaded document can still hold a value outside List44.
-				return (string)XTypedServices.ParseValue<string>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
 				// Assigning a value not allowed by the List44 definition fails here, before the
@@ -92,7 +92,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				XAttribute xa = this.Attribute(XName.Get("textformat", ""));
 				// When the attribute is missing, the getter returns the default "00", so a missing
 				// attribute and an explicit "00" read the same.
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set {
 				base.SetAttribute(XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -102,7 +102,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string textcase {
 			get {
 				XAttribute xa = this.Attribute(XName.Get("textcase", ""));
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set {
 				base.SetAttribute(XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -114,7 +114,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				XAttribute xa = this.Attribute(XName.Get("language", ""));
 				// This attribute has no default, so the getter has no fallback value when the
 				// attribute is absent.
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(XName.Get("language", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -124,7 +124,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string transliteration {
 			get {
 				XAttribute xa = this.Attribute(XName.Get("transliteration", ""));
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(XName.Get("transliteration", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -134,7 +134,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string datestamp {
 			get {
 				XAttribute xa = this.Attribute(XName.Get("datestamp", ""));
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(XName.Get("datestamp", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -146,7 +146,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				XAttribute xa = this.Attribute(XName.Get("sourcetype", ""));
 				// Falls back to "00" like textformat and textcase; setting it writes the attribute
 				// explicitly even when the value matches the default.
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set {
 				base.SetAttribute(XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -156,7 +156,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string sourcename {
 			get {
 				XAttribute xa = this.Attribute(XName.Get("sourcename", ""));
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(XName.Get("sourcename", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -122,7 +122,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 				XAttribute xa = this.Attribute(XName.Get("textformat", ""));
 				// Returns "00" when the attribute is missing. This default belongs to this
 				// composite and is not inherited from a child element's attribute.
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set {
 				base.SetAttribute(XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -132,7 +132,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string textcase {
 			get {
 				XAttribute xa = this.Attribute(XName.Get("textcase", ""));
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set {
 				base.SetAttribute(XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -142,7 +142,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string language {
 			get {
 				XAttribute xa = this.Attribute(XName.Get("language", ""));
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(XName.Get("language", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -152,7 +152,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string transliteration {
 			get {
 				XAttribute xa = this.Attribute(XName.Get("transliteration", ""));
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(XName.Get("transliteration", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -162,7 +162,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string datestamp {
 			get {
 				XAttribute xa = this.Attribute(XName.Get("datestamp", ""));
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(XName.Get("datestamp", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -172,7 +172,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string sourcetype {
 			get {
 				XAttribute xa = this.Attribute(XName.Get("sourcetype", ""));
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set {
 				base.SetAttribute(XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -182,7 +182,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public string sourcename {
 			get {
 				XAttribute xa = this.Attribute(XName.Get("sourcename", ""));
-				return (string)XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set {
 				base.SetAttribute(XName.Get("sourcename", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

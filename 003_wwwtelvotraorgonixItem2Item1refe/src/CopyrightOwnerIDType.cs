@@ -42,8 +42,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // Reads the element's text content as a string; an element with no text yields an
             // empty value rather than a default.
             get {
-                global::System.Xml.Linq.XElement value = this.Untyped;
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XElement element = this.Untyped;
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             // The value is checked against List44's type definition before it is stored, so values
             // outside that definition are rejected instead of written.

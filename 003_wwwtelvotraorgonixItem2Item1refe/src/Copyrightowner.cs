@@ -60,8 +60,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///</summary>
         public CopyrightOwnerIdentifier CopyrightOwnerIdentifier {
             get {
-                global::System.Xml.Linq.XElement value = base.GetElement(global::System.Xml.Linq.XName.Get("CopyrightOwnerIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((CopyrightOwnerIdentifier)(value));
+                global::System.Xml.Linq.XElement element = base.GetElement(global::System.Xml.Linq.XName.Get("CopyrightOwnerIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((CopyrightOwnerIdentifier)(element));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("CopyrightOwnerIdentifier", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -76,7 +76,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // adding to or removing from it edits the XML directly.
             get {
                 if ((this.PersonNameField == null)) {
-                    this.PersonNameField = new global::Xml.Schema.Linq.XTypedList<PersonName>(((global::Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PersonName", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.PersonNameField = new global::Xml.Schema.Linq.XTypedList<PersonName>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PersonName", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.PersonNameField;
             }
@@ -91,7 +91,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                     // otherwise SetList replaces the contents of the existing view, so callers
                     // holding the old list see the change.
                     if ((this.PersonNameField == null)) {
-                        this.PersonNameField = global::Xml.Schema.Linq.XTypedList<PersonName>.Initialize(((global::Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PersonName", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.PersonNameField = global::Xml.Schema.Linq.XTypedList<PersonName>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PersonName", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.PersonNameField, value);
@@ -107,7 +107,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // Same lazy live-view rule as PersonName, scoped to CorporateName children.
             get {
                 if ((this.CorporateNameField == null)) {
-                    this.CorporateNameField = new global::Xml.Schema.Linq.XTypedList<CorporateName>(((global::Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("CorporateName", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.CorporateNameField = new global::Xml.Schema.Linq.XTypedList<CorporateName>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("CorporateName", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.CorporateNameField;
             }
@@ -118,7 +118,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.CorporateNameField == null)) {
-                        this.CorporateNameField = global::Xml.Schema.Linq.XTypedList<CorporateName>.Initialize(((global::Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("CorporateName", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.CorporateNameField = global::Xml.Schema.Linq.XTypedList<CorporateName>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("CorporateName", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.CorporateNameField, value);

@@ -41,10 +41,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XElement value = Untyped;
+				XElement element = Untyped;
 				// Reads the element's text as a plain string and does not apply the List96 check
 				// on read, so a loaded document with an unlisted code still returns its text.
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<String>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -113,10 +113,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("textformat", ""));
+				XAttribute attribute = Attribute(XName.Get("textformat", ""));
 				// An absent textformat attribute reads as the schema default "00", so callers
 				// cannot tell a missing attribute from an explicit "00".
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
@@ -134,8 +134,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("textcase", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+				XAttribute attribute = Attribute(XName.Get("textcase", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
@@ -150,10 +150,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("language", ""));
+				XAttribute attribute = Attribute(XName.Get("language", ""));
 				// With no default supplied, a missing language attribute gives the parser nothing
 				// to read, unlike textformat, textcase and sourcetype, which fall back to "00".
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -168,8 +168,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("transliteration", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -184,8 +184,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("datestamp", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -203,10 +203,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("sourcetype", ""));
+				XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
 				// Missing sourcetype falls back to "00", the same default textformat and textcase
 				// use.
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
@@ -221,8 +221,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("sourcename", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{

@@ -37,10 +37,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XElement value = Untyped;
+				XElement element = Untyped;
 				// Reading applies no NonEmptyString check, so an empty element loaded from a file
 				// reads back as an empty string.
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<String>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -105,10 +105,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("textformat", ""));
+				XAttribute attribute = Attribute(XName.Get("textformat", ""));
 				// A missing textformat reads as "00", the same value the element would carry if it
 				// were set explicitly.
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
@@ -126,8 +126,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("textcase", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+				XAttribute attribute = Attribute(XName.Get("textcase", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
@@ -142,10 +142,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("language", ""));
+				XAttribute attribute = Attribute(XName.Get("language", ""));
 				// No default is passed, so an absent language attribute is not replaced with a
 				// fallback value.
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -160,8 +160,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("transliteration", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -176,8 +176,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("datestamp", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -195,8 +195,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("sourcetype", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+				XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
@@ -211,8 +211,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("sourcename", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{

@@ -37,9 +37,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XElement value = Untyped;
+				XElement element = Untyped;
 				// Returns the raw text without date parsing; callers handle the format themselves.
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<String>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -104,10 +104,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("textformat", ""));
+				XAttribute attribute = Attribute(XName.Get("textformat", ""));
 				// Absent textformat yields "00", so a missing attribute and an explicit "00" look
 				// the same on read.
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
@@ -125,8 +125,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("textcase", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+				XAttribute attribute = Attribute(XName.Get("textcase", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
@@ -141,8 +141,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("language", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("language", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -157,8 +157,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("transliteration", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -173,8 +173,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("datestamp", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -192,9 +192,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("sourcetype", ""));
+				XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
 				// Absent sourcetype likewise yields "00".
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
@@ -209,8 +209,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				XAttribute value = Attribute(XName.Get("sourcename", ""));
-				return XTypedServices.ParseValue<String>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+				return XTypedServices.ParseValue<String>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{

@@ -209,17 +209,15 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         
         public static DiscountPercent Load(string xmlFile) {
-            // The cast is for readability only, since the generic Load already returns
-            // DiscountPercent.
-            return ((DiscountPercent)(global::Xml.Schema.Linq.XTypedServices.Load<DiscountPercent>(xmlFile)));
+            return global::Xml.Schema.Linq.XTypedServices.Load<DiscountPercent>(xmlFile);
         }
         
         public static DiscountPercent Load(global::System.IO.TextReader xmlFile) {
-            return ((DiscountPercent)(global::Xml.Schema.Linq.XTypedServices.Load<DiscountPercent>(xmlFile)));
+            return global::Xml.Schema.Linq.XTypedServices.Load<DiscountPercent>(xmlFile);
         }
         
         public static DiscountPercent Parse(string xml) {
-            return ((DiscountPercent)(global::Xml.Schema.Linq.XTypedServices.Parse<DiscountPercent>(xml)));
+            return global::Xml.Schema.Linq.XTypedServices.Parse<DiscountPercent>(xml);
         }
         
         public override global::Xml.Schema.Linq.XTypedElement Clone() {

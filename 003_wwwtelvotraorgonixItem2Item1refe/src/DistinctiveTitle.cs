@@ -210,18 +210,17 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         
         public static DistinctiveTitle Load(string xmlFile) {
-            // Load binds the root element to this type. The outer cast only restates the generic
-            // result type.
-            return ((DistinctiveTitle)(global::Xml.Schema.Linq.XTypedServices.Load<DistinctiveTitle>(xmlFile)));
+            // Load binds the root element to this type.
+            return global::Xml.Schema.Linq.XTypedServices.Load<DistinctiveTitle>(xmlFile);
         }
         
         public static DistinctiveTitle Load(global::System.IO.TextReader xmlFile) {
-            return ((DistinctiveTitle)(global::Xml.Schema.Linq.XTypedServices.Load<DistinctiveTitle>(xmlFile)));
+            return global::Xml.Schema.Linq.XTypedServices.Load<DistinctiveTitle>(xmlFile);
         }
         
         public static DistinctiveTitle Parse(string xml) {
             // Parses a string holding a single DistinctiveTitle element as the root.
-            return ((DistinctiveTitle)(global::Xml.Schema.Linq.XTypedServices.Parse<DistinctiveTitle>(xml)));
+            return global::Xml.Schema.Linq.XTypedServices.Parse<DistinctiveTitle>(xml);
         }
         
         public override global::Xml.Schema.Linq.XTypedElement Clone() {

@@ -169,7 +169,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// name.
         /// </summary>
         public static explicit operator DownloadCaption(XElement xe) {
-            return ((DownloadCaption)(XTypedServices.ToXTypedElement<DownloadCaption>(xe, LinqToXsdTypeManager.Instance)));
+            return XTypedServices.ToXTypedElement<DownloadCaption>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>

@@ -100,7 +100,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// element's name should be the one SchemaName reports for this type.
         /// </summary>
         public static explicit operator DownloadTerms(System.Xml.Linq.XElement xe) {
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<DownloadTerms>(xe, (Xml.Schema.Linq.ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<DownloadTerms>(xe, LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>

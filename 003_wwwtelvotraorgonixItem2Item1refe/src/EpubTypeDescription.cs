@@ -53,7 +53,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 					XElement instance = this.Untyped;
 					// The getter parses the content as a plain string. An empty element is read
 					// back without the non-empty check that the setter applies.
-					return XTypedServices.ParseValue<string>(instance, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+					return XTypedServices.ParseValue<string>(instance, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -79,7 +79,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 					throw new LinqToXsdFixedValueException((object)value, (object)refnameFixedValue);
 				}
 				// Written as NMTOKEN, so the value must be a single token with no spaces.
-				this.SetAttribute(XName.Get("refname", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype)));
+				this.SetAttribute(XName.Get("refname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				{
 					throw new LinqToXsdFixedValueException((object)value, (object)shortnameFixedValue);
 				}
-				this.SetAttribute(XName.Get("shortname", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype)));
+				this.SetAttribute(XName.Get("shortname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
 			}
 		}
 
@@ -108,11 +108,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				XAttribute attr = this.Attribute(XName.Get("textformat", ""));
 				// A missing textformat attribute yields the default, so callers cannot tell an
 				// absent attribute from an explicit one.
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)), textformatDefaultValue);
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
-				SetAttribute(XName.Get("textformat", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -121,11 +121,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("textcase", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)), textcaseDefaultValue);
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
-				SetAttribute(XName.Get("textcase", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -135,11 +135,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			{
 				XAttribute attr = this.Attribute(XName.Get("language", ""));
 				// There is no default here, so the getter gives null when the attribute is absent.
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("language", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("language", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -148,11 +148,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("transliteration", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("transliteration", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("transliteration", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -161,11 +161,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("datestamp", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("datestamp", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("datestamp", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -175,11 +175,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			{
 				XAttribute attr = this.Attribute(XName.Get("sourcetype", ""));
 				// A missing sourcetype attribute falls back to its default.
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)), sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
-				SetAttribute(XName.Get("sourcetype", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -188,11 +188,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("sourcename", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("sourcename", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("sourcename", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 

@@ -49,7 +49,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 					XElement instance = this.Untyped;
 					// Reading does not check for non-empty content, so an empty element reads back
 					// as an empty string.
-					return XTypedServices.ParseValue<string>(instance, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+					return XTypedServices.ParseValue<string>(instance, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -75,7 +75,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 					throw new LinqToXsdFixedValueException((object)value, (object)refnameFixedValue);
 				}
 				// NMTOKEN typing means whitespace inside the value is not accepted.
-				this.SetAttribute(XName.Get("refname", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype)));
+				this.SetAttribute(XName.Get("refname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				{
 					throw new LinqToXsdFixedValueException((object)value, (object)shortnameFixedValue);
 				}
-				this.SetAttribute(XName.Get("shortname", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype)));
+				this.SetAttribute(XName.Get("shortname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
 			}
 		}
 
@@ -102,11 +102,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			{
 				XAttribute attr = this.Attribute(XName.Get("textformat", ""));
 				// An absent attribute reads as the default.
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)), textformatDefaultValue);
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
-				SetAttribute(XName.Get("textformat", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -115,11 +115,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("textcase", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)), textcaseDefaultValue);
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
-				SetAttribute(XName.Get("textcase", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -129,11 +129,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			{
 				XAttribute attr = this.Attribute(XName.Get("language", ""));
 				// With no default, the getter returns null when the attribute is absent.
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("language", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("language", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -142,11 +142,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("transliteration", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("transliteration", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("transliteration", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -155,11 +155,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("datestamp", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("datestamp", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("datestamp", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -169,11 +169,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			{
 				XAttribute attr = this.Attribute(XName.Get("sourcetype", ""));
 				// Falls back to the sourcetype default when the attribute is missing.
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)), sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
-				SetAttribute(XName.Get("sourcetype", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -182,11 +182,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("sourcename", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("sourcename", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("sourcename", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 					XElement instance = this.Untyped;
 					// Plain string parse with no non-empty check, so an empty element reads back
 					// as empty.
-					return XTypedServices.ParseValue<string>(instance, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+					return XTypedServices.ParseValue<string>(instance, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 					throw new LinqToXsdFixedValueException((object)value, (object)refnameFixedValue);
 				}
 				// Stored as NMTOKEN, which allows no spaces.
-				this.SetAttribute(XName.Get("refname", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype)));
+				this.SetAttribute(XName.Get("refname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				{
 					throw new LinqToXsdFixedValueException((object)value, (object)shortnameFixedValue);
 				}
-				this.SetAttribute(XName.Get("shortname", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype)));
+				this.SetAttribute(XName.Get("shortname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
 			}
 		}
 
@@ -103,11 +103,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			{
 				XAttribute attr = this.Attribute(XName.Get("textformat", ""));
 				// A missing textformat attribute reads as the default.
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)), textformatDefaultValue);
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
-				SetAttribute(XName.Get("textformat", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -116,11 +116,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("textcase", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)), textcaseDefaultValue);
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
-				SetAttribute(XName.Get("textcase", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -130,11 +130,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			{
 				XAttribute attr = this.Attribute(XName.Get("language", ""));
 				// Returns null when the attribute is absent because no default is given.
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("language", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("language", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -143,11 +143,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("transliteration", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("transliteration", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("transliteration", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -156,11 +156,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("datestamp", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("datestamp", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("datestamp", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -170,11 +170,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			{
 				XAttribute attr = this.Attribute(XName.Get("sourcetype", ""));
 				// A missing sourcetype attribute reads as the default.
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)), sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
-				SetAttribute(XName.Get("sourcetype", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 
@@ -183,11 +183,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				XAttribute attr = this.Attribute(XName.Get("sourcename", ""));
-				return XTypedServices.ParseValue<string>(attr, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				SetAttribute(XName.Get("sourcename", ""), value, ((XmlSchemaDatatype)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+				SetAttribute(XName.Get("sourcename", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 		}
 

@@ -54,8 +54,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement thisXsdAnyElement = Untyped;
-                return XTypedServices.ParseValue<string>(thisXsdAnyElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {

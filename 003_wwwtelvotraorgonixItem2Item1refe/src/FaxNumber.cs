@@ -49,8 +49,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string TypedValue {
             get {
-                System.Xml.Linq.XElement tempAttribute = this.Untyped;
-                return XTypedServices.ParseValue<global::System.String>(tempAttribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XElement element = this.Untyped;
+                return XTypedServices.ParseValue<global::System.String>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetValueWithValidation(value, "TypedValue", NonEmptyString.TypeDefinition);

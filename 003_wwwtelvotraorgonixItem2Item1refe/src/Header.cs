@@ -71,8 +71,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // Single-occurrence child. The getter returns null when the element is absent,
                 // because the explicit conversion is applied to a missing element.
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("FromEANNumber", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((FromEANNumber)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("FromEANNumber", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((FromEANNumber)(element));
             }
             set {
                 // Assigning replaces any existing FromEANNumber child; the same pattern applies to
@@ -171,8 +171,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public FromPerson FromPerson {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("FromPerson", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((FromPerson)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("FromPerson", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((FromPerson)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("FromPerson", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -184,8 +184,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public FromEmail FromEmail {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("FromEmail", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((FromEmail)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("FromEmail", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((FromEmail)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("FromEmail", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -197,8 +197,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public ToEANNumber ToEANNumber {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("ToEANNumber", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((ToEANNumber)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("ToEANNumber", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((ToEANNumber)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("ToEANNumber", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -210,8 +210,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public ToSAN ToSAN {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("ToSAN", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((ToSAN)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("ToSAN", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((ToSAN)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("ToSAN", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -250,8 +250,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public ToCompany ToCompany {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("ToCompany", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((ToCompany)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("ToCompany", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((ToCompany)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("ToCompany", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -263,8 +263,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public ToPerson ToPerson {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("ToPerson", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((ToPerson)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("ToPerson", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((ToPerson)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("ToPerson", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -276,8 +276,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public MessageNumber MessageNumber {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("MessageNumber", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((MessageNumber)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("MessageNumber", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((MessageNumber)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("MessageNumber", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -289,8 +289,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public MessageRepeat MessageRepeat {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("MessageRepeat", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((MessageRepeat)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("MessageRepeat", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((MessageRepeat)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("MessageRepeat", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -302,8 +302,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public SentDate SentDate {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("SentDate", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((SentDate)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("SentDate", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((SentDate)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("SentDate", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -315,8 +315,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public MessageNote MessageNote {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("MessageNote", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((MessageNote)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("MessageNote", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((MessageNote)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("MessageNote", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -328,8 +328,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public DefaultLanguageOfText DefaultLanguageOfText {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("DefaultLanguageOfText", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((DefaultLanguageOfText)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("DefaultLanguageOfText", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((DefaultLanguageOfText)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("DefaultLanguageOfText", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -342,8 +342,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public DefaultPriceTypeCode DefaultPriceTypeCode {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("DefaultPriceTypeCode", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((DefaultPriceTypeCode)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("DefaultPriceTypeCode", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((DefaultPriceTypeCode)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("DefaultPriceTypeCode", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -355,8 +355,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public DefaultCurrencyCode DefaultCurrencyCode {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("DefaultCurrencyCode", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((DefaultCurrencyCode)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("DefaultCurrencyCode", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((DefaultCurrencyCode)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("DefaultCurrencyCode", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -368,8 +368,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public DefaultLinearUnit DefaultLinearUnit {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("DefaultLinearUnit", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((DefaultLinearUnit)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("DefaultLinearUnit", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((DefaultLinearUnit)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("DefaultLinearUnit", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -381,8 +381,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public DefaultWeightUnit DefaultWeightUnit {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("DefaultWeightUnit", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((DefaultWeightUnit)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("DefaultWeightUnit", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((DefaultWeightUnit)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("DefaultWeightUnit", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -394,8 +394,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public DefaultClassOfTrade DefaultClassOfTrade {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("DefaultClassOfTrade", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((DefaultClassOfTrade)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("DefaultClassOfTrade", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((DefaultClassOfTrade)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("DefaultClassOfTrade", "http://www.telvotra.org/onix/2.1/reference"), value);

@@ -17,8 +17,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string TypedValue {
             get {
-                System.Xml.Linq.XElement value = this.Untyped;
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Writes are checked against NonEmptyString, while reads parse as a plain string,
@@ -71,9 +71,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string textformat {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"textformat");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"textformat");
                 // When the attribute is missing, "00" is returned rather than null.
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 this.SetAttribute(@"textformat", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -85,9 +85,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string textcase {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"textcase");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"textcase");
                 // Falls back to "00" when the attribute is absent.
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 this.SetAttribute(@"textcase", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -96,10 +96,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string language {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"language");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"language");
                 // No default is given, so a missing attribute does not get a fallback value as
                 // textformat does.
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"language", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -108,8 +108,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string transliteration {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"transliteration");
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"transliteration");
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"transliteration", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -118,8 +118,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string datestamp {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"datestamp");
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"datestamp");
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"datestamp", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -131,9 +131,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string sourcetype {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"sourcetype");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"sourcetype");
                 // Falls back to "00" when the attribute is absent, like textformat and textcase.
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 this.SetAttribute(@"sourcetype", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -142,8 +142,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcename {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"sourcename");
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"sourcename");
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"sourcename", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -17,8 +17,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string TypedValue {
             get {
-                System.Xml.Linq.XElement value = this.Untyped;
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Writes must pass NonEmptyString validation, but reads parse any string, so a
@@ -69,10 +69,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string textformat {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"textformat");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"textformat");
                 // Returns "00" when the attribute is absent, so callers cannot tell a missing
                 // attribute from an explicit "00".
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 this.SetAttribute(@"textformat", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -84,9 +84,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string textcase {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"textcase");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"textcase");
                 // Same "00" fallback as textformat when the attribute is missing.
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 this.SetAttribute(@"textcase", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -95,9 +95,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string language {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"language");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"language");
                 // No default here; absence is not replaced by a fallback value.
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"language", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -106,8 +106,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string transliteration {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"transliteration");
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"transliteration");
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"transliteration", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -116,8 +116,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string datestamp {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"datestamp");
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"datestamp");
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"datestamp", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -129,9 +129,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string sourcetype {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"sourcetype");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"sourcetype");
                 // Missing attribute reads as "00", the same as one written as "00".
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 this.SetAttribute(@"sourcetype", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -140,8 +140,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcename {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"sourcename");
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"sourcename");
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"sourcename", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -16,8 +16,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string TypedValue {
             get {
-                System.Xml.Linq.XElement value = this.Untyped;
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Setting the text validates against NonEmptyString; reading does not, so loaded
@@ -66,9 +66,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string textformat {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"textformat");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"textformat");
                 // An absent attribute reads as "00", indistinguishable from one set to "00".
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 this.SetAttribute(@"textformat", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -80,9 +80,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string textcase {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"textcase");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"textcase");
                 // Falls back to "00" when missing, like textformat.
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 this.SetAttribute(@"textcase", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -91,9 +91,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string language {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"language");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"language");
                 // Has no default, unlike textformat, textcase and sourcetype.
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"language", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -102,8 +102,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string transliteration {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"transliteration");
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"transliteration");
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"transliteration", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -112,8 +112,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string datestamp {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"datestamp");
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"datestamp");
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"datestamp", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -125,9 +125,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string sourcetype {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"sourcetype");
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"sourcetype");
                 // Reads "00" when the attribute is absent.
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 this.SetAttribute(@"sourcetype", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -136,8 +136,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcename {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(@"sourcename");
-                return XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(@"sourcename");
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(@"sourcename", value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -279,7 +279,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public static explicit operator Imprint(XElement xe) {
             // Wraps an existing XElement rather than copying it, so edits through the typed view
             // change that element.
-            return ((Imprint)(XTypedServices.ToXTypedElement<Imprint>(xe, LinqToXsdTypeManager.Instance)));
+            return XTypedServices.ToXTypedElement<Imprint>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>

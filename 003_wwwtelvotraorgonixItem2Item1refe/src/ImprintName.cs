@@ -211,7 +211,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public static explicit operator ImprintName(XElement xe) {
             // Wraps the given XElement in place, so edits through the typed view change the
             // source.
-            return ((ImprintName)(XTypedServices.ToXTypedElement<ImprintName>(xe, LinqToXsdTypeManager.Instance)));
+            return XTypedServices.ToXTypedElement<ImprintName>(xe, LinqToXsdTypeManager.Instance);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
