@@ -37,9 +37,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XElement tempXTypedServices = (System.Xml.Linq.XElement)Untyped;
+				System.Xml.Linq.XElement element = Untyped;
 
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -98,11 +98,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textformat", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"textformat", @""));
 
 				// When the attribute is absent, the default of "00" is returned, so callers cannot
 				// tell a missing attribute from an explicit "00".
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
@@ -114,10 +114,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textcase", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"textcase", @""));
 
 				// Falls back to textcaseDefaultValue when the attribute is absent.
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
@@ -129,10 +129,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"language", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"language", @""));
 
 				// No default is passed here, unlike textformat, textcase and sourcetype.
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -144,9 +144,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"transliteration", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"transliteration", @""));
 
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -158,9 +158,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"datestamp", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"datestamp", @""));
 
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -172,10 +172,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcetype", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcetype", @""));
 
 				// Falls back to sourcetypeDefaultValue when the attribute is absent.
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
@@ -187,9 +187,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcename", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcename", @""));
 
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -306,9 +306,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XElement tempXTypedServices = (System.Xml.Linq.XElement)Untyped;
+				System.Xml.Linq.XElement element = Untyped;
 
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -366,11 +366,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textformat", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"textformat", @""));
 
 				// When the attribute is absent, the default of "00" is returned, so a missing
 				// attribute reads the same as an explicit "00".
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
@@ -382,10 +382,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"textcase", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"textcase", @""));
 
 				// Falls back to textcaseDefaultValue when the attribute is absent.
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
@@ -397,10 +397,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"language", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"language", @""));
 
 				// No default is passed here, unlike textformat, textcase and sourcetype.
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -412,9 +412,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"transliteration", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"transliteration", @""));
 
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -426,9 +426,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"datestamp", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"datestamp", @""));
 
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -440,10 +440,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcetype", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcetype", @""));
 
 				// Falls back to sourcetypeDefaultValue when the attribute is absent.
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
@@ -455,9 +455,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				System.Xml.Linq.XAttribute tempXTypedServices = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcename", @""));
+				System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get(@"sourcename", @""));
 
-				return XTypedServices.ParseValue<string>(tempXTypedServices, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{

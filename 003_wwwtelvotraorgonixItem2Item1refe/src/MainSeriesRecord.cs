@@ -127,8 +127,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             {
                 // GetElement looks up the child by its qualified name, so a RecordReference in any
                 // other namespace is not found.
-                XElement value = GetElement(XName.Get("RecordReference", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((RecordReference)(value));
+                XElement element = GetElement(XName.Get("RecordReference", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((RecordReference)(element));
             }
             set
             {
@@ -143,8 +143,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement value = GetElement(XName.Get("NotificationType", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((NotificationType)(value));
+                XElement element = GetElement(XName.Get("NotificationType", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((NotificationType)(element));
             }
             set
             {
@@ -159,8 +159,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement value = GetElement(XName.Get("DeletionCode", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((DeletionCode)(value));
+                XElement element = GetElement(XName.Get("DeletionCode", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((DeletionCode)(element));
             }
             set
             {
@@ -175,8 +175,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement value = GetElement(XName.Get("DeletionText", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((DeletionText)(value));
+                XElement element = GetElement(XName.Get("DeletionText", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((DeletionText)(element));
             }
             set
             {
@@ -191,8 +191,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement value = GetElement(XName.Get("RecordSourceType", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((RecordSourceType)(value));
+                XElement element = GetElement(XName.Get("RecordSourceType", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((RecordSourceType)(element));
             }
             set
             {
@@ -207,8 +207,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement value = GetElement(XName.Get("RecordSourceIdentifierType", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((RecordSourceIdentifierType)(value));
+                XElement element = GetElement(XName.Get("RecordSourceIdentifierType", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((RecordSourceIdentifierType)(element));
             }
             set
             {
@@ -223,8 +223,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement value = GetElement(XName.Get("RecordSourceIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((RecordSourceIdentifier)(value));
+                XElement element = GetElement(XName.Get("RecordSourceIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((RecordSourceIdentifier)(element));
             }
             set
             {
@@ -239,8 +239,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement value = GetElement(XName.Get("RecordSourceName", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((RecordSourceName)(value));
+                XElement element = GetElement(XName.Get("RecordSourceName", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((RecordSourceName)(element));
             }
             set
             {
@@ -440,8 +440,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 // Single optional child with the same get and set pattern as RecordReference.
-                XElement value = GetElement(XName.Get("SubordinateEntries", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((SubordinateEntries)(value));
+                XElement element = GetElement(XName.Get("SubordinateEntries", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((SubordinateEntries)(element));
             }
             set
             {

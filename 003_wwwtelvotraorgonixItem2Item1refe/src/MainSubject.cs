@@ -60,8 +60,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // Returns null when the child is missing, because the explicit conversion is given
                 // a null element.
-                System.Xml.Linq.XElement value = GetElement(System.Xml.Linq.XName.Get("MainSubjectSchemeIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((MainSubjectSchemeIdentifier)(value));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("MainSubjectSchemeIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((MainSubjectSchemeIdentifier)(element));
             }
             set {
                 // Assigning null removes the child. The element order within the parent is kept by
@@ -75,8 +75,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public SubjectSchemeVersion SubjectSchemeVersion {
             get {
-                System.Xml.Linq.XElement value = GetElement(System.Xml.Linq.XName.Get("SubjectSchemeVersion", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((SubjectSchemeVersion)(value));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("SubjectSchemeVersion", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((SubjectSchemeVersion)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("SubjectSchemeVersion", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -88,8 +88,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public SubjectCode SubjectCode {
             get {
-                System.Xml.Linq.XElement value = GetElement(System.Xml.Linq.XName.Get("SubjectCode", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((SubjectCode)(value));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("SubjectCode", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((SubjectCode)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("SubjectCode", "http://www.telvotra.org/onix/2.1/reference"), value);

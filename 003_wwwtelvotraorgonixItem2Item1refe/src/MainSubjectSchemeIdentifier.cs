@@ -46,10 +46,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string TypedValue {
             get {
-                System.Xml.Linq.XElement value = Untyped;
+                System.Xml.Linq.XElement element = Untyped;
                 // Reads the element's text as a string. The list restriction is not checked on
                 // read, so XML loaded from outside may hold codes the setter would refuse.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Checks the value against the List26 type definition before it is stored. A value

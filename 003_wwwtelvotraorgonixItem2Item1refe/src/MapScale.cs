@@ -57,7 +57,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         XElement e = this.Untyped;
         // The getter parses the text as a plain string, but the setter validates against
         // NonEmptyString. Loaded content can therefore differ from what the setter would accept.
-        return (string) XTypedServices.ParseValue<string>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -117,7 +117,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       {
         XAttribute a = this.Attribute(XName.Get(@"textformat", @""));
         // Example: an element without a textformat attribute reads back "00", not null.
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
       }
       set
       {
@@ -130,7 +130,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"textcase", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
       }
       set
       {
@@ -144,7 +144,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       {
         XAttribute a = this.Attribute(XName.Get(@"language", @""));
         // language has no default, so an absent attribute yields null.
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -157,7 +157,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"transliteration", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -170,7 +170,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"datestamp", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -183,7 +183,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"sourcetype", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
       }
       set
       {
@@ -196,7 +196,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"sourcename", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {

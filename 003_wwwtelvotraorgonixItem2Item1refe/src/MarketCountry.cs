@@ -57,7 +57,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         XElement e = this.Untyped;
         // The read is not validated: empty text comes back as an empty string even though the
         // setter rejects it through NonEmptyString.
-        return (string) XTypedServices.ParseValue<string>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -115,7 +115,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         XAttribute a = this.Attribute(XName.Get(@"textformat", @""));
         // Example: when textformat is missing this returns "00". Once the attribute is set, the
         // stored text is returned instead.
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
       }
       set
       {
@@ -128,7 +128,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"textcase", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
       }
       set
       {
@@ -143,7 +143,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         XAttribute a = this.Attribute(XName.Get(@"language", @""));
         // language, transliteration, datestamp and sourcename have no default and return null when
         // absent.
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -156,7 +156,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"transliteration", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -169,7 +169,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"datestamp", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -182,7 +182,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"sourcetype", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
       }
       set
       {
@@ -195,7 +195,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"sourcename", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {

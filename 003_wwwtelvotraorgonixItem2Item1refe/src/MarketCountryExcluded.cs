@@ -57,7 +57,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         XElement e = this.Untyped;
         // Reads the text as a plain string with no NonEmptyString check, so empty content loaded
         // from XML comes back as is.
-        return (string) XTypedServices.ParseValue<string>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -116,7 +116,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         XAttribute a = this.Attribute(XName.Get(@"textformat", @""));
         // Returns "00" when the attribute is missing. An attribute that is present but empty is
         // not replaced by the default here.
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
       }
       set
       {
@@ -129,7 +129,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"textcase", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
       }
       set
       {
@@ -143,7 +143,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       {
         XAttribute a = this.Attribute(XName.Get(@"language", @""));
         // No default is given, so an absent language attribute reads as null.
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -156,7 +156,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"transliteration", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -169,7 +169,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"datestamp", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {
@@ -183,7 +183,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       {
         XAttribute a = this.Attribute(XName.Get(@"sourcetype", @""));
         // sourcetype falls back to "00" like textformat and textcase; sourcename, below, does not.
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
       }
       set
       {
@@ -196,7 +196,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
       get
       {
         XAttribute a = this.Attribute(XName.Get(@"sourcename", @""));
-        return (string) XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+        return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
       }
       set
       {

@@ -17,10 +17,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public MediaFileTypeCode() {}
         public string TypedValue {
             get {
-                XElement retval = Untyped;
+                XElement element = Untyped;
                 // The getter only reads the text as a plain string; the List38 rule is checked
                 // just when a value is set.
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 // Setting validates against List38, so a value outside that list is rejected and
@@ -68,8 +68,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // When the attribute is missing, the parse falls back to "00", so a read never
                 // shows that it was absent.
-                XAttribute retval = Attribute(XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textformat", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -80,8 +80,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 // Same default rule as textformat: a missing attribute reads as "00".
-                XAttribute retval = Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -91,8 +91,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // This one has no default, so a missing attribute does not fall back to a value
                 // the way textformat does.
-                XAttribute retval = Attribute(XName.Get("language", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("language", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("language", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -100,8 +100,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string transliteration {
             get {
-                XAttribute retval = Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("transliteration", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -109,8 +109,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string datestamp {
             get {
-                XAttribute retval = Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("datestamp", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -121,8 +121,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 // A missing sourcetype reads as "00", while sourcename has no such default.
-                XAttribute retval = Attribute(XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -130,8 +130,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string sourcename {
             get {
-                XAttribute retval = Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("sourcename", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

@@ -15,10 +15,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public MessageNote() {}
         public string TypedValue {
             get {
-                XElement retval = Untyped;
+                XElement element = Untyped;
                 // The read is not checked, so text loaded from a file that breaks NonEmptyString
                 // still comes back as it is.
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 // Setting validates against NonEmptyString, so text that fails that type is
@@ -64,8 +64,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // A missing textformat reads as "00", so callers cannot tell it apart from an
                 // explicit "00".
-                XAttribute retval = Attribute(XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textformat", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -76,8 +76,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 // textcase also falls back to "00" when absent.
-                XAttribute retval = Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -87,8 +87,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // language, transliteration, datestamp and sourcename have no default, so a
                 // missing attribute does not fall back to a value.
-                XAttribute retval = Attribute(XName.Get("language", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("language", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("language", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -96,8 +96,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string transliteration {
             get {
-                XAttribute retval = Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("transliteration", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -105,8 +105,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string datestamp {
             get {
-                XAttribute retval = Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("datestamp", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -116,9 +116,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         private static string sourcetypeDefaultValue = "00";
         public string sourcetype {
             get {
-                XAttribute retval = Attribute(XName.Get("sourcetype", ""));
+                XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
                 // sourcetype falls back to "00" when missing.
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -126,8 +126,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string sourcename {
             get {
-                XAttribute retval = Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("sourcename", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

@@ -14,9 +14,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public MessageNumber() {}
         public string TypedValue {
             get {
-                XElement retval = Untyped;
+                XElement element = Untyped;
                 // The getter returns the raw text without checking it against NonEmptyString.
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 // Setting validates against NonEmptyString, the same text type that MessageNote
@@ -61,8 +61,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textformat {
             get {
                 // A missing textformat reads as "00".
-                XAttribute retval = Attribute(XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textformat", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -73,8 +73,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 // A missing textcase reads as "00".
-                XAttribute retval = Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -83,8 +83,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string language {
             get {
                 // There is no default here; a missing attribute does not fall back to a value.
-                XAttribute retval = Attribute(XName.Get("language", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("language", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("language", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -92,8 +92,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string transliteration {
             get {
-                XAttribute retval = Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("transliteration", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -101,8 +101,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string datestamp {
             get {
-                XAttribute retval = Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("datestamp", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -113,8 +113,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 // A missing sourcetype reads as "00"; sourcename below has no default.
-                XAttribute retval = Attribute(XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -122,8 +122,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string sourcename {
             get {
-                XAttribute retval = Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(retval, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("sourcename", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

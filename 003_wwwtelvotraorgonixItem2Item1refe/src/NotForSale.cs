@@ -34,7 +34,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         private static string shortnameFixedValue = "notforsale";
 
         /// <summary>
-        /// These mirror the "00" defaults that the textformat, textcase and sourcetype getters
+        /// These are the "00" defaults that the textformat, textcase and sourcetype getters
         /// return when the attribute is absent.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -125,8 +125,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public ISBN ISBN {
             get {
-                System.Xml.Linq.XElement value = GetElement(System.Xml.Linq.XName.Get("ISBN", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((ISBN)(value));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("ISBN", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((ISBN)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("ISBN", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -135,8 +135,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public EAN13 EAN13 {
             get {
-                System.Xml.Linq.XElement value = GetElement(System.Xml.Linq.XName.Get("EAN13", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((EAN13)(value));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("EAN13", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((EAN13)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("EAN13", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -169,8 +169,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public PublisherName PublisherName {
             get {
-                System.Xml.Linq.XElement value = GetElement(System.Xml.Linq.XName.Get("PublisherName", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((PublisherName)(value));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("PublisherName", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((PublisherName)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("PublisherName", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -183,7 +183,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string refname {
             get {
-                return "NotForSale";
+                return refnameFixedValue;
             }
             set {
                 // A null value throws NullReferenceException here, before any attribute is
@@ -201,7 +201,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string shortname {
             get {
-                return "notforsale";
+                return shortnameFixedValue;
             }
             set {
                 if ((value.Equals(shortnameFixedValue) == false)) {
@@ -215,7 +215,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // Returns "00" when the textformat attribute is missing.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -226,7 +226,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
                 // Returns "00" when the textcase attribute is missing.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -268,7 +268,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // Returns "00" when the sourcetype attribute is missing.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -20,7 +20,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         private static string shortnameFixedValue = "a002";
 
         /// <summary>
-        /// These mirror the "00" defaults that the textformat, textcase and sourcetype getters
+        /// These are the "00" defaults that the textformat, textcase and sourcetype getters
         /// return when the attribute is absent.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -44,8 +44,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string TypedValue {
             get {
-                System.Xml.Linq.XElement value = Untyped;
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XElement element = Untyped;
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // The new value is checked against List1's type definition before it is stored. A
@@ -60,7 +60,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string refname {
             get {
-                return "NotificationType";
+                return refnameFixedValue;
             }
             set {
                 // A null value throws NullReferenceException here, before any attribute is
@@ -77,7 +77,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string shortname {
             get {
-                return "a002";
+                return shortnameFixedValue;
             }
             set {
                 if ((value.Equals(shortnameFixedValue) == false)) {
@@ -91,7 +91,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // Returns "00" when the textformat attribute is missing.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -102,7 +102,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
                 // Returns "00" when the textcase attribute is missing.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -144,7 +144,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // Returns "00" when the sourcetype attribute is missing.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

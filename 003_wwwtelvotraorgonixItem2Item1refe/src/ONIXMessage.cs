@@ -67,7 +67,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         /// <remarks>
         ///  This conversion is used for loading from existing xml. For creating from scratch, use the public constructor.<br></br>
-        ///  When a XTypedService needs to instantiate a more derived XTypedElement, it uses this conversion to do so.
+        ///  When XTypedServices needs to instantiate a more derived XTypedElement, it uses this conversion to do so.
         /// </remarks>
         public static explicit operator ONIXMessage(System.Xml.Linq.XElement xe) {
             // This cast wraps an XElement that already exists, so the typed view and the XElement

@@ -123,7 +123,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<a> a {
             get {
                 if ((this.aField == null)) {
-                    this.aField = new XTypedList<a>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.aField = new XTypedList<a>(this, LinqToXsdTypeManager.Instance, XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.aField;
             }
@@ -140,7 +140,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                         // Initialize binds the list to this element and fills it from the caller's
                         // collection in one step; it is used only when nothing is cached yet, so
                         // an existing list object is not swapped out from under anyone holding it.
-                        this.aField = XTypedList<a>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.aField = XTypedList<a>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         // When a list is already cached, its contents are replaced in place, so a
@@ -154,7 +154,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<br> br {
             get {
                 if ((this.brField == null)) {
-                    this.brField = new XTypedList<br>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.brField = new XTypedList<br>(this, LinqToXsdTypeManager.Instance, XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.brField;
             }
@@ -164,7 +164,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.brField == null)) {
-                        this.brField = XTypedList<br>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.brField = XTypedList<br>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<br>(this.brField, value);
@@ -176,7 +176,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<span> span {
             get {
                 if ((this.spanField == null)) {
-                    this.spanField = new XTypedList<span>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.spanField = new XTypedList<span>(this, LinqToXsdTypeManager.Instance, XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.spanField;
             }
@@ -186,7 +186,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.spanField == null)) {
-                        this.spanField = XTypedList<span>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.spanField = XTypedList<span>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<span>(this.spanField, value);
@@ -198,7 +198,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<bdo> bdo {
             get {
                 if ((this.bdoField == null)) {
-                    this.bdoField = new XTypedList<bdo>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bdoField = new XTypedList<bdo>(this, LinqToXsdTypeManager.Instance, XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bdoField;
             }
@@ -208,7 +208,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.bdoField == null)) {
-                        this.bdoField = XTypedList<bdo>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bdoField = XTypedList<bdo>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<bdo>(this.bdoField, value);
@@ -224,7 +224,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<@object> @object {
             get {
                 if ((this.objectField == null)) {
-                    this.objectField = new XTypedList<@object>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.objectField = new XTypedList<@object>(this, LinqToXsdTypeManager.Instance, XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.objectField;
             }
@@ -234,7 +234,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.objectField == null)) {
-                        this.objectField = XTypedList<@object>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.objectField = XTypedList<@object>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<@object>(this.objectField, value);
@@ -246,7 +246,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<img> img {
             get {
                 if ((this.imgField == null)) {
-                    this.imgField = new XTypedList<img>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.imgField = new XTypedList<img>(this, LinqToXsdTypeManager.Instance, XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.imgField;
             }
@@ -256,7 +256,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.imgField == null)) {
-                        this.imgField = XTypedList<img>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.imgField = XTypedList<img>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<img>(this.imgField, value);
@@ -268,7 +268,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<map> map {
             get {
                 if ((this.mapField == null)) {
-                    this.mapField = new XTypedList<map>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.mapField = new XTypedList<map>(this, LinqToXsdTypeManager.Instance, XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.mapField;
             }
@@ -278,7 +278,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.mapField == null)) {
-                        this.mapField = XTypedList<map>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.mapField = XTypedList<map>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<map>(this.mapField, value);
@@ -290,7 +290,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<tt> tt {
             get {
                 if ((this.ttField == null)) {
-                    this.ttField = new XTypedList<tt>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ttField = new XTypedList<tt>(this, LinqToXsdTypeManager.Instance, XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ttField;
             }
@@ -300,7 +300,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ttField == null)) {
-                        this.ttField = XTypedList<tt>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ttField = XTypedList<tt>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<tt>(this.ttField, value);
@@ -312,7 +312,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<i> i {
             get {
                 if ((this.iField == null)) {
-                    this.iField = new XTypedList<i>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.iField = new XTypedList<i>(this, LinqToXsdTypeManager.Instance, XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.iField;
             }
@@ -322,7 +322,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.iField == null)) {
-                        this.iField = XTypedList<i>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.iField = XTypedList<i>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<i>(this.iField, value);
@@ -334,7 +334,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<b> b {
             get {
                 if ((this.bField == null)) {
-                    this.bField = new XTypedList<b>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bField = new XTypedList<b>(this, LinqToXsdTypeManager.Instance, XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bField;
             }
@@ -344,7 +344,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.bField == null)) {
-                        this.bField = XTypedList<b>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bField = XTypedList<b>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<b>(this.bField, value);
@@ -356,7 +356,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<big> big {
             get {
                 if ((this.bigField == null)) {
-                    this.bigField = new XTypedList<big>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bigField = new XTypedList<big>(this, LinqToXsdTypeManager.Instance, XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bigField;
             }
@@ -366,7 +366,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.bigField == null)) {
-                        this.bigField = XTypedList<big>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bigField = XTypedList<big>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<big>(this.bigField, value);
@@ -378,7 +378,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<small> small {
             get {
                 if ((this.smallField == null)) {
-                    this.smallField = new XTypedList<small>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.smallField = new XTypedList<small>(this, LinqToXsdTypeManager.Instance, XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.smallField;
             }
@@ -388,7 +388,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.smallField == null)) {
-                        this.smallField = XTypedList<small>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.smallField = XTypedList<small>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<small>(this.smallField, value);
@@ -400,7 +400,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<em> em {
             get {
                 if ((this.emField == null)) {
-                    this.emField = new XTypedList<em>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.emField = new XTypedList<em>(this, LinqToXsdTypeManager.Instance, XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.emField;
             }
@@ -410,7 +410,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.emField == null)) {
-                        this.emField = XTypedList<em>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.emField = XTypedList<em>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<em>(this.emField, value);
@@ -422,7 +422,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<strong> strong {
             get {
                 if ((this.strongField == null)) {
-                    this.strongField = new XTypedList<strong>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.strongField = new XTypedList<strong>(this, LinqToXsdTypeManager.Instance, XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.strongField;
             }
@@ -432,7 +432,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.strongField == null)) {
-                        this.strongField = XTypedList<strong>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.strongField = XTypedList<strong>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<strong>(this.strongField, value);
@@ -444,7 +444,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<dfn> dfn {
             get {
                 if ((this.dfnField == null)) {
-                    this.dfnField = new XTypedList<dfn>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.dfnField = new XTypedList<dfn>(this, LinqToXsdTypeManager.Instance, XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.dfnField;
             }
@@ -454,7 +454,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.dfnField == null)) {
-                        this.dfnField = XTypedList<dfn>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.dfnField = XTypedList<dfn>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<dfn>(this.dfnField, value);
@@ -466,7 +466,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<code> code {
             get {
                 if ((this.codeField == null)) {
-                    this.codeField = new XTypedList<code>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.codeField = new XTypedList<code>(this, LinqToXsdTypeManager.Instance, XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.codeField;
             }
@@ -476,7 +476,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.codeField == null)) {
-                        this.codeField = XTypedList<code>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.codeField = XTypedList<code>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<code>(this.codeField, value);
@@ -488,7 +488,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<q> q {
             get {
                 if ((this.qField == null)) {
-                    this.qField = new XTypedList<q>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.qField = new XTypedList<q>(this, LinqToXsdTypeManager.Instance, XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.qField;
             }
@@ -498,7 +498,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.qField == null)) {
-                        this.qField = XTypedList<q>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.qField = XTypedList<q>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<q>(this.qField, value);
@@ -515,7 +515,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<sub> sub1 {
             get {
                 if ((this.sub1Field == null)) {
-                    this.sub1Field = new XTypedList<sub>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.sub1Field = new XTypedList<sub>(this, LinqToXsdTypeManager.Instance, XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.sub1Field;
             }
@@ -525,7 +525,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.sub1Field == null)) {
-                        this.sub1Field = XTypedList<sub>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.sub1Field = XTypedList<sub>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<sub>(this.sub1Field, value);
@@ -537,7 +537,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<sup> sup {
             get {
                 if ((this.supField == null)) {
-                    this.supField = new XTypedList<sup>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.supField = new XTypedList<sup>(this, LinqToXsdTypeManager.Instance, XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.supField;
             }
@@ -547,7 +547,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.supField == null)) {
-                        this.supField = XTypedList<sup>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.supField = XTypedList<sup>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<sup>(this.supField, value);
@@ -559,7 +559,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<samp> samp {
             get {
                 if ((this.sampField == null)) {
-                    this.sampField = new XTypedList<samp>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.sampField = new XTypedList<samp>(this, LinqToXsdTypeManager.Instance, XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.sampField;
             }
@@ -569,7 +569,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.sampField == null)) {
-                        this.sampField = XTypedList<samp>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.sampField = XTypedList<samp>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<samp>(this.sampField, value);
@@ -581,7 +581,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<kbd> kbd {
             get {
                 if ((this.kbdField == null)) {
-                    this.kbdField = new XTypedList<kbd>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.kbdField = new XTypedList<kbd>(this, LinqToXsdTypeManager.Instance, XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.kbdField;
             }
@@ -591,7 +591,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.kbdField == null)) {
-                        this.kbdField = XTypedList<kbd>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.kbdField = XTypedList<kbd>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<kbd>(this.kbdField, value);
@@ -606,7 +606,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<var> @var {
             get {
                 if ((this.varField == null)) {
-                    this.varField = new XTypedList<var>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.varField = new XTypedList<var>(this, LinqToXsdTypeManager.Instance, XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.varField;
             }
@@ -616,7 +616,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.varField == null)) {
-                        this.varField = XTypedList<var>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.varField = XTypedList<var>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<var>(this.varField, value);
@@ -628,7 +628,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<cite> cite {
             get {
                 if ((this.citeField == null)) {
-                    this.citeField = new XTypedList<cite>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.citeField = new XTypedList<cite>(this, LinqToXsdTypeManager.Instance, XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.citeField;
             }
@@ -638,7 +638,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.citeField == null)) {
-                        this.citeField = XTypedList<cite>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.citeField = XTypedList<cite>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<cite>(this.citeField, value);
@@ -650,7 +650,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<abbr> abbr {
             get {
                 if ((this.abbrField == null)) {
-                    this.abbrField = new XTypedList<abbr>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.abbrField = new XTypedList<abbr>(this, LinqToXsdTypeManager.Instance, XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.abbrField;
             }
@@ -660,7 +660,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.abbrField == null)) {
-                        this.abbrField = XTypedList<abbr>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.abbrField = XTypedList<abbr>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<abbr>(this.abbrField, value);
@@ -672,7 +672,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public IList<acronym> acronym {
             get {
                 if ((this.acronymField == null)) {
-                    this.acronymField = new XTypedList<acronym>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.acronymField = new XTypedList<acronym>(this, LinqToXsdTypeManager.Instance, XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.acronymField;
             }
@@ -682,7 +682,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.acronymField == null)) {
-                        this.acronymField = XTypedList<acronym>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.acronymField = XTypedList<acronym>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         XTypedServices.SetList<acronym>(this.acronymField, value);

@@ -49,7 +49,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             // Wraps the given XElement through the shared type manager, so the typed object and
             // the element it came from stay tied together.
-            return XTypedServices.ToXTypedElement<OnOrder>(xe, ((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return XTypedServices.ToXTypedElement<OnOrder>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>

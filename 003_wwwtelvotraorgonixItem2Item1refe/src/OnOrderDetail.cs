@@ -56,7 +56,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         public static explicit operator OnOrderDetail(XElement xe)
         {
             // Wraps the given XElement through the shared type manager.
-            return XTypedServices.ToXTypedElement<OnOrderDetail>(xe, ((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return XTypedServices.ToXTypedElement<OnOrderDetail>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>

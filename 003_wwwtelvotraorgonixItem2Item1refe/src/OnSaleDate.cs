@@ -45,7 +45,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             // Wraps the given XElement through the shared type manager, so edits go to that
             // element.
-            return XTypedServices.ToXTypedElement<OnSaleDate>(xe, ((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return XTypedServices.ToXTypedElement<OnSaleDate>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>

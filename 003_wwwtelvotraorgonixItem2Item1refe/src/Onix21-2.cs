@@ -22,7 +22,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // The conversion wraps an existing XElement through the shared type manager, so the
             // typed object and the XElement share one tree. Edits through either one show in the
             // other.
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CopyrightYear>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CopyrightYear>(xe, LinqToXsdTypeManager.Instance);
         }
         
         public CopyrightYear() {
@@ -244,7 +244,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public static explicit operator CorporateBodyAsSubject(System.Xml.Linq.XElement xe) {
             // The wrapper shares the passed element's tree instead of copying it.
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CorporateBodyAsSubject>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CorporateBodyAsSubject>(xe, LinqToXsdTypeManager.Instance);
         }
         
         public CorporateBodyAsSubject() {
@@ -458,7 +458,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public static explicit operator CorporateName(System.Xml.Linq.XElement xe) {
             // The conversion wraps the given element in place through the shared type manager.
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CorporateName>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CorporateName>(xe, LinqToXsdTypeManager.Instance);
         }
         
         public CorporateName() {

@@ -355,7 +355,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XElement pXE;
                 // The element itself carries the value, so it is read from Untyped directly rather
                 // than from a child.
-                pXE = (XElement)Untyped;
+                pXE = Untyped;
                 return XTypedServices.ParseValue<string>(pXE, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {

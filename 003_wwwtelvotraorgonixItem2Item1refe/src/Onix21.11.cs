@@ -121,7 +121,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 					SubjectHeadingTextField = new XTypedList<SubjectHeadingText>(
 						this, LinqToXsdTypeManager.Instance, 
 						XName.Get("SubjectHeadingText", "http://www.telvotra.org/onix/2.1/reference"));
-				return (IList<SubjectHeadingText>) SubjectHeadingTextField;
+				return SubjectHeadingTextField;
 			}
 			set
 			{

@@ -27,10 +27,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement unt_ = Untyped;
+                XElement element = Untyped;
                 // Reads the element's own text content through the untyped XElement, so the value
                 // comes straight from the underlying tree rather than from a cached copy.
-                return XTypedServices.ParseValue<string>(unt_, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -295,8 +295,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement unt_ = Untyped;
-                return XTypedServices.ParseValue<string>(unt_, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -531,8 +531,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement unt_ = Untyped;
-                return XTypedServices.ParseValue<string>(unt_, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {

@@ -17,7 +17,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             // Wraps an existing XElement instead of copying it, so edits through the typed view
             // change that element. The type manager resolves which generated class matches the
             // element name.
-            return XTypedServices.ToXTypedElement<FreeQuantity>(xe, (global::Xml.Schema.Linq.ILinqToXsdTypeManager)www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<FreeQuantity>(xe, www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -379,7 +379,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         public static explicit operator FromCompany(global::System.Xml.Linq.XElement xe)
         {
             // Wraps the given XElement in place. Changes through this object alter that element.
-            return XTypedServices.ToXTypedElement<FromCompany>(xe, (global::Xml.Schema.Linq.ILinqToXsdTypeManager)www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<FromCompany>(xe, www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors", Justification = "Generated code.")]
@@ -697,7 +697,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         public static explicit operator FromEANNumber(global::System.Xml.Linq.XElement xe)
         {
             // Wraps, rather than copies, the given XElement.
-            return XTypedServices.ToXTypedElement<FromEANNumber>(xe, (global::Xml.Schema.Linq.ILinqToXsdTypeManager)www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<FromEANNumber>(xe, www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors", Justification = "Generated code.")]

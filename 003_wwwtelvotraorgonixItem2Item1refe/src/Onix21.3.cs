@@ -24,7 +24,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public static explicit operator IllustrationsNote(System.Xml.Linq.XElement xe) {
 			// The cast wraps the given element through the shared type manager, so the typed
 			// object works on that same XElement rather than on a copy.
-			return Xml.Schema.Linq.XTypedServices.ToXTypedElement<IllustrationsNote>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+			return Xml.Schema.Linq.XTypedServices.ToXTypedElement<IllustrationsNote>(xe, LinqToXsdTypeManager.Instance);
 		}
 		
 		public IllustrationsNote() {
@@ -272,7 +272,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		private static string sourcetypeDefaultValue = "00";
 		
 		public static explicit operator ImageResolution(System.Xml.Linq.XElement xe) {
-			return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ImageResolution>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+			return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ImageResolution>(xe, LinqToXsdTypeManager.Instance);
 		}
 		
 		public ImageResolution() {
