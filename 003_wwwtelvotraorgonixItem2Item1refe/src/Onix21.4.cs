@@ -43,8 +43,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // so content loaded from a document comes back as it stands. The value stays text, and
             // callers that need a number must parse it and handle non-digit input.
             get {
-                XElement f = this.Untyped;
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // The value is checked against the NonEmptyString type before it is stored, so
@@ -128,8 +128,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // The getter supplies the default "00" when the attribute is absent, so a missing
             // textformat and an explicit "00" read the same.
             get {
-                XAttribute f = this.Attribute(XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, Number.textformatDefaultValue);
+                XAttribute attribute = this.Attribute(XName.Get("textformat", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, Number.textformatDefaultValue);
             }
             set {
                 // Any string is accepted, and no code list is checked here.
@@ -148,8 +148,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             // Same defaulting as textformat: a missing textcase reads as "00".
             get {
-                XAttribute f = this.Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, Number.textcaseDefaultValue);
+                XAttribute attribute = this.Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, Number.textcaseDefaultValue);
             }
             set {
                 // Written unchecked; the list50 reference in the summary is not enforced.
@@ -169,8 +169,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // No default is passed, unlike textformat, textcase and sourcetype, so an absent
             // language attribute does not read as "00".
             get {
-                XAttribute f = this.Attribute(XName.Get("language", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("language", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Written as an unchecked string; the code list 74 named in the summary is not
@@ -185,8 +185,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string transliteration {
             // No default is passed, so an absent attribute does not read as "00".
             get {
-                XAttribute f = this.Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -200,8 +200,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // The datestamp stays a string. Neither the getter nor the setter checks the YYYYMMDD
             // shape or parses a date.
             get {
-                XAttribute f = this.Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -216,8 +216,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // A missing sourcetype reads as "00". That is not one of the values 01, 02, 03 or 99
             // that the sourcename summary names.
             get {
-                XAttribute f = this.Attribute(XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, Number.sourcetypeDefaultValue);
+                XAttribute attribute = this.Attribute(XName.Get("sourcetype", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, Number.sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -237,8 +237,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // Nothing links sourcename to sourcetype. The requirement stated for sourcetype 01,
             // 02, 03 or 99 is enforced by neither setter.
             get {
-                XAttribute f = this.Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -353,8 +353,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // Reads the text unchecked and returns a string, so a count of illustrations must be
             // parsed by the caller.
             get {
-                XElement f = this.Untyped;
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Checked against NonEmptyString before it is stored; the getter applies no such
@@ -431,8 +431,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textformat {
             // A missing textformat reads as "00".
             get {
-                XAttribute f = this.Attribute(XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfIllustrations.textformatDefaultValue);
+                XAttribute attribute = this.Attribute(XName.Get("textformat", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfIllustrations.textformatDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textformat", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -450,8 +450,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             // A missing textcase reads as "00".
             get {
-                XAttribute f = this.Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfIllustrations.textcaseDefaultValue);
+                XAttribute attribute = this.Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfIllustrations.textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -468,8 +468,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string language {
             get {
-                XAttribute f = this.Attribute(XName.Get("language", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("language", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -481,8 +481,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string transliteration {
             get {
-                XAttribute f = this.Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -495,8 +495,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string datestamp {
             // Kept as a string, with no date parsing or format check.
             get {
-                XAttribute f = this.Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -510,8 +510,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             // A missing sourcetype reads as "00".
             get {
-                XAttribute f = this.Attribute(XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfIllustrations.sourcetypeDefaultValue);
+                XAttribute attribute = this.Attribute(XName.Get("sourcetype", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfIllustrations.sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -530,8 +530,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcename {
             // Not tied to sourcetype by either setter.
             get {
-                XAttribute f = this.Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -628,8 +628,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // "320", and a caller needing 320 as an integer must parse it and handle non-digit
             // input.
             get {
-                XElement f = this.Untyped;
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Checked against NonEmptyString before it is stored; the getter applies no such
@@ -706,8 +706,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textformat {
             // A missing textformat reads as "00".
             get {
-                XAttribute f = this.Attribute(XName.Get("textformat", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfPages.textformatDefaultValue);
+                XAttribute attribute = this.Attribute(XName.Get("textformat", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfPages.textformatDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textformat", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -725,8 +725,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             // A missing textcase reads as "00".
             get {
-                XAttribute f = this.Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfPages.textcaseDefaultValue);
+                XAttribute attribute = this.Attribute(XName.Get("textcase", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfPages.textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -743,8 +743,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string language {
             get {
-                XAttribute f = this.Attribute(XName.Get("language", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("language", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -756,8 +756,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string transliteration {
             get {
-                XAttribute f = this.Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -770,8 +770,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string datestamp {
             // Kept as a string, with no date parsing or format check.
             get {
-                XAttribute f = this.Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -785,8 +785,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             // A missing sourcetype reads as "00".
             get {
-                XAttribute f = this.Attribute(XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfPages.sourcetypeDefaultValue);
+                XAttribute attribute = this.Attribute(XName.Get("sourcetype", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, NumberOfPages.sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -805,8 +805,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcename {
             // Not tied to sourcetype by either setter.
             get {
-                XAttribute f = this.Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(f, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -17,10 +17,10 @@ namespace  www.telvotra.org.onix.Item2.Item1.reference{
         
         public string TypedValue {
             get {
-                global::System.Xml.Linq.XElement es = this.Untyped;
+                global::System.Xml.Linq.XElement element = this.Untyped;
                 // Reads the element's text content as an xs:string. No NonEmptyString rule is
                 // applied on the read path.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(es, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Writes are validated against NonEmptyString, but the getter parses the text as a
@@ -290,9 +290,9 @@ namespace  www.telvotra.org.onix.Item2.Item1.reference{
         
         public string TypedValue {
             get {
-                global::System.Xml.Linq.XElement es = this.Untyped;
+                global::System.Xml.Linq.XElement element = this.Untyped;
                 // Reads the text as an xs:string without the List44 check that the setter applies.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(es, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Writes are validated against List44, while the getter reads any text as a plain
@@ -538,8 +538,8 @@ namespace  www.telvotra.org.onix.Item2.Item1.reference{
         
         public string TypedValue {
             get {
-                global::System.Xml.Linq.XElement es = this.Untyped;
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(es, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XElement element = this.Untyped;
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Same asymmetry as the other wrappers: the setter validates against

@@ -46,10 +46,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement ci = Untyped;
+                XElement element = Untyped;
                 // Reads the element's text content as a plain string; no list check applies on
                 // read, so text loaded from a file comes back unvalidated.
-                return XTypedServices.ParseValue<String>(ci, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<String>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -321,8 +321,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement ci = Untyped;
-                return XTypedServices.ParseValue<String>(ci, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseValue<String>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {

@@ -14,7 +14,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static explicit operator ReplacedByEAN13(global::System.Xml.Linq.XElement xe)
         {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ReplacedByEAN13>(xe, (global::Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ReplacedByEAN13>(xe, global::www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
         }
     
         public ReplacedByEAN13()
@@ -291,12 +291,12 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13 Load(string xmlFile)
         {
-            return (global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13)global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13>(xmlFile);
         }
 
         public static global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13 Load(global::System.IO.TextReader xmlFile)
         {
-            return (global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13)global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13>(xmlFile);
         }
         
         /// <summary>
@@ -304,7 +304,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13 Parse(string xml)
         {
-            return (global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13)global::Xml.Schema.Linq.XTypedServices.Parse<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByEAN13>(xml);
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static explicit operator ReplacedByISBN(global::System.Xml.Linq.XElement xe)
         {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ReplacedByISBN>(xe, (global::Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ReplacedByISBN>(xe, global::www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
         }
     
         public ReplacedByISBN()
@@ -570,17 +570,17 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
         public static global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN Load(string xmlFile)
         {
-            return (global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN)global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN>(xmlFile);
         }
 
         public static global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN Load(global::System.IO.TextReader xmlFile)
         {
-            return (global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN)global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN>(xmlFile);
         }
         
         public static global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN Parse(string xml)
         {
-            return (global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN)global::Xml.Schema.Linq.XTypedServices.Parse<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacedByISBN>(xml);
         }
 
         /// <summary>
@@ -611,7 +611,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static explicit operator ReplacesEAN13(global::System.Xml.Linq.XElement xe)
         {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ReplacesEAN13>(xe, (global::Xml.Schema.Linq.ILinqToXsdTypeManager)global::www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ReplacesEAN13>(xe, global::www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
         }
     
         public ReplacesEAN13()
@@ -840,17 +840,17 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 
         public static global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13 Load(string xmlFile)
         {
-            return (global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13)global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13>(xmlFile);
         }
 
         public static global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13 Load(global::System.IO.TextReader xmlFile)
         {
-            return (global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13)global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13>(xmlFile);
         }
         
         public static global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13 Parse(string xml)
         {
-            return (global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13)global::Xml.Schema.Linq.XTypedServices.Parse<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<global::www.telvotra.org.onix.Item2.Item1.reference.ReplacesEAN13>(xml);
         }
 
         /// <summary>

@@ -36,30 +36,30 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // The getter always returns the fixed value and never reads the attribute, so a
                 // document carrying a different refname still reports "CityOfPublication".
-                return @"CityOfPublication";
+                return refnameFixedValue;
             }
             set {
                 // The fixed-value check runs before SetAttribute, so a mismatching value throws
                 // and leaves the element unchanged. A null value throws from Equals before the
                 // check is reached.
-                if (value.Equals(@"CityOfPublication")) {
+                if (value.Equals(refnameFixedValue)) {
                 }
                 else {
-                    throw new LinqToXsdFixedValueException(value, @"CityOfPublication");
+                    throw new LinqToXsdFixedValueException(value, refnameFixedValue);
                 }
                 SetAttribute(XName.Get("refname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
         }
         public string shortname {
             get {
-                return @"b209";
+                return shortnameFixedValue;
             }
             // Same fixed-value rule as refname: only "b209" is accepted, and the getter returns it
             // whether or not the attribute exists in the XML.
-            set { if (value.Equals(@"b209")) {
+            set { if (value.Equals(shortnameFixedValue)) {
                 }
                 else {
-                    throw new LinqToXsdFixedValueException(value, @"b209");
+                    throw new LinqToXsdFixedValueException(value, shortnameFixedValue);
                 }
                 SetAttribute(XName.Get("shortname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
@@ -69,7 +69,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute a = Attribute(XName.Get("textformat", ""));
                 // When the attribute is absent the getter returns the default "00", so callers
                 // cannot tell an explicit "00" from a missing attribute.
-                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, @"00");
+                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -78,7 +78,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 XAttribute a = Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, @"00");
+                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -116,9 +116,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 XAttribute a = Attribute(XName.Get("sourcetype", ""));
-                // Falls back to "00" when the attribute is absent, matching sourcetypeDefaultValue
-                // below; keep the two in step if the default changes.
-                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, @"00");
+                // Falls back to sourcetypeDefaultValue (declared below) when the attribute is absent.
+                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -175,8 +174,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             return XTypedServices.Parse<CityOfPublication>(xml);
         }
         /// <summary>
-        /// Fixed and default values are kept as fields but the accessors above use their own
-        /// literals, so changing one of these alone does not alter behaviour.
+        /// Fixed and default values, read by the accessors above.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         static string refnameFixedValue = @"CityOfPublication";
@@ -226,29 +224,29 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string refname {
             get {
                 // Always returns the fixed name regardless of what the underlying XML holds.
-                return @"ClassOfTrade";
+                return refnameFixedValue;
             }
             set {
                 // Anything other than "ClassOfTrade" throws LinqToXsdFixedValueException before
                 // the attribute is written; a null value throws from Equals.
-                if (value.Equals(@"ClassOfTrade")) {
+                if (value.Equals(refnameFixedValue)) {
                 }
                 else {
-                    throw new LinqToXsdFixedValueException(value, @"ClassOfTrade");
+                    throw new LinqToXsdFixedValueException(value, refnameFixedValue);
                 }
                 SetAttribute(XName.Get("refname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
         }
         public string shortname {
             get {
-                return @"j149";
+                return shortnameFixedValue;
             }
             // Only "j149" is accepted; the getter returns it even if the attribute is missing from
             // the document.
-            set { if (value.Equals(@"j149")) {
+            set { if (value.Equals(shortnameFixedValue)) {
                 }
                 else {
-                    throw new LinqToXsdFixedValueException(value, @"j149");
+                    throw new LinqToXsdFixedValueException(value, shortnameFixedValue);
                 }
                 SetAttribute(XName.Get("shortname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
@@ -256,8 +254,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textformat {
             get {
                 XAttribute a = Attribute(XName.Get("textformat", ""));
-                // Missing attribute yields "00", the same as textformatDefaultValue.
-                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, @"00");
+                // Missing attribute yields textformatDefaultValue ("00").
+                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -266,8 +264,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 XAttribute a = Attribute(XName.Get("textcase", ""));
-                // Missing attribute yields "00", the same as textcaseDefaultValue.
-                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, @"00");
+                // Missing attribute yields textcaseDefaultValue ("00").
+                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -303,7 +301,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 XAttribute a = Attribute(XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, @"00");
+                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -355,8 +353,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             return XTypedServices.Parse<ClassOfTrade>(xml);
         }
         /// <summary>
-        /// These fields duplicate the literals used in the accessors; they are not read by the
-        /// shown code, so both places need editing together.
+        /// Fixed and default values, read by the accessors above.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         static string refnameFixedValue = @"ClassOfTrade";
@@ -412,29 +409,29 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string refname {
             get {
                 // Always returns "Complexity" whatever the attribute holds.
-                return @"Complexity";
+                return refnameFixedValue;
             }
             set {
                 // Only the exact fixed value is written; any other value throws and nothing is
                 // changed.
-                if (value.Equals(@"Complexity")) {
+                if (value.Equals(refnameFixedValue)) {
                 }
                 else {
-                    throw new LinqToXsdFixedValueException(value, @"Complexity");
+                    throw new LinqToXsdFixedValueException(value, refnameFixedValue);
                 }
                 SetAttribute(XName.Get("refname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
         }
         public string shortname {
             get {
-                return @"complexity";
+                return shortnameFixedValue;
             }
             // The short tag here is the lowercase "complexity", unlike the coded short names of
             // the other two classes; only that exact string is accepted.
-            set { if (value.Equals(@"complexity")) {
+            set { if (value.Equals(shortnameFixedValue)) {
                 }
                 else {
-                    throw new LinqToXsdFixedValueException(value, @"complexity");
+                    throw new LinqToXsdFixedValueException(value, shortnameFixedValue);
                 }
                 SetAttribute(XName.Get("shortname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
@@ -443,7 +440,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute a = Attribute(XName.Get("textformat", ""));
                 // Returns "00" when the attribute is absent.
-                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, @"00");
+                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -452,7 +449,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 XAttribute a = Attribute(XName.Get("textcase", ""));
-                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, @"00");
+                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -488,7 +485,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 XAttribute a = Attribute(XName.Get("sourcetype", ""));
-                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, @"00");
+                return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

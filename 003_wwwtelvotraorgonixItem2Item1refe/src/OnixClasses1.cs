@@ -47,9 +47,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XElement item = Untyped;
+				global::System.Xml.Linq.XElement element = Untyped;
 				// Reads the element's own text content as an xs:string.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -110,10 +110,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
 				// The default is passed to the parser, so an absent textformat attribute reads as
 				// the default value instead of null.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
@@ -127,10 +127,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
 				// An absent textcase attribute reads as the default value, so callers cannot tell
 				// a missing attribute from one set explicitly to it.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
@@ -142,10 +142,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
 				// No default is given here, so a missing language attribute gives no value rather
 				// than a fallback.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -157,8 +157,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -170,8 +170,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -183,9 +183,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
 				// An absent sourcetype attribute reads as the default value.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
@@ -197,8 +197,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -318,8 +318,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XElement item = Untyped;
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XElement element = Untyped;
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -374,9 +374,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
 				// An absent textformat attribute reads as the default value.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
@@ -388,9 +388,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
 				// An absent textcase attribute reads as the default value.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
@@ -402,8 +402,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -415,8 +415,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -428,8 +428,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -441,9 +441,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
 				// An absent sourcetype attribute reads as the default value.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
@@ -455,8 +455,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -572,9 +572,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XElement item = Untyped;
+				global::System.Xml.Linq.XElement element = Untyped;
 				// Returns the raw text, so callers must parse the amount themselves.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -630,9 +630,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
 				// An absent textformat attribute reads as the default value.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set
 			{
@@ -644,9 +644,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
 				// An absent textcase attribute reads as the default value.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set
 			{
@@ -658,8 +658,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -671,8 +671,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -684,8 +684,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -697,9 +697,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
 				// An absent sourcetype attribute reads as the default value.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set
 			{
@@ -711,8 +711,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-				global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+				global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{

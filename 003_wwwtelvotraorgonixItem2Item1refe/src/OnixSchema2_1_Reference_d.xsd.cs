@@ -234,7 +234,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		}
 		
 		/// <summary>
-		/// Loads the XML infoset from a file. Its uses LinqToXml.Load method 
+		/// Loads the XML infoset from a file. Its uses XDocument.Load method 
 		/// for loading.
 		/// </summary>
 		public static DateFormat Load (string xmlFile)
@@ -245,7 +245,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		}
 		
 		/// <summary>
-		/// Loads the XML infoset from a TextReader. Its uses LinqToXml.Load method 
+		/// Loads the XML infoset from a TextReader. Its uses XDocument.Load method 
 		/// for loading.
 		/// </summary>
 		public static DateFormat Load (TextReader xmlFile)
@@ -254,7 +254,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		}
 		
 		/// <summary>
-		/// Parses/loads the XML infoset from a string. Its uses LinqToXml.Parse method 
+		/// Parses/loads the XML infoset from a string. Its uses XDocument.Parse method 
 		/// for parsing.
 		/// </summary>
 		public static DateFormat Parse (string xml)
@@ -487,7 +487,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		}
 		
 		/// <summary>
-		/// Loads the XML infoset from a file. Its uses LinqToXml.Load method 
+		/// Loads the XML infoset from a file. Its uses XDocument.Load method 
 		/// for loading.
 		/// </summary>
 		public static DefaultClassOfTrade Load (string xmlFile)
@@ -496,7 +496,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		}
 		
 		/// <summary>
-		/// Loads the XML infoset from a TextReader. Its uses LinqToXml.Load method 
+		/// Loads the XML infoset from a TextReader. Its uses XDocument.Load method 
 		/// for loading.
 		/// </summary>
 		public static DefaultClassOfTrade Load (TextReader xmlFile)
@@ -505,7 +505,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		}
 		
 		/// <summary>
-		/// Parses/loads the XML infoset from a string. Its uses LinqToXml.Parse method 
+		/// Parses/loads the XML infoset from a string. Its uses XDocument.Parse method 
 		/// for parsing.
 		/// </summary>
 		public static DefaultClassOfTrade Parse (string xml)
@@ -732,7 +732,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		}
 		
 		/// <summary>
-		/// Loads the XML infoset from a file. Its uses LinqToXml.Load method 
+		/// Loads the XML infoset from a file. Its uses XDocument.Load method 
 		/// for loading.
 		/// </summary>
 		public static DefaultCurrencyCode Load (string xmlFile)
@@ -741,7 +741,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		}
 		
 		/// <summary>
-		/// Loads the XML infoset from a TextReader. Its uses LinqToXml.Load method 
+		/// Loads the XML infoset from a TextReader. Its uses XDocument.Load method 
 		/// for loading.
 		/// </summary>
 		public static DefaultCurrencyCode Load (TextReader xmlFile)
@@ -750,7 +750,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		}
 		
 		/// <summary>
-		/// Parses/loads the XML infoset from a string. Its uses LinqToXml.Parse method 
+		/// Parses/loads the XML infoset from a string. Its uses XDocument.Parse method 
 		/// for parsing.
 		/// </summary>
 		public static DefaultCurrencyCode Parse (string xml)

@@ -13,7 +13,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public static explicit operator ThesisPresentedTo ( System.Xml.Linq.XElement xe )
 		{
 			return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ThesisPresentedTo>(
-					xe, (Xml.Schema.Linq.ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+					xe, LinqToXsdTypeManager.Instance);
 		}
 		public ThesisPresentedTo ()
 		{
@@ -218,7 +218,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public static explicit operator ThesisType ( System.Xml.Linq.XElement xe )
 		{
 			return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ThesisType>(
-					xe, (Xml.Schema.Linq.ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+					xe, LinqToXsdTypeManager.Instance);
 		}
 		public ThesisType ()
 		{
@@ -396,7 +396,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		public static explicit operator ThesisYear ( System.Xml.Linq.XElement xe )
 		{
 			return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ThesisYear>(
-					xe, (Xml.Schema.Linq.ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+					xe, LinqToXsdTypeManager.Instance);
 		}
 		public ThesisYear ()
 		{

@@ -56,8 +56,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public string TypedValue {
             get {
-                XElement ancestor = this.Untyped;
-                return XTypedServices.ParseValue<System.String>(ancestor, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<System.String>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // The List74 validation is what restricts this element to language codes, such as

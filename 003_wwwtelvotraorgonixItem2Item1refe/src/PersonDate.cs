@@ -45,8 +45,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // Returns null when no PersonDateRole child exists, and the cast then yields null
                 // instead of throwing.
-                global::System.Xml.Linq.XElement item = GetElement(global::System.Xml.Linq.XName.Get("PersonDateRole", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((PersonDateRole)(item));
+                global::System.Xml.Linq.XElement element = GetElement(global::System.Xml.Linq.XName.Get("PersonDateRole", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((PersonDateRole)(element));
             }
             set {
                 // Setting null removes the child, and a new value goes in at its place in the
@@ -62,8 +62,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // DateFormat is looked up only under the reference namespace, so an element with
                 // the same local name in another namespace is not found.
-                global::System.Xml.Linq.XElement item = GetElement(global::System.Xml.Linq.XName.Get("DateFormat", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((DateFormat)(item));
+                global::System.Xml.Linq.XElement element = GetElement(global::System.Xml.Linq.XName.Get("DateFormat", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((DateFormat)(element));
             }
             set {
                 SetElement(global::System.Xml.Linq.XName.Get("DateFormat", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -77,8 +77,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // Date is read as the typed Date class registered in the element dictionary, not
                 // as a raw string.
-                global::System.Xml.Linq.XElement item = GetElement(global::System.Xml.Linq.XName.Get("Date", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((Date)(item));
+                global::System.Xml.Linq.XElement element = GetElement(global::System.Xml.Linq.XName.Get("Date", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((Date)(element));
             }
             set {
                 SetElement(global::System.Xml.Linq.XName.Get("Date", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -122,9 +122,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string textformat {
             get {
-                global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+                global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
                 // When the attribute is absent, the default "00" is returned in place of null.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(global::System.Xml.Linq.XName.Get("textformat", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -133,8 +133,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string textcase {
             get {
-                global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(global::System.Xml.Linq.XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -146,9 +146,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string language {
             get {
-                global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+                global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("language", ""));
                 // There is no default here, so a missing language attribute reads as null.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(global::System.Xml.Linq.XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -160,8 +160,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string transliteration {
             get {
-                global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(global::System.Xml.Linq.XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -170,8 +170,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string datestamp {
             get {
-                global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(global::System.Xml.Linq.XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -180,9 +180,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcetype {
             get {
-                global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+                global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
                 // A missing sourcetype reads back as "00", the same as textformat and textcase.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(global::System.Xml.Linq.XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -191,8 +191,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcename {
             get {
-                global::System.Xml.Linq.XAttribute item = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(global::System.Xml.Linq.XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);

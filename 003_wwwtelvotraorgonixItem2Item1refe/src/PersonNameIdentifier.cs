@@ -40,10 +40,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
     /// <summary/>
     public PersonNameIDType PersonNameIDType {
       get {
-        XElement item = GetElement(XName.Get("PersonNameIDType", "http://www.telvotra.org/onix/2.1/reference"));
+        XElement element = GetElement(XName.Get("PersonNameIDType", "http://www.telvotra.org/onix/2.1/reference"));
         // When the child is missing, the null element casts to null, so callers must handle an
         // absent identifier type.
-        return (PersonNameIDType)item;
+        return (PersonNameIDType)element;
       }
       set {
         // SetElement places the child by the content model sequence, not at the end. Setting null
@@ -55,10 +55,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
     /// <summary/>
     public IDTypeName IDTypeName {
       get {
-        XElement item = GetElement(XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
+        XElement element = GetElement(XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
         // Null when absent, which is not unusual: the name child sits in the sequence alongside
         // the type code.
-        return (IDTypeName)item;
+        return (IDTypeName)element;
       }
       set {
         SetElement(XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -68,9 +68,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
     /// <summary/>
     public IDValue IDValue {
       get {
-        XElement item = GetElement(XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
+        XElement element = GetElement(XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
         // Null when the IDValue child is missing.
-        return (IDValue)item;
+        return (IDValue)element;
       }
       set {
         SetElement(XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"), value);

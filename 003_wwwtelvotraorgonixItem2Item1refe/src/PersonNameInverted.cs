@@ -32,8 +32,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string TypedValue {
             get {
-                XElement xresult = Untyped;
-                return XTypedServices.ParseValue<string>(xresult, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetValueWithValidation(value, "TypedValue", NonEmptyString.TypeDefinition);

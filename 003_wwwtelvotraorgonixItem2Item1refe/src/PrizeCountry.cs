@@ -18,7 +18,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         public static explicit operator PrizeCountry(XElement xe) {
             // Wraps the given element through the shared type manager instead of copying it, so
             // changes through the typed view apply to that element.
-            return XTypedServices.ToXTypedElement<PrizeCountry>(xe, (ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<PrizeCountry>(xe, LinqToXsdTypeManager.Instance);
         }
         ///<summary>
         ///Default constructor of PrizeCountry.
@@ -51,8 +51,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         ///</summary>
         public string TypedValue {
             get {
-                XElement value = Untyped;
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 // Writes are validated against the List91 type definition, while the getter parses

@@ -1202,7 +1202,7 @@ public class PrizeJury : XTypedElement, IXMetaData {
 			// NMTOKEN.
 			base.SetAttribute(
 				XName.Get("refname", ""), 
-				((string)(value)), 
+				value, 
 				System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
 		}
 	}
@@ -1228,7 +1228,7 @@ public class PrizeJury : XTypedElement, IXMetaData {
 			}
 			base.SetAttribute(
 				XName.Get("shortname", ""), 
-				((string)(value)), 
+				value, 
 				System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
 		}
 	}
@@ -1251,7 +1251,7 @@ public class PrizeJury : XTypedElement, IXMetaData {
 		set {
 			base.SetAttribute(
 				XName.Get("textformat", ""), 
-				((string)(value)), 
+				value, 
 				System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 		}
 	}
@@ -1271,7 +1271,7 @@ public class PrizeJury : XTypedElement, IXMetaData {
 		set {
 			base.SetAttribute(
 				XName.Get("textcase", ""), 
-				((string)(value)), 
+				value, 
 				System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 		}
 	}
@@ -1291,7 +1291,7 @@ public class PrizeJury : XTypedElement, IXMetaData {
 		set {
 			base.SetAttribute(
 				XName.Get("language", ""), 
-				((string)(value)), 
+				value, 
 				System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 		}
 	}
@@ -1310,7 +1310,7 @@ public class PrizeJury : XTypedElement, IXMetaData {
 		set {
 			base.SetAttribute(
 				XName.Get("transliteration", ""), 
-				((string)(value)), 
+				value, 
 				System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 		}
 	}
@@ -1330,7 +1330,7 @@ public class PrizeJury : XTypedElement, IXMetaData {
 		set {
 			base.SetAttribute(
 				XName.Get("datestamp", ""), 
-				((string)(value)), 
+				value, 
 				System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 		}
 	}
@@ -1350,7 +1350,7 @@ public class PrizeJury : XTypedElement, IXMetaData {
 		set {
 			base.SetAttribute(
 				XName.Get("sourcetype", ""), 
-				((string)(value)), 
+				value, 
 				System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 		}
 	}
@@ -1369,7 +1369,7 @@ public class PrizeJury : XTypedElement, IXMetaData {
 		set {
 			base.SetAttribute(
 				XName.Get("sourcename", ""), 
-				((string)(value)), 
+				value, 
 				System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 		}
 	}

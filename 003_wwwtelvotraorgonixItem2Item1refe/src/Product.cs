@@ -318,7 +318,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 // Setting a value replaces the existing child of this name; the namespace must
                 // stay the ONIX reference namespace or the element will not be found again by the
                 // getter.
-                base.SetElement(System.Xml.Linq.XName.Get("RecordReference", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("RecordReference", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -328,7 +328,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((NotificationType)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("NotificationType", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("NotificationType", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -338,7 +338,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((DeletionCode)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("DeletionCode", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("DeletionCode", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -348,7 +348,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((DeletionText)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("DeletionText", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("DeletionText", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -358,7 +358,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((RecordSourceType)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("RecordSourceType", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("RecordSourceType", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -368,7 +368,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((RecordSourceIdentifierType)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("RecordSourceIdentifierType", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("RecordSourceIdentifierType", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -378,7 +378,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((RecordSourceIdentifier)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("RecordSourceIdentifier", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("RecordSourceIdentifier", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -388,7 +388,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((RecordSourceName)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("RecordSourceName", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("RecordSourceName", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -398,7 +398,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ISBN)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ISBN", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ISBN", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -411,7 +411,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 // The wrapper is created lazily on first read, so an untouched Product never
                 // allocates it, and an empty XML still yields an empty list rather than null.
                 if ((this.EAN13Field == null)) {
-                    this.EAN13Field = new Xml.Schema.Linq.XTypedList<EAN13>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EAN13", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.EAN13Field = new Xml.Schema.Linq.XTypedList<EAN13>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EAN13", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.EAN13Field;
             }
@@ -424,7 +424,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 else {
                     // With no wrapper yet, Initialize builds one from the given items.
                     if ((this.EAN13Field == null)) {
-                        this.EAN13Field = Xml.Schema.Linq.XTypedList<EAN13>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EAN13", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.EAN13Field = Xml.Schema.Linq.XTypedList<EAN13>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EAN13", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         // With a wrapper already cached, SetList reuses it, so references to the
@@ -438,7 +438,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<UPC> UPC {
             get {
                 if ((this.UPCField == null)) {
-                    this.UPCField = new Xml.Schema.Linq.XTypedList<UPC>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("UPC", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.UPCField = new Xml.Schema.Linq.XTypedList<UPC>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("UPC", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.UPCField;
             }
@@ -448,7 +448,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.UPCField == null)) {
-                        this.UPCField = Xml.Schema.Linq.XTypedList<UPC>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("UPC", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.UPCField = Xml.Schema.Linq.XTypedList<UPC>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("UPC", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<UPC>(this.UPCField, value);
@@ -460,7 +460,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<PublisherProductNo> PublisherProductNo {
             get {
                 if ((this.PublisherProductNoField == null)) {
-                    this.PublisherProductNoField = new Xml.Schema.Linq.XTypedList<PublisherProductNo>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PublisherProductNo", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.PublisherProductNoField = new Xml.Schema.Linq.XTypedList<PublisherProductNo>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PublisherProductNo", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.PublisherProductNoField;
             }
@@ -470,7 +470,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.PublisherProductNoField == null)) {
-                        this.PublisherProductNoField = Xml.Schema.Linq.XTypedList<PublisherProductNo>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PublisherProductNo", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.PublisherProductNoField = Xml.Schema.Linq.XTypedList<PublisherProductNo>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PublisherProductNo", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<PublisherProductNo>(this.PublisherProductNoField, value);
@@ -482,7 +482,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<ISMN> ISMN {
             get {
                 if ((this.ISMNField == null)) {
-                    this.ISMNField = new Xml.Schema.Linq.XTypedList<ISMN>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ISMN", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ISMNField = new Xml.Schema.Linq.XTypedList<ISMN>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ISMN", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ISMNField;
             }
@@ -492,7 +492,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ISMNField == null)) {
-                        this.ISMNField = Xml.Schema.Linq.XTypedList<ISMN>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ISMN", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ISMNField = Xml.Schema.Linq.XTypedList<ISMN>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ISMN", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ISMN>(this.ISMNField, value);
@@ -504,7 +504,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<DOI> DOI {
             get {
                 if ((this.DOIField == null)) {
-                    this.DOIField = new Xml.Schema.Linq.XTypedList<DOI>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("DOI", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.DOIField = new Xml.Schema.Linq.XTypedList<DOI>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("DOI", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.DOIField;
             }
@@ -514,7 +514,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.DOIField == null)) {
-                        this.DOIField = Xml.Schema.Linq.XTypedList<DOI>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("DOI", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.DOIField = Xml.Schema.Linq.XTypedList<DOI>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("DOI", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<DOI>(this.DOIField, value);
@@ -526,7 +526,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<ProductIdentifier> ProductIdentifier {
             get {
                 if ((this.ProductIdentifierField == null)) {
-                    this.ProductIdentifierField = new Xml.Schema.Linq.XTypedList<ProductIdentifier>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ProductIdentifierField = new Xml.Schema.Linq.XTypedList<ProductIdentifier>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ProductIdentifierField;
             }
@@ -536,7 +536,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ProductIdentifierField == null)) {
-                        this.ProductIdentifierField = Xml.Schema.Linq.XTypedList<ProductIdentifier>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ProductIdentifierField = Xml.Schema.Linq.XTypedList<ProductIdentifier>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ProductIdentifier>(this.ProductIdentifierField, value);
@@ -548,7 +548,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<Barcode> Barcode {
             get {
                 if ((this.BarcodeField == null)) {
-                    this.BarcodeField = new Xml.Schema.Linq.XTypedList<Barcode>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Barcode", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.BarcodeField = new Xml.Schema.Linq.XTypedList<Barcode>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Barcode", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.BarcodeField;
             }
@@ -558,7 +558,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.BarcodeField == null)) {
-                        this.BarcodeField = Xml.Schema.Linq.XTypedList<Barcode>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Barcode", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.BarcodeField = Xml.Schema.Linq.XTypedList<Barcode>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Barcode", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Barcode>(this.BarcodeField, value);
@@ -573,7 +573,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ReplacesISBN)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ReplacesISBN", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ReplacesISBN", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -583,7 +583,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ReplacesEAN13)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ReplacesEAN13", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ReplacesEAN13", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -593,14 +593,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ProductForm)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ProductForm", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ProductForm", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<ProductFormDetail> ProductFormDetail {
             get {
                 if ((this.ProductFormDetailField == null)) {
-                    this.ProductFormDetailField = new Xml.Schema.Linq.XTypedList<ProductFormDetail>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductFormDetail", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ProductFormDetailField = new Xml.Schema.Linq.XTypedList<ProductFormDetail>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductFormDetail", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ProductFormDetailField;
             }
@@ -610,7 +610,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ProductFormDetailField == null)) {
-                        this.ProductFormDetailField = Xml.Schema.Linq.XTypedList<ProductFormDetail>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductFormDetail", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ProductFormDetailField = Xml.Schema.Linq.XTypedList<ProductFormDetail>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductFormDetail", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ProductFormDetail>(this.ProductFormDetailField, value);
@@ -622,7 +622,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<ProductFormFeature> ProductFormFeature {
             get {
                 if ((this.ProductFormFeatureField == null)) {
-                    this.ProductFormFeatureField = new Xml.Schema.Linq.XTypedList<ProductFormFeature>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductFormFeature", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ProductFormFeatureField = new Xml.Schema.Linq.XTypedList<ProductFormFeature>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductFormFeature", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ProductFormFeatureField;
             }
@@ -632,7 +632,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ProductFormFeatureField == null)) {
-                        this.ProductFormFeatureField = Xml.Schema.Linq.XTypedList<ProductFormFeature>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductFormFeature", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ProductFormFeatureField = Xml.Schema.Linq.XTypedList<ProductFormFeature>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductFormFeature", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ProductFormFeature>(this.ProductFormFeatureField, value);
@@ -644,7 +644,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<BookFormDetail> BookFormDetail {
             get {
                 if ((this.BookFormDetailField == null)) {
-                    this.BookFormDetailField = new Xml.Schema.Linq.XTypedList<BookFormDetail>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("BookFormDetail", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.BookFormDetailField = new Xml.Schema.Linq.XTypedList<BookFormDetail>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("BookFormDetail", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.BookFormDetailField;
             }
@@ -654,7 +654,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.BookFormDetailField == null)) {
-                        this.BookFormDetailField = Xml.Schema.Linq.XTypedList<BookFormDetail>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("BookFormDetail", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.BookFormDetailField = Xml.Schema.Linq.XTypedList<BookFormDetail>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("BookFormDetail", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<BookFormDetail>(this.BookFormDetailField, value);
@@ -669,7 +669,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ProductPackaging)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ProductPackaging", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ProductPackaging", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -679,7 +679,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ProductFormDescription)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ProductFormDescription", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ProductFormDescription", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -689,7 +689,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((NumberOfPieces)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("NumberOfPieces", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("NumberOfPieces", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -699,14 +699,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((TradeCategory)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("TradeCategory", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("TradeCategory", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<ProductContentType> ProductContentType {
             get {
                 if ((this.ProductContentTypeField == null)) {
-                    this.ProductContentTypeField = new Xml.Schema.Linq.XTypedList<ProductContentType>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductContentType", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ProductContentTypeField = new Xml.Schema.Linq.XTypedList<ProductContentType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductContentType", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ProductContentTypeField;
             }
@@ -716,7 +716,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ProductContentTypeField == null)) {
-                        this.ProductContentTypeField = Xml.Schema.Linq.XTypedList<ProductContentType>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductContentType", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ProductContentTypeField = Xml.Schema.Linq.XTypedList<ProductContentType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductContentType", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ProductContentType>(this.ProductContentTypeField, value);
@@ -728,7 +728,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<ContainedItem> ContainedItem {
             get {
                 if ((this.ContainedItemField == null)) {
-                    this.ContainedItemField = new Xml.Schema.Linq.XTypedList<ContainedItem>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ContainedItem", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ContainedItemField = new Xml.Schema.Linq.XTypedList<ContainedItem>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ContainedItem", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ContainedItemField;
             }
@@ -738,7 +738,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ContainedItemField == null)) {
-                        this.ContainedItemField = Xml.Schema.Linq.XTypedList<ContainedItem>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ContainedItem", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ContainedItemField = Xml.Schema.Linq.XTypedList<ContainedItem>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ContainedItem", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ContainedItem>(this.ContainedItemField, value);
@@ -750,7 +750,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<ProductClassification> ProductClassification {
             get {
                 if ((this.ProductClassificationField == null)) {
-                    this.ProductClassificationField = new Xml.Schema.Linq.XTypedList<ProductClassification>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductClassification", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ProductClassificationField = new Xml.Schema.Linq.XTypedList<ProductClassification>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductClassification", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ProductClassificationField;
             }
@@ -760,7 +760,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ProductClassificationField == null)) {
-                        this.ProductClassificationField = Xml.Schema.Linq.XTypedList<ProductClassification>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductClassification", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ProductClassificationField = Xml.Schema.Linq.XTypedList<ProductClassification>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductClassification", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ProductClassification>(this.ProductClassificationField, value);
@@ -775,7 +775,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EpubType)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EpubType", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EpubType", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -785,7 +785,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EpubTypeVersion)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EpubTypeVersion", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EpubTypeVersion", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -795,7 +795,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EpubTypeDescription)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EpubTypeDescription", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EpubTypeDescription", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -805,7 +805,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EpubFormat)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EpubFormat", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EpubFormat", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -815,7 +815,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EpubFormatVersion)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EpubFormatVersion", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EpubFormatVersion", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -825,7 +825,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EpubFormatDescription)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EpubFormatDescription", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EpubFormatDescription", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -835,7 +835,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EpubSource)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EpubSource", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EpubSource", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -845,7 +845,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EpubSourceVersion)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EpubSourceVersion", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EpubSourceVersion", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -855,7 +855,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EpubSourceDescription)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EpubSourceDescription", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EpubSourceDescription", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -865,7 +865,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EpubTypeNote)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EpubTypeNote", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EpubTypeNote", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -875,7 +875,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((SeriesISSN)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("SeriesISSN", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("SeriesISSN", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -885,14 +885,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((PublisherSeriesCode)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("PublisherSeriesCode", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("PublisherSeriesCode", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<SeriesIdentifier> SeriesIdentifier {
             get {
                 if ((this.SeriesIdentifierField == null)) {
-                    this.SeriesIdentifierField = new Xml.Schema.Linq.XTypedList<SeriesIdentifier>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SeriesIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.SeriesIdentifierField = new Xml.Schema.Linq.XTypedList<SeriesIdentifier>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SeriesIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.SeriesIdentifierField;
             }
@@ -902,7 +902,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.SeriesIdentifierField == null)) {
-                        this.SeriesIdentifierField = Xml.Schema.Linq.XTypedList<SeriesIdentifier>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SeriesIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.SeriesIdentifierField = Xml.Schema.Linq.XTypedList<SeriesIdentifier>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SeriesIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<SeriesIdentifier>(this.SeriesIdentifierField, value);
@@ -917,14 +917,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((TitleOfSeries)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("TitleOfSeries", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("TitleOfSeries", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<Contributor> Contributor {
             get {
                 if ((this.ContributorField == null)) {
-                    this.ContributorField = new Xml.Schema.Linq.XTypedList<Contributor>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Contributor", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ContributorField = new Xml.Schema.Linq.XTypedList<Contributor>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Contributor", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ContributorField;
             }
@@ -934,7 +934,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ContributorField == null)) {
-                        this.ContributorField = Xml.Schema.Linq.XTypedList<Contributor>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Contributor", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ContributorField = Xml.Schema.Linq.XTypedList<Contributor>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Contributor", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Contributor>(this.ContributorField, value);
@@ -949,7 +949,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((NumberWithinSeries)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("NumberWithinSeries", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("NumberWithinSeries", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -959,14 +959,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((YearOfAnnual)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("YearOfAnnual", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("YearOfAnnual", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<Series> Series {
             get {
                 if ((this.SeriesField == null)) {
-                    this.SeriesField = new Xml.Schema.Linq.XTypedList<Series>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Series", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.SeriesField = new Xml.Schema.Linq.XTypedList<Series>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Series", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.SeriesField;
             }
@@ -976,7 +976,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.SeriesField == null)) {
-                        this.SeriesField = Xml.Schema.Linq.XTypedList<Series>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Series", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.SeriesField = Xml.Schema.Linq.XTypedList<Series>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Series", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Series>(this.SeriesField, value);
@@ -991,7 +991,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((NoSeries)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("NoSeries", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("NoSeries", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1001,7 +1001,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ISBNOfSet)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ISBNOfSet", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ISBNOfSet", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1011,7 +1011,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EAN13OfSet)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EAN13OfSet", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EAN13OfSet", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1021,7 +1021,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((TitleOfSet)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("TitleOfSet", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("TitleOfSet", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1031,7 +1031,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((SetPartNumber)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("SetPartNumber", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("SetPartNumber", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1041,7 +1041,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((SetPartTitle)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("SetPartTitle", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("SetPartTitle", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1051,7 +1051,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ItemNumberWithinSet)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ItemNumberWithinSet", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ItemNumberWithinSet", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1061,7 +1061,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((LevelSequenceNumber)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("LevelSequenceNumber", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("LevelSequenceNumber", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1071,7 +1071,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((SetItemTitle)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("SetItemTitle", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("SetItemTitle", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1082,7 +1082,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<Set> Set {
             get {
                 if ((this.SetField == null)) {
-                    this.SetField = new Xml.Schema.Linq.XTypedList<Set>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Set", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.SetField = new Xml.Schema.Linq.XTypedList<Set>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Set", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.SetField;
             }
@@ -1092,7 +1092,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.SetField == null)) {
-                        this.SetField = Xml.Schema.Linq.XTypedList<Set>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Set", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.SetField = Xml.Schema.Linq.XTypedList<Set>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Set", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Set>(this.SetField, value);
@@ -1107,7 +1107,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((TextCaseFlag)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("TextCaseFlag", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("TextCaseFlag", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1117,14 +1117,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((DistinctiveTitle)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("DistinctiveTitle", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("DistinctiveTitle", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<TitlePrefix> TitlePrefix {
             get {
                 if ((this.TitlePrefixField == null)) {
-                    this.TitlePrefixField = new Xml.Schema.Linq.XTypedList<TitlePrefix>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("TitlePrefix", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.TitlePrefixField = new Xml.Schema.Linq.XTypedList<TitlePrefix>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("TitlePrefix", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.TitlePrefixField;
             }
@@ -1134,7 +1134,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.TitlePrefixField == null)) {
-                        this.TitlePrefixField = Xml.Schema.Linq.XTypedList<TitlePrefix>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("TitlePrefix", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.TitlePrefixField = Xml.Schema.Linq.XTypedList<TitlePrefix>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("TitlePrefix", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<TitlePrefix>(this.TitlePrefixField, value);
@@ -1146,7 +1146,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<TitleWithoutPrefix> TitleWithoutPrefix {
             get {
                 if ((this.TitleWithoutPrefixField == null)) {
-                    this.TitleWithoutPrefixField = new Xml.Schema.Linq.XTypedList<TitleWithoutPrefix>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("TitleWithoutPrefix", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.TitleWithoutPrefixField = new Xml.Schema.Linq.XTypedList<TitleWithoutPrefix>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("TitleWithoutPrefix", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.TitleWithoutPrefixField;
             }
@@ -1156,7 +1156,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.TitleWithoutPrefixField == null)) {
-                        this.TitleWithoutPrefixField = Xml.Schema.Linq.XTypedList<TitleWithoutPrefix>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("TitleWithoutPrefix", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.TitleWithoutPrefixField = Xml.Schema.Linq.XTypedList<TitleWithoutPrefix>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("TitleWithoutPrefix", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<TitleWithoutPrefix>(this.TitleWithoutPrefixField, value);
@@ -1171,7 +1171,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((Subtitle)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("Subtitle", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("Subtitle", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1181,14 +1181,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((TranslationOfTitle)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("TranslationOfTitle", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("TranslationOfTitle", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<FormerTitle> FormerTitle {
             get {
                 if ((this.FormerTitleField == null)) {
-                    this.FormerTitleField = new Xml.Schema.Linq.XTypedList<FormerTitle>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("FormerTitle", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.FormerTitleField = new Xml.Schema.Linq.XTypedList<FormerTitle>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("FormerTitle", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.FormerTitleField;
             }
@@ -1198,7 +1198,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.FormerTitleField == null)) {
-                        this.FormerTitleField = Xml.Schema.Linq.XTypedList<FormerTitle>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("FormerTitle", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.FormerTitleField = Xml.Schema.Linq.XTypedList<FormerTitle>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("FormerTitle", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<FormerTitle>(this.FormerTitleField, value);
@@ -1214,7 +1214,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<Title> Title {
             get {
                 if ((this.TitleField == null)) {
-                    this.TitleField = new Xml.Schema.Linq.XTypedList<Title>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Title", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.TitleField = new Xml.Schema.Linq.XTypedList<Title>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Title", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.TitleField;
             }
@@ -1224,7 +1224,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.TitleField == null)) {
-                        this.TitleField = Xml.Schema.Linq.XTypedList<Title>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Title", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.TitleField = Xml.Schema.Linq.XTypedList<Title>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Title", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Title>(this.TitleField, value);
@@ -1236,7 +1236,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<WorkIdentifier> WorkIdentifier {
             get {
                 if ((this.WorkIdentifierField == null)) {
-                    this.WorkIdentifierField = new Xml.Schema.Linq.XTypedList<WorkIdentifier>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("WorkIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.WorkIdentifierField = new Xml.Schema.Linq.XTypedList<WorkIdentifier>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("WorkIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.WorkIdentifierField;
             }
@@ -1246,7 +1246,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.WorkIdentifierField == null)) {
-                        this.WorkIdentifierField = Xml.Schema.Linq.XTypedList<WorkIdentifier>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("WorkIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.WorkIdentifierField = Xml.Schema.Linq.XTypedList<WorkIdentifier>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("WorkIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<WorkIdentifier>(this.WorkIdentifierField, value);
@@ -1258,7 +1258,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<Website> Website {
             get {
                 if ((this.WebsiteField == null)) {
-                    this.WebsiteField = new Xml.Schema.Linq.XTypedList<Website>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Website", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.WebsiteField = new Xml.Schema.Linq.XTypedList<Website>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Website", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.WebsiteField;
             }
@@ -1268,7 +1268,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.WebsiteField == null)) {
-                        this.WebsiteField = Xml.Schema.Linq.XTypedList<Website>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Website", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.WebsiteField = Xml.Schema.Linq.XTypedList<Website>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Website", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Website>(this.WebsiteField, value);
@@ -1283,7 +1283,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ThesisType)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ThesisType", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ThesisType", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1293,7 +1293,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ThesisPresentedTo)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ThesisPresentedTo", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ThesisPresentedTo", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1303,7 +1303,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ThesisYear)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ThesisYear", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ThesisYear", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1313,7 +1313,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ContributorStatement)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ContributorStatement", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ContributorStatement", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1323,7 +1323,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((NoContributor)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("NoContributor", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("NoContributor", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1333,7 +1333,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ConferenceDescription)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ConferenceDescription", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ConferenceDescription", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1343,7 +1343,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ConferenceRole)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ConferenceRole", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ConferenceRole", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1353,7 +1353,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ConferenceName)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ConferenceName", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ConferenceName", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1363,7 +1363,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ConferenceNumber)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ConferenceNumber", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ConferenceNumber", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1373,7 +1373,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ConferenceDate)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ConferenceDate", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ConferenceDate", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1383,14 +1383,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ConferencePlace)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ConferencePlace", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ConferencePlace", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<Conference> Conference {
             get {
                 if ((this.ConferenceField == null)) {
-                    this.ConferenceField = new Xml.Schema.Linq.XTypedList<Conference>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Conference", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ConferenceField = new Xml.Schema.Linq.XTypedList<Conference>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Conference", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ConferenceField;
             }
@@ -1400,7 +1400,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ConferenceField == null)) {
-                        this.ConferenceField = Xml.Schema.Linq.XTypedList<Conference>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Conference", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ConferenceField = Xml.Schema.Linq.XTypedList<Conference>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Conference", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Conference>(this.ConferenceField, value);
@@ -1412,7 +1412,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<EditionTypeCode> EditionTypeCode {
             get {
                 if ((this.EditionTypeCodeField == null)) {
-                    this.EditionTypeCodeField = new Xml.Schema.Linq.XTypedList<EditionTypeCode>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EditionTypeCode", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.EditionTypeCodeField = new Xml.Schema.Linq.XTypedList<EditionTypeCode>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EditionTypeCode", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.EditionTypeCodeField;
             }
@@ -1422,7 +1422,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.EditionTypeCodeField == null)) {
-                        this.EditionTypeCodeField = Xml.Schema.Linq.XTypedList<EditionTypeCode>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EditionTypeCode", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.EditionTypeCodeField = Xml.Schema.Linq.XTypedList<EditionTypeCode>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EditionTypeCode", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<EditionTypeCode>(this.EditionTypeCodeField, value);
@@ -1437,7 +1437,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EditionNumber)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EditionNumber", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EditionNumber", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1447,7 +1447,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EditionVersionNumber)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EditionVersionNumber", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EditionVersionNumber", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1457,7 +1457,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((EditionStatement)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EditionStatement", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("EditionStatement", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1467,7 +1467,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((NoEdition)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("NoEdition", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("NoEdition", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1477,14 +1477,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ReligiousText)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ReligiousText", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ReligiousText", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<LanguageOfText> LanguageOfText {
             get {
                 if ((this.LanguageOfTextField == null)) {
-                    this.LanguageOfTextField = new Xml.Schema.Linq.XTypedList<LanguageOfText>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("LanguageOfText", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.LanguageOfTextField = new Xml.Schema.Linq.XTypedList<LanguageOfText>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("LanguageOfText", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.LanguageOfTextField;
             }
@@ -1494,7 +1494,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.LanguageOfTextField == null)) {
-                        this.LanguageOfTextField = Xml.Schema.Linq.XTypedList<LanguageOfText>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("LanguageOfText", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.LanguageOfTextField = Xml.Schema.Linq.XTypedList<LanguageOfText>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("LanguageOfText", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<LanguageOfText>(this.LanguageOfTextField, value);
@@ -1509,14 +1509,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((OriginalLanguage)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("OriginalLanguage", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("OriginalLanguage", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<Language> Language {
             get {
                 if ((this.LanguageField == null)) {
-                    this.LanguageField = new Xml.Schema.Linq.XTypedList<Language>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Language", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.LanguageField = new Xml.Schema.Linq.XTypedList<Language>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Language", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.LanguageField;
             }
@@ -1526,7 +1526,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.LanguageField == null)) {
-                        this.LanguageField = Xml.Schema.Linq.XTypedList<Language>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Language", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.LanguageField = Xml.Schema.Linq.XTypedList<Language>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Language", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Language>(this.LanguageField, value);
@@ -1541,7 +1541,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((NumberOfPages)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("NumberOfPages", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("NumberOfPages", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1551,7 +1551,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((PagesRoman)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("PagesRoman", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("PagesRoman", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1561,14 +1561,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((PagesArabic)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("PagesArabic", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("PagesArabic", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<Extent> Extent {
             get {
                 if ((this.ExtentField == null)) {
-                    this.ExtentField = new Xml.Schema.Linq.XTypedList<Extent>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Extent", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ExtentField = new Xml.Schema.Linq.XTypedList<Extent>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Extent", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ExtentField;
             }
@@ -1578,7 +1578,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ExtentField == null)) {
-                        this.ExtentField = Xml.Schema.Linq.XTypedList<Extent>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Extent", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ExtentField = Xml.Schema.Linq.XTypedList<Extent>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Extent", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Extent>(this.ExtentField, value);
@@ -1593,7 +1593,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((NumberOfIllustrations)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("NumberOfIllustrations", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("NumberOfIllustrations", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1603,14 +1603,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((IllustrationsNote)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("IllustrationsNote", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("IllustrationsNote", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<Illustrations> Illustrations {
             get {
                 if ((this.IllustrationsField == null)) {
-                    this.IllustrationsField = new Xml.Schema.Linq.XTypedList<Illustrations>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Illustrations", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.IllustrationsField = new Xml.Schema.Linq.XTypedList<Illustrations>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Illustrations", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.IllustrationsField;
             }
@@ -1620,7 +1620,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.IllustrationsField == null)) {
-                        this.IllustrationsField = Xml.Schema.Linq.XTypedList<Illustrations>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Illustrations", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.IllustrationsField = Xml.Schema.Linq.XTypedList<Illustrations>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Illustrations", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Illustrations>(this.IllustrationsField, value);
@@ -1632,7 +1632,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<MapScale> MapScale {
             get {
                 if ((this.MapScaleField == null)) {
-                    this.MapScaleField = new Xml.Schema.Linq.XTypedList<MapScale>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("MapScale", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.MapScaleField = new Xml.Schema.Linq.XTypedList<MapScale>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("MapScale", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.MapScaleField;
             }
@@ -1642,7 +1642,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.MapScaleField == null)) {
-                        this.MapScaleField = Xml.Schema.Linq.XTypedList<MapScale>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("MapScale", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.MapScaleField = Xml.Schema.Linq.XTypedList<MapScale>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("MapScale", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<MapScale>(this.MapScaleField, value);
@@ -1657,7 +1657,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((BASICMainSubject)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("BASICMainSubject", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("BASICMainSubject", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1667,7 +1667,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((BASICVersion)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("BASICVersion", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("BASICVersion", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1677,7 +1677,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((BICMainSubject)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("BICMainSubject", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("BICMainSubject", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1687,14 +1687,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((BICVersion)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("BICVersion", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("BICVersion", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<MainSubject> MainSubject {
             get {
                 if ((this.MainSubjectField == null)) {
-                    this.MainSubjectField = new Xml.Schema.Linq.XTypedList<MainSubject>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("MainSubject", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.MainSubjectField = new Xml.Schema.Linq.XTypedList<MainSubject>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("MainSubject", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.MainSubjectField;
             }
@@ -1704,7 +1704,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.MainSubjectField == null)) {
-                        this.MainSubjectField = Xml.Schema.Linq.XTypedList<MainSubject>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("MainSubject", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.MainSubjectField = Xml.Schema.Linq.XTypedList<MainSubject>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("MainSubject", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<MainSubject>(this.MainSubjectField, value);
@@ -1716,7 +1716,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<Subject> Subject {
             get {
                 if ((this.SubjectField == null)) {
-                    this.SubjectField = new Xml.Schema.Linq.XTypedList<Subject>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Subject", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.SubjectField = new Xml.Schema.Linq.XTypedList<Subject>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Subject", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.SubjectField;
             }
@@ -1726,7 +1726,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.SubjectField == null)) {
-                        this.SubjectField = Xml.Schema.Linq.XTypedList<Subject>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Subject", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.SubjectField = Xml.Schema.Linq.XTypedList<Subject>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Subject", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Subject>(this.SubjectField, value);
@@ -1738,7 +1738,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<PersonAsSubject> PersonAsSubject {
             get {
                 if ((this.PersonAsSubjectField == null)) {
-                    this.PersonAsSubjectField = new Xml.Schema.Linq.XTypedList<PersonAsSubject>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PersonAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.PersonAsSubjectField = new Xml.Schema.Linq.XTypedList<PersonAsSubject>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PersonAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.PersonAsSubjectField;
             }
@@ -1748,7 +1748,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.PersonAsSubjectField == null)) {
-                        this.PersonAsSubjectField = Xml.Schema.Linq.XTypedList<PersonAsSubject>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PersonAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.PersonAsSubjectField = Xml.Schema.Linq.XTypedList<PersonAsSubject>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PersonAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<PersonAsSubject>(this.PersonAsSubjectField, value);
@@ -1760,7 +1760,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<CorporateBodyAsSubject> CorporateBodyAsSubject {
             get {
                 if ((this.CorporateBodyAsSubjectField == null)) {
-                    this.CorporateBodyAsSubjectField = new Xml.Schema.Linq.XTypedList<CorporateBodyAsSubject>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("CorporateBodyAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.CorporateBodyAsSubjectField = new Xml.Schema.Linq.XTypedList<CorporateBodyAsSubject>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("CorporateBodyAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.CorporateBodyAsSubjectField;
             }
@@ -1770,7 +1770,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.CorporateBodyAsSubjectField == null)) {
-                        this.CorporateBodyAsSubjectField = Xml.Schema.Linq.XTypedList<CorporateBodyAsSubject>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("CorporateBodyAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.CorporateBodyAsSubjectField = Xml.Schema.Linq.XTypedList<CorporateBodyAsSubject>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("CorporateBodyAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<CorporateBodyAsSubject>(this.CorporateBodyAsSubjectField, value);
@@ -1782,7 +1782,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<PlaceAsSubject> PlaceAsSubject {
             get {
                 if ((this.PlaceAsSubjectField == null)) {
-                    this.PlaceAsSubjectField = new Xml.Schema.Linq.XTypedList<PlaceAsSubject>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PlaceAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.PlaceAsSubjectField = new Xml.Schema.Linq.XTypedList<PlaceAsSubject>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PlaceAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.PlaceAsSubjectField;
             }
@@ -1792,7 +1792,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.PlaceAsSubjectField == null)) {
-                        this.PlaceAsSubjectField = Xml.Schema.Linq.XTypedList<PlaceAsSubject>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PlaceAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.PlaceAsSubjectField = Xml.Schema.Linq.XTypedList<PlaceAsSubject>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PlaceAsSubject", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<PlaceAsSubject>(this.PlaceAsSubjectField, value);
@@ -1804,7 +1804,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<AudienceCode> AudienceCode {
             get {
                 if ((this.AudienceCodeField == null)) {
-                    this.AudienceCodeField = new Xml.Schema.Linq.XTypedList<AudienceCode>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("AudienceCode", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.AudienceCodeField = new Xml.Schema.Linq.XTypedList<AudienceCode>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("AudienceCode", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.AudienceCodeField;
             }
@@ -1814,7 +1814,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.AudienceCodeField == null)) {
-                        this.AudienceCodeField = Xml.Schema.Linq.XTypedList<AudienceCode>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("AudienceCode", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.AudienceCodeField = Xml.Schema.Linq.XTypedList<AudienceCode>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("AudienceCode", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<AudienceCode>(this.AudienceCodeField, value);
@@ -1826,7 +1826,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<Audience> Audience {
             get {
                 if ((this.AudienceField == null)) {
-                    this.AudienceField = new Xml.Schema.Linq.XTypedList<Audience>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Audience", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.AudienceField = new Xml.Schema.Linq.XTypedList<Audience>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Audience", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.AudienceField;
             }
@@ -1836,7 +1836,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.AudienceField == null)) {
-                        this.AudienceField = Xml.Schema.Linq.XTypedList<Audience>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Audience", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.AudienceField = Xml.Schema.Linq.XTypedList<Audience>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Audience", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Audience>(this.AudienceField, value);
@@ -1851,7 +1851,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((USSchoolGrade)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("USSchoolGrade", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("USSchoolGrade", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1861,14 +1861,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((InterestAge)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("InterestAge", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("InterestAge", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<AudienceRange> AudienceRange {
             get {
                 if ((this.AudienceRangeField == null)) {
-                    this.AudienceRangeField = new Xml.Schema.Linq.XTypedList<AudienceRange>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("AudienceRange", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.AudienceRangeField = new Xml.Schema.Linq.XTypedList<AudienceRange>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("AudienceRange", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.AudienceRangeField;
             }
@@ -1878,7 +1878,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.AudienceRangeField == null)) {
-                        this.AudienceRangeField = Xml.Schema.Linq.XTypedList<AudienceRange>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("AudienceRange", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.AudienceRangeField = Xml.Schema.Linq.XTypedList<AudienceRange>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("AudienceRange", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<AudienceRange>(this.AudienceRangeField, value);
@@ -1893,14 +1893,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((AudienceDescription)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("AudienceDescription", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("AudienceDescription", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<Complexity> Complexity {
             get {
                 if ((this.ComplexityField == null)) {
-                    this.ComplexityField = new Xml.Schema.Linq.XTypedList<Complexity>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Complexity", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ComplexityField = new Xml.Schema.Linq.XTypedList<Complexity>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Complexity", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ComplexityField;
             }
@@ -1910,7 +1910,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ComplexityField == null)) {
-                        this.ComplexityField = Xml.Schema.Linq.XTypedList<Complexity>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Complexity", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ComplexityField = Xml.Schema.Linq.XTypedList<Complexity>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Complexity", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Complexity>(this.ComplexityField, value);
@@ -1925,7 +1925,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((Annotation)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("Annotation", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("Annotation", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1935,14 +1935,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((MainDescription)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("MainDescription", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("MainDescription", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<OtherText> OtherText {
             get {
                 if ((this.OtherTextField == null)) {
-                    this.OtherTextField = new Xml.Schema.Linq.XTypedList<OtherText>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("OtherText", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.OtherTextField = new Xml.Schema.Linq.XTypedList<OtherText>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("OtherText", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.OtherTextField;
             }
@@ -1952,7 +1952,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.OtherTextField == null)) {
-                        this.OtherTextField = Xml.Schema.Linq.XTypedList<OtherText>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("OtherText", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.OtherTextField = Xml.Schema.Linq.XTypedList<OtherText>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("OtherText", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<OtherText>(this.OtherTextField, value);
@@ -1964,7 +1964,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<ReviewQuote> ReviewQuote {
             get {
                 if ((this.ReviewQuoteField == null)) {
-                    this.ReviewQuoteField = new Xml.Schema.Linq.XTypedList<ReviewQuote>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ReviewQuote", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ReviewQuoteField = new Xml.Schema.Linq.XTypedList<ReviewQuote>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ReviewQuote", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ReviewQuoteField;
             }
@@ -1974,7 +1974,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ReviewQuoteField == null)) {
-                        this.ReviewQuoteField = Xml.Schema.Linq.XTypedList<ReviewQuote>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ReviewQuote", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ReviewQuoteField = Xml.Schema.Linq.XTypedList<ReviewQuote>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ReviewQuote", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ReviewQuote>(this.ReviewQuoteField, value);
@@ -1989,7 +1989,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((CoverImageFormatCode)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("CoverImageFormatCode", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("CoverImageFormatCode", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -1999,7 +1999,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((CoverImageLinkTypeCode)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("CoverImageLinkTypeCode", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("CoverImageLinkTypeCode", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2009,14 +2009,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((CoverImageLink)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("CoverImageLink", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("CoverImageLink", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<MediaFile> MediaFile {
             get {
                 if ((this.MediaFileField == null)) {
-                    this.MediaFileField = new Xml.Schema.Linq.XTypedList<MediaFile>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("MediaFile", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.MediaFileField = new Xml.Schema.Linq.XTypedList<MediaFile>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("MediaFile", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.MediaFileField;
             }
@@ -2026,7 +2026,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.MediaFileField == null)) {
-                        this.MediaFileField = Xml.Schema.Linq.XTypedList<MediaFile>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("MediaFile", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.MediaFileField = Xml.Schema.Linq.XTypedList<MediaFile>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("MediaFile", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<MediaFile>(this.MediaFileField, value);
@@ -2038,7 +2038,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<ProductWebsite> ProductWebsite {
             get {
                 if ((this.ProductWebsiteField == null)) {
-                    this.ProductWebsiteField = new Xml.Schema.Linq.XTypedList<ProductWebsite>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductWebsite", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ProductWebsiteField = new Xml.Schema.Linq.XTypedList<ProductWebsite>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ProductWebsite", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ProductWebsiteField;
             }
@@ -2048,7 +2048,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ProductWebsiteField == null)) {
-                        this.ProductWebsiteField = Xml.Schema.Linq.XTypedList<ProductWebsite>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductWebsite", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ProductWebsiteField = Xml.Schema.Linq.XTypedList<ProductWebsite>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ProductWebsite", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ProductWebsite>(this.ProductWebsiteField, value);
@@ -2063,14 +2063,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((PrizesDescription)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("PrizesDescription", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("PrizesDescription", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<Prize> Prize {
             get {
                 if ((this.PrizeField == null)) {
-                    this.PrizeField = new Xml.Schema.Linq.XTypedList<Prize>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Prize", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.PrizeField = new Xml.Schema.Linq.XTypedList<Prize>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Prize", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.PrizeField;
             }
@@ -2080,7 +2080,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.PrizeField == null)) {
-                        this.PrizeField = Xml.Schema.Linq.XTypedList<Prize>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Prize", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.PrizeField = Xml.Schema.Linq.XTypedList<Prize>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Prize", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Prize>(this.PrizeField, value);
@@ -2092,7 +2092,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<ContentItem> ContentItem {
             get {
                 if ((this.ContentItemField == null)) {
-                    this.ContentItemField = new Xml.Schema.Linq.XTypedList<ContentItem>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ContentItem", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ContentItemField = new Xml.Schema.Linq.XTypedList<ContentItem>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ContentItem", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ContentItemField;
             }
@@ -2102,7 +2102,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ContentItemField == null)) {
-                        this.ContentItemField = Xml.Schema.Linq.XTypedList<ContentItem>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ContentItem", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ContentItemField = Xml.Schema.Linq.XTypedList<ContentItem>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ContentItem", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ContentItem>(this.ContentItemField, value);
@@ -2117,14 +2117,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ImprintName)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ImprintName", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ImprintName", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<Imprint> Imprint {
             get {
                 if ((this.ImprintField == null)) {
-                    this.ImprintField = new Xml.Schema.Linq.XTypedList<Imprint>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Imprint", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ImprintField = new Xml.Schema.Linq.XTypedList<Imprint>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Imprint", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ImprintField;
             }
@@ -2134,7 +2134,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ImprintField == null)) {
-                        this.ImprintField = Xml.Schema.Linq.XTypedList<Imprint>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Imprint", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ImprintField = Xml.Schema.Linq.XTypedList<Imprint>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Imprint", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Imprint>(this.ImprintField, value);
@@ -2146,7 +2146,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<PublisherName> PublisherName {
             get {
                 if ((this.PublisherNameField == null)) {
-                    this.PublisherNameField = new Xml.Schema.Linq.XTypedList<PublisherName>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PublisherName", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.PublisherNameField = new Xml.Schema.Linq.XTypedList<PublisherName>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PublisherName", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.PublisherNameField;
             }
@@ -2156,7 +2156,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.PublisherNameField == null)) {
-                        this.PublisherNameField = Xml.Schema.Linq.XTypedList<PublisherName>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PublisherName", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.PublisherNameField = Xml.Schema.Linq.XTypedList<PublisherName>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PublisherName", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<PublisherName>(this.PublisherNameField, value);
@@ -2168,7 +2168,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<Publisher> Publisher {
             get {
                 if ((this.PublisherField == null)) {
-                    this.PublisherField = new Xml.Schema.Linq.XTypedList<Publisher>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Publisher", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.PublisherField = new Xml.Schema.Linq.XTypedList<Publisher>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Publisher", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.PublisherField;
             }
@@ -2178,7 +2178,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.PublisherField == null)) {
-                        this.PublisherField = Xml.Schema.Linq.XTypedList<Publisher>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Publisher", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.PublisherField = Xml.Schema.Linq.XTypedList<Publisher>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Publisher", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Publisher>(this.PublisherField, value);
@@ -2190,7 +2190,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<CityOfPublication> CityOfPublication {
             get {
                 if ((this.CityOfPublicationField == null)) {
-                    this.CityOfPublicationField = new Xml.Schema.Linq.XTypedList<CityOfPublication>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("CityOfPublication", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.CityOfPublicationField = new Xml.Schema.Linq.XTypedList<CityOfPublication>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("CityOfPublication", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.CityOfPublicationField;
             }
@@ -2200,7 +2200,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.CityOfPublicationField == null)) {
-                        this.CityOfPublicationField = Xml.Schema.Linq.XTypedList<CityOfPublication>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("CityOfPublication", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.CityOfPublicationField = Xml.Schema.Linq.XTypedList<CityOfPublication>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("CityOfPublication", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<CityOfPublication>(this.CityOfPublicationField, value);
@@ -2215,14 +2215,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((CountryOfPublication)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("CountryOfPublication", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("CountryOfPublication", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<CopublisherName> CopublisherName {
             get {
                 if ((this.CopublisherNameField == null)) {
-                    this.CopublisherNameField = new Xml.Schema.Linq.XTypedList<CopublisherName>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("CopublisherName", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.CopublisherNameField = new Xml.Schema.Linq.XTypedList<CopublisherName>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("CopublisherName", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.CopublisherNameField;
             }
@@ -2232,7 +2232,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.CopublisherNameField == null)) {
-                        this.CopublisherNameField = Xml.Schema.Linq.XTypedList<CopublisherName>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("CopublisherName", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.CopublisherNameField = Xml.Schema.Linq.XTypedList<CopublisherName>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("CopublisherName", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<CopublisherName>(this.CopublisherNameField, value);
@@ -2244,7 +2244,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<SponsorName> SponsorName {
             get {
                 if ((this.SponsorNameField == null)) {
-                    this.SponsorNameField = new Xml.Schema.Linq.XTypedList<SponsorName>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SponsorName", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.SponsorNameField = new Xml.Schema.Linq.XTypedList<SponsorName>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SponsorName", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.SponsorNameField;
             }
@@ -2254,7 +2254,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.SponsorNameField == null)) {
-                        this.SponsorNameField = Xml.Schema.Linq.XTypedList<SponsorName>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SponsorName", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.SponsorNameField = Xml.Schema.Linq.XTypedList<SponsorName>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SponsorName", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<SponsorName>(this.SponsorNameField, value);
@@ -2269,7 +2269,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((OriginalPublisher)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("OriginalPublisher", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("OriginalPublisher", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2279,7 +2279,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((PublishingStatus)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("PublishingStatus", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("PublishingStatus", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2289,7 +2289,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((PublishingStatusNote)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("PublishingStatusNote", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("PublishingStatusNote", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2299,7 +2299,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((AnnouncementDate)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("AnnouncementDate", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("AnnouncementDate", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2309,7 +2309,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((TradeAnnouncementDate)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("TradeAnnouncementDate", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("TradeAnnouncementDate", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2319,14 +2319,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((PublicationDate)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("PublicationDate", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("PublicationDate", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<CopyrightStatement> CopyrightStatement {
             get {
                 if ((this.CopyrightStatementField == null)) {
-                    this.CopyrightStatementField = new Xml.Schema.Linq.XTypedList<CopyrightStatement>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("CopyrightStatement", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.CopyrightStatementField = new Xml.Schema.Linq.XTypedList<CopyrightStatement>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("CopyrightStatement", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.CopyrightStatementField;
             }
@@ -2336,7 +2336,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.CopyrightStatementField == null)) {
-                        this.CopyrightStatementField = Xml.Schema.Linq.XTypedList<CopyrightStatement>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("CopyrightStatement", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.CopyrightStatementField = Xml.Schema.Linq.XTypedList<CopyrightStatement>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("CopyrightStatement", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<CopyrightStatement>(this.CopyrightStatementField, value);
@@ -2351,7 +2351,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((CopyrightYear)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("CopyrightYear", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("CopyrightYear", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2361,14 +2361,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((YearFirstPublished)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("YearFirstPublished", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("YearFirstPublished", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<SalesRights> SalesRights {
             get {
                 if ((this.SalesRightsField == null)) {
-                    this.SalesRightsField = new Xml.Schema.Linq.XTypedList<SalesRights>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SalesRights", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.SalesRightsField = new Xml.Schema.Linq.XTypedList<SalesRights>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SalesRights", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.SalesRightsField;
             }
@@ -2378,7 +2378,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.SalesRightsField == null)) {
-                        this.SalesRightsField = Xml.Schema.Linq.XTypedList<SalesRights>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SalesRights", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.SalesRightsField = Xml.Schema.Linq.XTypedList<SalesRights>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SalesRights", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<SalesRights>(this.SalesRightsField, value);
@@ -2390,7 +2390,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<NotForSale> NotForSale {
             get {
                 if ((this.NotForSaleField == null)) {
-                    this.NotForSaleField = new Xml.Schema.Linq.XTypedList<NotForSale>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("NotForSale", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.NotForSaleField = new Xml.Schema.Linq.XTypedList<NotForSale>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("NotForSale", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.NotForSaleField;
             }
@@ -2400,7 +2400,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.NotForSaleField == null)) {
-                        this.NotForSaleField = Xml.Schema.Linq.XTypedList<NotForSale>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("NotForSale", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.NotForSaleField = Xml.Schema.Linq.XTypedList<NotForSale>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("NotForSale", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<NotForSale>(this.NotForSaleField, value);
@@ -2412,7 +2412,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<SalesRestriction> SalesRestriction {
             get {
                 if ((this.SalesRestrictionField == null)) {
-                    this.SalesRestrictionField = new Xml.Schema.Linq.XTypedList<SalesRestriction>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SalesRestriction", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.SalesRestrictionField = new Xml.Schema.Linq.XTypedList<SalesRestriction>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SalesRestriction", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.SalesRestrictionField;
             }
@@ -2422,7 +2422,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.SalesRestrictionField == null)) {
-                        this.SalesRestrictionField = Xml.Schema.Linq.XTypedList<SalesRestriction>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SalesRestriction", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.SalesRestrictionField = Xml.Schema.Linq.XTypedList<SalesRestriction>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SalesRestriction", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<SalesRestriction>(this.SalesRestrictionField, value);
@@ -2437,7 +2437,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((Height)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("Height", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("Height", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2447,7 +2447,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((Width)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("Width", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("Width", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2457,14 +2457,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((Thickness)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("Thickness", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("Thickness", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<Weight> Weight {
             get {
                 if ((this.WeightField == null)) {
-                    this.WeightField = new Xml.Schema.Linq.XTypedList<Weight>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Weight", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.WeightField = new Xml.Schema.Linq.XTypedList<Weight>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Weight", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.WeightField;
             }
@@ -2474,7 +2474,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.WeightField == null)) {
-                        this.WeightField = Xml.Schema.Linq.XTypedList<Weight>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Weight", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.WeightField = Xml.Schema.Linq.XTypedList<Weight>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Weight", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Weight>(this.WeightField, value);
@@ -2486,7 +2486,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<Measure> Measure {
             get {
                 if ((this.MeasureField == null)) {
-                    this.MeasureField = new Xml.Schema.Linq.XTypedList<Measure>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Measure", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.MeasureField = new Xml.Schema.Linq.XTypedList<Measure>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Measure", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.MeasureField;
             }
@@ -2496,7 +2496,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.MeasureField == null)) {
-                        this.MeasureField = Xml.Schema.Linq.XTypedList<Measure>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Measure", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.MeasureField = Xml.Schema.Linq.XTypedList<Measure>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Measure", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Measure>(this.MeasureField, value);
@@ -2508,7 +2508,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<Dimensions> Dimensions {
             get {
                 if ((this.DimensionsField == null)) {
-                    this.DimensionsField = new Xml.Schema.Linq.XTypedList<Dimensions>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Dimensions", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.DimensionsField = new Xml.Schema.Linq.XTypedList<Dimensions>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Dimensions", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.DimensionsField;
             }
@@ -2518,7 +2518,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.DimensionsField == null)) {
-                        this.DimensionsField = Xml.Schema.Linq.XTypedList<Dimensions>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Dimensions", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.DimensionsField = Xml.Schema.Linq.XTypedList<Dimensions>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Dimensions", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<Dimensions>(this.DimensionsField, value);
@@ -2533,7 +2533,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ReplacedByISBN)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ReplacedByISBN", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ReplacedByISBN", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2543,7 +2543,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((ReplacedByEAN13)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ReplacedByEAN13", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("ReplacedByEAN13", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2553,7 +2553,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((AlternativeFormatISBN)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("AlternativeFormatISBN", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("AlternativeFormatISBN", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2563,7 +2563,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((AlternativeFormatEAN13)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("AlternativeFormatEAN13", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("AlternativeFormatEAN13", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2573,7 +2573,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((AlternativeProductISBN)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("AlternativeProductISBN", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("AlternativeProductISBN", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2583,14 +2583,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((AlternativeProductEAN13)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("AlternativeProductEAN13", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("AlternativeProductEAN13", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<RelatedProduct> RelatedProduct {
             get {
                 if ((this.RelatedProductField == null)) {
-                    this.RelatedProductField = new Xml.Schema.Linq.XTypedList<RelatedProduct>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("RelatedProduct", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.RelatedProductField = new Xml.Schema.Linq.XTypedList<RelatedProduct>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("RelatedProduct", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.RelatedProductField;
             }
@@ -2600,7 +2600,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.RelatedProductField == null)) {
-                        this.RelatedProductField = Xml.Schema.Linq.XTypedList<RelatedProduct>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("RelatedProduct", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.RelatedProductField = Xml.Schema.Linq.XTypedList<RelatedProduct>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("RelatedProduct", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<RelatedProduct>(this.RelatedProductField, value);
@@ -2615,14 +2615,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((OutOfPrintDate)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("OutOfPrintDate", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("OutOfPrintDate", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<SupplyDetail> SupplyDetail {
             get {
                 if ((this.SupplyDetailField == null)) {
-                    this.SupplyDetailField = new Xml.Schema.Linq.XTypedList<SupplyDetail>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SupplyDetail", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.SupplyDetailField = new Xml.Schema.Linq.XTypedList<SupplyDetail>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SupplyDetail", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.SupplyDetailField;
             }
@@ -2632,7 +2632,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.SupplyDetailField == null)) {
-                        this.SupplyDetailField = Xml.Schema.Linq.XTypedList<SupplyDetail>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SupplyDetail", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.SupplyDetailField = Xml.Schema.Linq.XTypedList<SupplyDetail>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SupplyDetail", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<SupplyDetail>(this.SupplyDetailField, value);
@@ -2644,7 +2644,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<MarketRepresentation> MarketRepresentation {
             get {
                 if ((this.MarketRepresentationField == null)) {
-                    this.MarketRepresentationField = new Xml.Schema.Linq.XTypedList<MarketRepresentation>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("MarketRepresentation", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.MarketRepresentationField = new Xml.Schema.Linq.XTypedList<MarketRepresentation>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("MarketRepresentation", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.MarketRepresentationField;
             }
@@ -2654,7 +2654,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.MarketRepresentationField == null)) {
-                        this.MarketRepresentationField = Xml.Schema.Linq.XTypedList<MarketRepresentation>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("MarketRepresentation", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.MarketRepresentationField = Xml.Schema.Linq.XTypedList<MarketRepresentation>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("MarketRepresentation", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<MarketRepresentation>(this.MarketRepresentationField, value);
@@ -2669,7 +2669,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((PromotionCampaign)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("PromotionCampaign", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("PromotionCampaign", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2679,7 +2679,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((PromotionContact)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("PromotionContact", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("PromotionContact", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2689,14 +2689,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((InitialPrintRun)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("InitialPrintRun", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("InitialPrintRun", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
         public System.Collections.Generic.IList<ReprintDetail> ReprintDetail {
             get {
                 if ((this.ReprintDetailField == null)) {
-                    this.ReprintDetailField = new Xml.Schema.Linq.XTypedList<ReprintDetail>(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ReprintDetail", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ReprintDetailField = new Xml.Schema.Linq.XTypedList<ReprintDetail>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ReprintDetail", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ReprintDetailField;
             }
@@ -2706,7 +2706,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ReprintDetailField == null)) {
-                        this.ReprintDetailField = Xml.Schema.Linq.XTypedList<ReprintDetail>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ReprintDetail", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ReprintDetailField = Xml.Schema.Linq.XTypedList<ReprintDetail>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ReprintDetail", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<ReprintDetail>(this.ReprintDetailField, value);
@@ -2721,7 +2721,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((CopiesSold)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("CopiesSold", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("CopiesSold", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         
@@ -2731,7 +2731,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 return ((BookClubAdoption)(xe));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("BookClubAdoption", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                base.SetElement(System.Xml.Linq.XName.Get("BookClubAdoption", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         

@@ -54,15 +54,15 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             BuildElementDictionary();
             // The array length must match the number of entries assigned below. A fourth child
             // needs both a larger array and a matching entry in BuildElementDictionary.
-            Xml.Schema.Linq.ContentModelEntity[] c = new Xml.Schema.Linq.ContentModelEntity[3];
-            c[0] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("WebsiteRole", "http://www.telvotra.org/onix/2.1/reference"));
-            c[1] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ProductWebsiteDescription", "http://www.telvotra.org/onix/2.1/reference"));
-            c[2] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ProductWebsiteLink", "http://www.telvotra.org/onix/2.1/reference"));
+            Xml.Schema.Linq.ContentModelEntity[] entities = new Xml.Schema.Linq.ContentModelEntity[3];
+            entities[0] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("WebsiteRole", "http://www.telvotra.org/onix/2.1/reference"));
+            entities[1] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ProductWebsiteDescription", "http://www.telvotra.org/onix/2.1/reference"));
+            entities[2] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ProductWebsiteLink", "http://www.telvotra.org/onix/2.1/reference"));
             // This is a sequence content model, so the three children are expected in the order
             // WebsiteRole, ProductWebsiteDescription, ProductWebsiteLink. SetElement relies on it
             // to place a new child in the right position, and reordering the array changes where
             // children are inserted.
-            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(c);
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(entities);
         }
         
         public ProductWebsite() {
@@ -70,11 +70,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public WebsiteRole WebsiteRole {
             get {
-                System.Xml.Linq.XElement c = GetElement(System.Xml.Linq.XName.Get("WebsiteRole", "http://www.telvotra.org/onix/2.1/reference"));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("WebsiteRole", "http://www.telvotra.org/onix/2.1/reference"));
                 // The explicit conversion goes through LinqToXsdTypeManager, which maps the
-                // element to its typed wrapper. When no WebsiteRole child exists, c is null and
+                // element to its typed wrapper. When no WebsiteRole child exists, element is null and
                 // the cast is applied to null.
-                return ((WebsiteRole)(c));
+                return ((WebsiteRole)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("WebsiteRole", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -83,8 +83,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public ProductWebsiteDescription ProductWebsiteDescription {
             get {
-                System.Xml.Linq.XElement c = GetElement(System.Xml.Linq.XName.Get("ProductWebsiteDescription", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((ProductWebsiteDescription)(c));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("ProductWebsiteDescription", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((ProductWebsiteDescription)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("ProductWebsiteDescription", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -93,8 +93,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public ProductWebsiteLink ProductWebsiteLink {
             get {
-                System.Xml.Linq.XElement c = GetElement(System.Xml.Linq.XName.Get("ProductWebsiteLink", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((ProductWebsiteLink)(c));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("ProductWebsiteLink", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((ProductWebsiteLink)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("ProductWebsiteLink", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -138,11 +138,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string textformat {
             get {
-                System.Xml.Linq.XAttribute c = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // When the attribute is absent, the getter yields the default "00" instead of
                 // null. A caller therefore cannot tell a missing attribute from one explicitly set
                 // to "00".
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -151,8 +151,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string textcase {
             get {
-                System.Xml.Linq.XAttribute c = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -161,10 +161,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string language {
             get {
-                System.Xml.Linq.XAttribute c = Attribute(System.Xml.Linq.XName.Get("language", ""));
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("language", ""));
                 // There is no default value here, so an absent attribute is passed to ParseValue
                 // without a fallback, unlike textformat, textcase and sourcetype.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("language", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -173,8 +173,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string transliteration {
             get {
-                System.Xml.Linq.XAttribute c = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("transliteration", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -183,8 +183,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string datestamp {
             get {
-                System.Xml.Linq.XAttribute c = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("datestamp", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -193,9 +193,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcetype {
             get {
-                System.Xml.Linq.XAttribute c = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // As with textformat, a missing sourcetype reads back as "00".
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -204,8 +204,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcename {
             get {
-                System.Xml.Linq.XAttribute c = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(System.Xml.Linq.XName.Get("sourcename", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

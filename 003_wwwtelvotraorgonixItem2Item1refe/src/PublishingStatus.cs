@@ -21,7 +21,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static explicit operator PublishingStatus(XElement xe)
         {
-            return XTypedServices.ToXTypedElement<PublishingStatus>(xe, LinqToXsdTypeManager.Instance as ILinqToXsdTypeManager);
+            return XTypedServices.ToXTypedElement<PublishingStatus>(xe, LinqToXsdTypeManager.Instance);
         }
 
         public PublishingStatus() { }
@@ -387,18 +387,18 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
 
         /// <summary>
-        /// Loads a file and casts the root to this type; the cast fails if the root is some other
-        /// element.
+        /// Loads a file as this type; XTypedServices.Load throws LinqToXsdException if the root is
+        /// some other element.
         /// </summary>
         public static PublishingStatus Load(string xmlFile)
         {
-            return (PublishingStatus)XTypedServices.Load<PublishingStatus>(
+            return XTypedServices.Load<PublishingStatus>(
                 xmlFile);
         }
 
         public static PublishingStatus Load(TextReader xmlFile)
         {
-            return (PublishingStatus)XTypedServices.Load<PublishingStatus>(
+            return XTypedServices.Load<PublishingStatus>(
                 xmlFile);
         }
 
@@ -407,7 +407,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static PublishingStatus Parse(string xml)
         {
-            return (PublishingStatus)XTypedServices.Parse<PublishingStatus>(
+            return XTypedServices.Parse<PublishingStatus>(
                 xml);
         }
         #endregion
@@ -417,8 +417,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public override XTypedElement Clone()
         {
-            return (PublishingStatus)
-                XTypedServices.CloneXTypedElement(this);
+            return XTypedServices.CloneXTypedElement(this);
         }
 
         /// <summary>

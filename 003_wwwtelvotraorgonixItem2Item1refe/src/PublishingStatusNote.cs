@@ -21,7 +21,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static explicit operator PublishingStatusNote(XElement xe)
         {
-            return XTypedServices.ToXTypedElement<PublishingStatusNote>(xe, LinqToXsdTypeManager.Instance as ILinqToXsdTypeManager);
+            return XTypedServices.ToXTypedElement<PublishingStatusNote>(xe, LinqToXsdTypeManager.Instance);
         }
 
         public PublishingStatusNote() { }
@@ -384,23 +384,23 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
 
         /// <summary>
-        /// The loaded root must be a PublishingStatusNote, or the cast throws.
+        /// The loaded root must be a PublishingStatusNote, or XTypedServices.Load throws LinqToXsdException.
         /// </summary>
         public static PublishingStatusNote Load(string xmlFile)
         {
-            return (PublishingStatusNote)XTypedServices.Load<PublishingStatusNote>(
+            return XTypedServices.Load<PublishingStatusNote>(
                 xmlFile);
         }
 
         public static PublishingStatusNote Load(TextReader xmlFile)
         {
-            return (PublishingStatusNote)XTypedServices.Load<PublishingStatusNote>(
+            return XTypedServices.Load<PublishingStatusNote>(
                 xmlFile);
         }
 
         public static PublishingStatusNote Parse(string xml)
         {
-            return (PublishingStatusNote)XTypedServices.Parse<PublishingStatusNote>(
+            return XTypedServices.Parse<PublishingStatusNote>(
                 xml);
         }
         #endregion
@@ -410,8 +410,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public override XTypedElement Clone()
         {
-            return (PublishingStatusNote)
-                XTypedServices.CloneXTypedElement(this);
+            return XTypedServices.CloneXTypedElement(this);
         }
 
         ContentModelEntity IXMetaData.GetContentModel()

@@ -21,7 +21,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public static explicit operator RecordReference(XElement xe)
         {
-            return XTypedServices.ToXTypedElement<RecordReference>(xe, LinqToXsdTypeManager.Instance as ILinqToXsdTypeManager);
+            return XTypedServices.ToXTypedElement<RecordReference>(xe, LinqToXsdTypeManager.Instance);
         }
 
         public RecordReference() { }
@@ -380,23 +380,23 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
 
         /// <summary>
-        /// The cast throws if the file's root element is not a RecordReference.
+        /// XTypedServices.Load throws LinqToXsdException if the file's root element is not a RecordReference.
         /// </summary>
         public static RecordReference Load(string xmlFile)
         {
-            return (RecordReference)XTypedServices.Load<RecordReference>(
+            return XTypedServices.Load<RecordReference>(
                 xmlFile);
         }
 
         public static RecordReference Load(TextReader xmlFile)
         {
-            return (RecordReference)XTypedServices.Load<RecordReference>(
+            return XTypedServices.Load<RecordReference>(
                 xmlFile);
         }
 
         public static RecordReference Parse(string xml)
         {
-            return (RecordReference)XTypedServices.Parse<RecordReference>(
+            return XTypedServices.Parse<RecordReference>(
                 xml);
         }
         #endregion
@@ -406,8 +406,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// </summary>
         public override XTypedElement Clone()
         {
-            return (RecordReference)
-                XTypedServices.CloneXTypedElement(this);
+            return XTypedServices.CloneXTypedElement(this);
         }
 
         ContentModelEntity IXMetaData.GetContentModel()

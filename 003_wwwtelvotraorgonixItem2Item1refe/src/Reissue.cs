@@ -111,8 +111,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public ReissueDate ReissueDate{
 			get
 			{
-								XElement ret = GetElement(XName.Get("ReissueDate", "http://www.telvotra.org/onix/2.1/reference"));
-				return (ReissueDate)ret;
+								XElement element = GetElement(XName.Get("ReissueDate", "http://www.telvotra.org/onix/2.1/reference"));
+				return (ReissueDate)element;
 			}
 			set
 			{
@@ -124,8 +124,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public ReissueDescription ReissueDescription{
 			get
 			{
-								XElement ret = GetElement(XName.Get("ReissueDescription", "http://www.telvotra.org/onix/2.1/reference"));
-				return (ReissueDescription)ret;
+								XElement element = GetElement(XName.Get("ReissueDescription", "http://www.telvotra.org/onix/2.1/reference"));
+				return (ReissueDescription)element;
 			}
 			set
 			{
@@ -246,8 +246,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 								// A missing attribute reads as the schema default "00". Because of
 								// this, a value that was never written cannot be told apart from
 								// an explicit "00".
-								XAttribute p = Attribute(XName.Get("textformat", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+								XAttribute attribute = Attribute(XName.Get("textformat", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			
 			set
@@ -261,8 +261,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string textcase
 		{						get
 			{
-								XAttribute p = Attribute(XName.Get("textcase", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+								XAttribute attribute = Attribute(XName.Get("textcase", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			
 			set
@@ -276,8 +276,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string language
 		{						get
 			{
-				XAttribute p = Attribute(XName.Get("language", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("language", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			
 			set
@@ -288,8 +288,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string transliteration
 		{						get
 			{
-				XAttribute p = Attribute(XName.Get("transliteration", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			
 			set
@@ -300,8 +300,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string datestamp
 		{						get
 			{
-				XAttribute p = Attribute(XName.Get("datestamp", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			
 			set
@@ -319,8 +319,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string sourcetype
 		{						get
 			{
-								XAttribute p = Attribute(XName.Get("sourcetype", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+								XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			
 			set
@@ -331,8 +331,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string sourcename
 		{						get
 			{
-				XAttribute p = Attribute(XName.Get("sourcename", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			
 			set

@@ -56,8 +56,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string TypedValue {
 			get
 			{
-				XElement p = Untyped;
-				return (string)XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XElement element = Untyped;
+				return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set 
 			{
@@ -106,8 +106,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{						get
 			{
 								// An absent textformat reads as "00", the schema default.
-								XAttribute p = Attribute(XName.Get("textformat", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+								XAttribute attribute = Attribute(XName.Get("textformat", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			
 			set
@@ -121,8 +121,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string textcase
 		{						get
 			{
-								XAttribute p = Attribute(XName.Get("textcase", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+								XAttribute attribute = Attribute(XName.Get("textcase", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			
 			set
@@ -136,8 +136,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string language
 		{						get
 			{
-				XAttribute p = Attribute(XName.Get("language", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("language", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			
 			set
@@ -148,8 +148,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string transliteration
 		{						get
 			{
-				XAttribute p = Attribute(XName.Get("transliteration", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			
 			set
@@ -160,8 +160,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string datestamp
 		{						get
 			{
-				XAttribute p = Attribute(XName.Get("datestamp", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			
 			set
@@ -176,8 +176,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{						get
 			{
 								// Falls back to "00" when absent, like textformat and textcase.
-								XAttribute p = Attribute(XName.Get("sourcetype", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+								XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			
 			set
@@ -188,8 +188,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		public string sourcename
 		{						get
 			{
-				XAttribute p = Attribute(XName.Get("sourcename", ""));
-				return (string) XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+				XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+				return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			
 			set

@@ -27,8 +27,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         private static string sourcetypeDefaultValue = "00";
         public string TypedValue {
             get {
-                System.Xml.Linq.XElement value = this.Untyped;
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XElement element = this.Untyped;
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Writes are validated against NonEmptyString, while the getter parses as a plain
@@ -68,10 +68,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string textformat {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // When the attribute is absent the default "00" is returned, so a caller cannot
                 // tell an explicit "00" from a missing attribute.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 // The setter applies no default, so writing "00" stores the attribute explicitly
@@ -81,9 +81,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string textcase {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
                 // Falls back to "00" when the attribute is absent, the same as textformat.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -91,11 +91,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string language {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("language", ""));
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("language", ""));
                 // Has no default, unlike textformat, textcase and sourcetype, so an absent
                 // attribute comes back as whatever ParseValue gives for a missing attribute, not
                 // "00".
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -103,8 +103,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string transliteration {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -112,10 +112,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string datestamp {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
                 // Read and written as a plain string with no date parsing or format check on
                 // either side.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -123,10 +123,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string sourcetype {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // Falls back to "00" when the attribute is absent, the same as textformat and
                 // textcase.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -134,8 +134,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         }
         public string sourcename {
             get {
-                System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -162,7 +162,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <param name="xmlFile">Name of locally stored *.xml file</param> 
         public static new global::www.telvotra.org.onix.Item2.Item1.reference.ReissueDescription Load(String xmlFile) => global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReissueDescription>(xmlFile);
         /// <summary>
-        /// Loads XML into an LtoXsd element from a TextReader object
+        /// Loads XML into a LINQ to XSD element from a TextReader object
         /// </summary>
         /// <param name="xmlFile">opened TextReader object</param> 
         public static new global::www.telvotra.org.onix.Item2.Item1.reference.ReissueDescription Load(TextReader xmlFile) => global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.ReissueDescription>(xmlFile);

@@ -33,7 +33,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
   /// the source tree too.
   /// </summary>
   public static explicit operator ReligiousTextFeature(XElement xe) {
-   return XTypedServices.ToXTypedElement<ReligiousTextFeature>(xe, (ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+   return XTypedServices.ToXTypedElement<ReligiousTextFeature>(xe, LinqToXsdTypeManager.Instance);
   }
 
   // static constructor
@@ -58,10 +58,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
    get {
     // element
     //
-    XElement pe = GetElement(XName.Get("ReligiousTextFeatureType", "http://www.telvotra.org/onix/2.1/reference"));
+    XElement element = GetElement(XName.Get("ReligiousTextFeatureType", "http://www.telvotra.org/onix/2.1/reference"));
     // A missing child gives a null XElement here, and the cast then yields no wrapper, so callers
     // must expect null for an absent child.
-    return (ReligiousTextFeatureType)pe;
+    return (ReligiousTextFeatureType)element;
    }
    set {
     // Setting a child replaces any existing element with this name; a null value removes it.
@@ -73,8 +73,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
    get {
     // element
     //
-    XElement pe = GetElement(XName.Get("ReligiousTextFeatureCode", "http://www.telvotra.org/onix/2.1/reference"));
-    return (ReligiousTextFeatureCode)pe;
+    XElement element = GetElement(XName.Get("ReligiousTextFeatureCode", "http://www.telvotra.org/onix/2.1/reference"));
+    return (ReligiousTextFeatureCode)element;
    }
    set {
     SetElement(XName.Get("ReligiousTextFeatureCode", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -85,8 +85,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
    get {
     // element
     //
-    XElement pe = GetElement(XName.Get("ReligiousTextFeatureDescription", "http://www.telvotra.org/onix/2.1/reference"));
-    return (ReligiousTextFeatureDescription)pe;
+    XElement element = GetElement(XName.Get("ReligiousTextFeatureDescription", "http://www.telvotra.org/onix/2.1/reference"));
+    return (ReligiousTextFeatureDescription)element;
    }
    set {
     SetElement(XName.Get("ReligiousTextFeatureDescription", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -127,8 +127,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
   /// </summary>
   public string textformat {
    get {
-    XAttribute p = Attribute(XName.Get("textformat", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+    XAttribute attribute = Attribute(XName.Get("textformat", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
    }
    set {
     SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -137,8 +137,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
   public string textcase {
    get {
-    XAttribute p = Attribute(XName.Get("textcase", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+    XAttribute attribute = Attribute(XName.Get("textcase", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
    }
    set {
     SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -150,8 +150,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
   /// </summary>
   public string language {
    get {
-    XAttribute p = Attribute(XName.Get("language", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+    XAttribute attribute = Attribute(XName.Get("language", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
    }
    set {
     SetAttribute(XName.Get("language", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -160,8 +160,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
   public string transliteration {
    get {
-    XAttribute p = Attribute(XName.Get("transliteration", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+    XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
    }
    set {
     SetAttribute(XName.Get("transliteration", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -170,8 +170,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
   public string datestamp {
    get {
-    XAttribute p = Attribute(XName.Get("datestamp", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+    XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
    }
    set {
     SetAttribute(XName.Get("datestamp", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -183,8 +183,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
   /// </summary>
   public string sourcetype {
    get {
-    XAttribute p = Attribute(XName.Get("sourcetype", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+    XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
    }
    set {
     SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -193,8 +193,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
   public string sourcename {
    get {
-    XAttribute p = Attribute(XName.Get("sourcename", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+    XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
    }
    set {
     SetAttribute(XName.Get("sourcename", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

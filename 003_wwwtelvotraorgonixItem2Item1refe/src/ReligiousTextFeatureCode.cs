@@ -27,7 +27,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
   private static string sourcetypeDefaultValue = "00";
 
   public static explicit operator ReligiousTextFeatureCode(XElement xe) {
-   return XTypedServices.ToXTypedElement<ReligiousTextFeatureCode>(xe, (ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+   return XTypedServices.ToXTypedElement<ReligiousTextFeatureCode>(xe, LinqToXsdTypeManager.Instance);
   }
 
   public ReligiousTextFeatureCode() : base() {}
@@ -37,8 +37,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
   /// </summary>
   public string TypedValue {
    get {
-    XElement p = Untyped;
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+    XElement element = Untyped;
+    return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
    }
    set {
     // Unlike the getter, setting checks the value against the List90 definition, so an unknown
@@ -75,8 +75,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
   /// </summary>
   public string textformat {
    get {
-    XAttribute p = Attribute(XName.Get("textformat", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+    XAttribute attribute = Attribute(XName.Get("textformat", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
    }
    set {
     SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -85,8 +85,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
   public string textcase {
    get {
-    XAttribute p = Attribute(XName.Get("textcase", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+    XAttribute attribute = Attribute(XName.Get("textcase", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
    }
    set {
     SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -98,8 +98,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
   /// </summary>
   public string language {
    get {
-    XAttribute p = Attribute(XName.Get("language", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+    XAttribute attribute = Attribute(XName.Get("language", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
    }
    set {
     SetAttribute(XName.Get("language", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -108,8 +108,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
   public string transliteration {
    get {
-    XAttribute p = Attribute(XName.Get("transliteration", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+    XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
    }
    set {
     SetAttribute(XName.Get("transliteration", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -118,8 +118,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
   public string datestamp {
    get {
-    XAttribute p = Attribute(XName.Get("datestamp", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+    XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
    }
    set {
     SetAttribute(XName.Get("datestamp", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -128,8 +128,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
   public string sourcetype {
    get {
-    XAttribute p = Attribute(XName.Get("sourcetype", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+    XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
    }
    set {
     SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -138,8 +138,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
   public string sourcename {
    get {
-    XAttribute p = Attribute(XName.Get("sourcename", ""));
-    return XTypedServices.ParseValue<string>(p, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+    XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+    return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
    }
    set {
     SetAttribute(XName.Get("sourcename", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

@@ -20,7 +20,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// element's name and content are read as this schema type.
 		/// </summary>
 		public static explicit operator  ReligiousTextFeatureDescription(XElement xe) {
-			return XTypedServices.ToXTypedElement<ReligiousTextFeatureDescription>(xe, ((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+			return XTypedServices.ToXTypedElement<ReligiousTextFeatureDescription>(xe, LinqToXsdTypeManager.Instance);
 		}
 		
 		public  ReligiousTextFeatureDescription() {

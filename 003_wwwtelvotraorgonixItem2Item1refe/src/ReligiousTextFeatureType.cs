@@ -18,7 +18,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// Wraps an existing XElement as this type using the shared type manager.
 		/// </summary>
 		public static explicit operator  ReligiousTextFeatureType(XElement xe) {
-			return XTypedServices.ToXTypedElement<ReligiousTextFeatureType>(xe, ((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+			return XTypedServices.ToXTypedElement<ReligiousTextFeatureType>(xe, LinqToXsdTypeManager.Instance);
 		}
 		
 		public  ReligiousTextFeatureType() {

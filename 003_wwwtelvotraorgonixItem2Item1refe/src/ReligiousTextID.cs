@@ -18,7 +18,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		/// Wraps an XElement as this type through the shared type manager.
 		/// </summary>
 		public static explicit operator  ReligiousTextID(XElement xe) {
-			return XTypedServices.ToXTypedElement<ReligiousTextID>(xe, ((ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+			return XTypedServices.ToXTypedElement<ReligiousTextID>(xe, LinqToXsdTypeManager.Instance);
 		}
 		
 		public  ReligiousTextID() {

@@ -36,7 +36,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
 
         public static explicit operator SalesOutlet(XElement xe) {
-            return XTypedServices.ToXTypedElement<SalesOutlet>(xe, LinqToXsdTypeManager.Instance as ILinqToXsdTypeManager);
+            return XTypedServices.ToXTypedElement<SalesOutlet>(xe, LinqToXsdTypeManager.Instance);
         }
         
         static SalesOutlet() {
@@ -105,7 +105,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textformat {
             get {
                 XAttribute attr = Attribute("textformat");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute("textformat", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -115,7 +115,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 XAttribute attr = Attribute("textcase");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute("textcase", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -125,7 +125,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string language {
             get {
                 XAttribute attr = Attribute("language");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute("language", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -135,7 +135,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string transliteration {
             get {
                 XAttribute attr = Attribute("transliteration");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute("transliteration", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -145,7 +145,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string datestamp {
             get {
                 XAttribute attr = Attribute("datestamp");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute("datestamp", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -155,7 +155,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 XAttribute attr = Attribute("sourcetype");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute("sourcetype", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -165,7 +165,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcename {
             get {
                 XAttribute attr = Attribute("sourcename");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute("sourcename", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

@@ -29,7 +29,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         private static string sourcetypeDefaultValue = "00";
 
         public static explicit operator SalesOutletIDType(XElement xe) {
-            return XTypedServices.ToXTypedElement<SalesOutletIDType>(xe, LinqToXsdTypeManager.Instance as ILinqToXsdTypeManager);
+            return XTypedServices.ToXTypedElement<SalesOutletIDType>(xe, LinqToXsdTypeManager.Instance);
         }
         
         public SalesOutletIDType() {
@@ -72,7 +72,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textformat {
             get {
                 XAttribute attr = Attribute("textformat");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 SetAttribute("textformat", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -82,7 +82,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 XAttribute attr = Attribute("textcase");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 SetAttribute("textcase", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -92,7 +92,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string language {
             get {
                 XAttribute attr = Attribute("language");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute("language", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -102,7 +102,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string transliteration {
             get {
                 XAttribute attr = Attribute("transliteration");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute("transliteration", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -112,7 +112,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string datestamp {
             get {
                 XAttribute attr = Attribute("datestamp");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute("datestamp", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -122,7 +122,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcetype {
             get {
                 XAttribute attr = Attribute("sourcetype");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 SetAttribute("sourcetype", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -132,7 +132,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcename {
             get {
                 XAttribute attr = Attribute("sourcename");
-                return ((string)(XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype)));
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute("sourcename", ((object)(value)), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

@@ -23,7 +23,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
         public static explicit operator SalesRights(System.Xml.Linq.XElement xe) {
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<SalesRights>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<SalesRights>(xe, LinqToXsdTypeManager.Instance);
         }
         /// <summary>
         /// The static constructor fills the constants and the element dictionary before any
@@ -44,13 +44,13 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public SalesRightsType SalesRightsType {
             get {
-                System.Xml.Linq.XElement c = this.GetElement(System.Xml.Linq.XName.Get("SalesRightsType", "http://www.telvotra.org/onix/2.1/reference"));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("SalesRightsType", "http://www.telvotra.org/onix/2.1/reference"));
                 // The explicit cast turns the child element into its typed wrapper.
-                return ((SalesRightsType)(c));
+                return ((SalesRightsType)(element));
             }
             set {
                 // This replaces the single SalesRightsType child with the given element.
-                this.SetElement(System.Xml.Linq.XName.Get("SalesRightsType", "http://www.telvotra.org/onix/2.1/reference"), ((Xml.Schema.Linq.XTypedElement)(value)));
+                this.SetElement(System.Xml.Linq.XName.Get("SalesRightsType", "http://www.telvotra.org/onix/2.1/reference"), value);
             }
         }
         public System.Collections.Generic.IList<RightsCountry> RightsCountry {
@@ -58,7 +58,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 // The list is built on first read, so the getter never returns null, even after
                 // null was assigned.
                 if ((this.RightsCountryField == null)) {
-                    this.RightsCountryField = new Xml.Schema.Linq.XTypedList<RightsCountry>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("RightsCountry", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.RightsCountryField = new Xml.Schema.Linq.XTypedList<RightsCountry>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("RightsCountry", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.RightsCountryField;
             }
@@ -72,7 +72,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                     if ((this.RightsCountryField == null)) {
                         // With no cached list yet, the list is built from the given items under
                         // this element.
-                        this.RightsCountryField = Xml.Schema.Linq.XTypedList<RightsCountry>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("RightsCountry", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.RightsCountryField = Xml.Schema.Linq.XTypedList<RightsCountry>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("RightsCountry", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         // With a cached list, its contents are replaced by the given items through
@@ -86,7 +86,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // Same lazy creation as RightsCountry, keyed on the RightsTerritory element name.
                 if ((this.RightsTerritoryField == null)) {
-                    this.RightsTerritoryField = new Xml.Schema.Linq.XTypedList<RightsTerritory>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("RightsTerritory", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.RightsTerritoryField = new Xml.Schema.Linq.XTypedList<RightsTerritory>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("RightsTerritory", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.RightsTerritoryField;
             }
@@ -98,7 +98,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.RightsTerritoryField == null)) {
-                        this.RightsTerritoryField = Xml.Schema.Linq.XTypedList<RightsTerritory>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("RightsTerritory", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.RightsTerritoryField = Xml.Schema.Linq.XTypedList<RightsTerritory>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("RightsTerritory", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<RightsTerritory>(this.RightsTerritoryField, value);
@@ -110,7 +110,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // Same lazy creation again, keyed on the RightsRegion element name.
                 if ((this.RightsRegionField == null)) {
-                    this.RightsRegionField = new Xml.Schema.Linq.XTypedList<RightsRegion>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("RightsRegion", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.RightsRegionField = new Xml.Schema.Linq.XTypedList<RightsRegion>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("RightsRegion", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.RightsRegionField;
             }
@@ -122,7 +122,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.RightsRegionField == null)) {
-                        this.RightsRegionField = Xml.Schema.Linq.XTypedList<RightsRegion>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("RightsRegion", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.RightsRegionField = Xml.Schema.Linq.XTypedList<RightsRegion>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("RightsRegion", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList<RightsRegion>(this.RightsRegionField, value);
@@ -163,10 +163,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string textformat {
             get {
-                System.Xml.Linq.XAttribute c = this.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // Falls back to the default when the attribute is missing, so for example a
                 // missing textformat reads as "00".
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -174,8 +174,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string textcase {
             get {
-                System.Xml.Linq.XAttribute c = this.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -183,8 +183,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string language {
             get {
-                System.Xml.Linq.XAttribute c = this.Attribute(System.Xml.Linq.XName.Get("language", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("language", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("language", ""), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -192,8 +192,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string transliteration {
             get {
-                System.Xml.Linq.XAttribute c = this.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("transliteration", ""), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -201,8 +201,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string datestamp {
             get {
-                System.Xml.Linq.XAttribute c = this.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("datestamp", ""), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -210,8 +210,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string sourcetype {
             get {
-                System.Xml.Linq.XAttribute c = this.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -219,8 +219,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         }
         public string sourcename {
             get {
-                System.Xml.Linq.XAttribute c = this.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(c, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("sourcename", ""), ((object)(value)), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

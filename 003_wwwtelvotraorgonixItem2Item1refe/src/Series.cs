@@ -78,8 +78,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public SeriesISSN SeriesISSN {
             get {
-                System.Xml.Linq.XElement rw = this.GetElement(System.Xml.Linq.XName.Get("SeriesISSN", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((SeriesISSN)(rw));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("SeriesISSN", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((SeriesISSN)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("SeriesISSN", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -88,8 +88,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public PublisherSeriesCode PublisherSeriesCode {
             get {
-                System.Xml.Linq.XElement rw = this.GetElement(System.Xml.Linq.XName.Get("PublisherSeriesCode", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((PublisherSeriesCode)(rw));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("PublisherSeriesCode", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((PublisherSeriesCode)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("PublisherSeriesCode", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -128,8 +128,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public TitleOfSeries TitleOfSeries {
             get {
-                System.Xml.Linq.XElement rw = this.GetElement(System.Xml.Linq.XName.Get("TitleOfSeries", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((TitleOfSeries)(rw));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("TitleOfSeries", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((TitleOfSeries)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("TitleOfSeries", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -190,8 +190,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public NumberWithinSeries NumberWithinSeries {
             get {
-                System.Xml.Linq.XElement rw = this.GetElement(System.Xml.Linq.XName.Get("NumberWithinSeries", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((NumberWithinSeries)(rw));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("NumberWithinSeries", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((NumberWithinSeries)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("NumberWithinSeries", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -200,8 +200,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public YearOfAnnual YearOfAnnual {
             get {
-                System.Xml.Linq.XElement rw = this.GetElement(System.Xml.Linq.XName.Get("YearOfAnnual", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((YearOfAnnual)(rw));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("YearOfAnnual", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((YearOfAnnual)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("YearOfAnnual", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -252,8 +252,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string textformat {
             get {
-                System.Xml.Linq.XAttribute rw = this.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(rw, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -262,8 +262,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string textcase {
             get {
-                System.Xml.Linq.XAttribute rw = this.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(rw, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -276,8 +276,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string language {
             get {
-                System.Xml.Linq.XAttribute rw = this.Attribute(System.Xml.Linq.XName.Get("language", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(rw, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("language", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("language", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -286,8 +286,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string transliteration {
             get {
-                System.Xml.Linq.XAttribute rw = this.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(rw, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("transliteration", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -296,8 +296,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string datestamp {
             get {
-                System.Xml.Linq.XAttribute rw = this.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(rw, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("datestamp", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -310,8 +310,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string sourcetype {
             get {
-                System.Xml.Linq.XAttribute rw = this.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(rw, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -320,8 +320,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcename {
             get {
-                System.Xml.Linq.XAttribute rw = this.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(rw, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("sourcename", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -219,7 +219,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string refname {
             get {
-                return ((string)(refnameFixedValue));
+                return refnameFixedValue;
             }
             set {
                 if ((value.Equals(refnameFixedValue) == false)) {
@@ -234,7 +234,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string shortname {
             get {
-                return ((string)(shortnameFixedValue));
+                return shortnameFixedValue;
             }
             set {
                 if ((value.Equals(shortnameFixedValue) == false)) {

@@ -56,7 +56,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string refname {
             get {
-                return ((string)(refnameFixedValue));
+                return refnameFixedValue;
             }
             set {
                 // Any value other than "SetItemTitle" throws, and a null value fails when Equals
@@ -70,7 +70,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string shortname {
             get {
-                return ((string)(shortnameFixedValue));
+                return shortnameFixedValue;
             }
             set {
                 if ((value.Equals(shortnameFixedValue) == false)) {

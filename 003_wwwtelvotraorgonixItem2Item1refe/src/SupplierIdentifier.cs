@@ -37,7 +37,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <parameter name="xe">XElement to convert to SupplierIdentifier.</parameter>
         /// <returns>SupplierIdentifier that is the XTypedElement for the XElement.</returns>
         public static explicit operator SupplierIdentifier(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIdentifier>(xe, global::www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance as global::Xml.Schema.Linq.ILinqToXsdTypeManager);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIdentifier>(xe, global::www.telvotra.org.onix.Item2.Item1.reference.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -60,11 +60,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // XElements in the right type; names must match the content model entries below.
             localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
             BuildElementDictionary();
-            Xml.Schema.Linq.ContentModelEntity[] ent2 = new Xml.Schema.Linq.ContentModelEntity[3];
-            ent2[0] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SupplierIDType", "http://www.telvotra.org/onix/2.1/reference"));
-            ent2[1] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
-            ent2[2] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
-            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(ent2);
+            Xml.Schema.Linq.ContentModelEntity[] entities = new Xml.Schema.Linq.ContentModelEntity[3];
+            entities[0] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SupplierIDType", "http://www.telvotra.org/onix/2.1/reference"));
+            entities[1] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
+            entities[2] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(entities);
         }
         
         /// <summary>
@@ -80,8 +80,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // Returns null when no SupplierIDType child exists, because the explicit XElement
             // conversion is applied to the result of GetElement.
             get {
-                global::System.Xml.Linq.XElement ret = this.GetElement(global::System.Xml.Linq.XName.Get("SupplierIDType", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIDType)(ret));
+                global::System.Xml.Linq.XElement element = this.GetElement(global::System.Xml.Linq.XName.Get("SupplierIDType", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIDType)(element));
             }
             // Setting null is passed to SetElement unchanged; a non-null value is placed by the
             // sequence content model, so it lands before IDTypeName and IDValue.
@@ -96,8 +96,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::www.telvotra.org.onix.Item2.Item1.reference.IDTypeName IDTypeName {
             // Returns null when no IDTypeName child exists.
             get {
-                global::System.Xml.Linq.XElement ret = this.GetElement(global::System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((global::www.telvotra.org.onix.Item2.Item1.reference.IDTypeName)(ret));
+                global::System.Xml.Linq.XElement element = this.GetElement(global::System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((global::www.telvotra.org.onix.Item2.Item1.reference.IDTypeName)(element));
             }
             set {
                 this.SetElement(global::System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -110,8 +110,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public global::www.telvotra.org.onix.Item2.Item1.reference.IDValue IDValue {
             // Returns null when no IDValue child exists.
             get {
-                global::System.Xml.Linq.XElement ret = this.GetElement(global::System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((global::www.telvotra.org.onix.Item2.Item1.reference.IDValue)(ret));
+                global::System.Xml.Linq.XElement element = this.GetElement(global::System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((global::www.telvotra.org.onix.Item2.Item1.reference.IDValue)(element));
             }
             set {
                 this.SetElement(global::System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -168,7 +168,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // "00" from a missing attribute.
             get {
                 global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIdentifier.textformatDefaultValue)));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIdentifier.textformatDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("textformat", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -181,7 +181,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string textcase {
             get {
                 global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIdentifier.textcaseDefaultValue)));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIdentifier.textcaseDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -196,7 +196,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // transliteration, datestamp and sourcename behave the same way.
             get {
                 global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("language", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -209,7 +209,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string transliteration {
             get {
                 global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -222,7 +222,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string datestamp {
             get {
                 global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -236,7 +236,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // Falls back to "00" when the attribute is absent, like textformat and textcase.
             get {
                 global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIdentifier.sourcetypeDefaultValue)));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIdentifier.sourcetypeDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -249,7 +249,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public string sourcename {
             get {
                 global::System.Xml.Linq.XAttribute attr = this.Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -39,8 +39,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string TypedValue {
             get {
-                XElement root = this.Untyped;
-                return XTypedServices.ParseValue<string>(root, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 // The setter validates against NonEmptyString rather than plain string, so
