@@ -58,8 +58,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string TypedValue {
             get {
-                XElement tempXtmpXE = Untyped;
-                return XTypedServices.ParseValue<string>(tempXtmpXE, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 // Values that fail the NonEmptyString definition are rejected here, so the typed
@@ -81,7 +81,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 // This only runs for the fixed value, so writing the attribute never changes what
                 // the getter returns.
-                SetAttribute(XName.Get("refname", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken))).Datatype);
+                SetAttribute(XName.Get("refname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
         }
         
@@ -95,7 +95,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 if ((value.Equals(shortnameFixedValue) == false)) {
                     throw new LinqToXsdFixedValueException(value, shortnameFixedValue);
                 }
-                SetAttribute(XName.Get("shortname", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken))).Datatype);
+                SetAttribute(XName.Get("shortname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
         }
         
@@ -104,20 +104,20 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 XAttribute tempXAtt = Attribute(XName.Get("textformat", ""));
                 // The third argument is the fallback used when the attribute is missing. Removing
                 // it would change what callers see for elements without textformat.
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype, textformatDefaultValue)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
-                SetAttribute(XName.Get("textformat", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
         public string textcase {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("textcase", ""));
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype, textcaseDefaultValue)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
-                SetAttribute(XName.Get("textcase", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
@@ -125,50 +125,50 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("language", ""));
                 // No default is passed here, unlike textformat, textcase and sourcetype.
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                SetAttribute(XName.Get("language", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("language", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
         public string transliteration {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("transliteration", ""));
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                SetAttribute(XName.Get("transliteration", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("transliteration", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
         public string datestamp {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("datestamp", ""));
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                SetAttribute(XName.Get("datestamp", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("datestamp", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
         public string sourcetype {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("sourcetype", ""));
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype, sourcetypeDefaultValue)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
-                SetAttribute(XName.Get("sourcetype", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
         public string sourcename {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("sourcename", ""));
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                SetAttribute(XName.Get("sourcename", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("sourcename", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         

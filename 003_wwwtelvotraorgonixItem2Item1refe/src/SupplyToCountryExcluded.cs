@@ -59,8 +59,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public IList<string> TypedValue {
             get {
-                XElement tempXtmpXE = Untyped;
-                return XTypedServices.ParseListValue<string>(tempXtmpXE, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                XElement element = Untyped;
+                return XTypedServices.ParseListValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 // Every item must satisfy CountryCodeList, or the set is rejected. This is the
@@ -79,7 +79,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 if ((value.Equals(refnameFixedValue) == false)) {
                     throw new LinqToXsdFixedValueException(value, refnameFixedValue);
                 }
-                SetAttribute(XName.Get("refname", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken))).Datatype);
+                SetAttribute(XName.Get("refname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
         }
         
@@ -92,7 +92,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 if ((value.Equals(shortnameFixedValue) == false)) {
                     throw new LinqToXsdFixedValueException(value, shortnameFixedValue);
                 }
-                SetAttribute(XName.Get("shortname", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken))).Datatype);
+                SetAttribute(XName.Get("shortname", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
         }
         
@@ -100,20 +100,20 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("textformat", ""));
                 // When the textformat attribute is missing, the fallback of "00" is returned.
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype, textformatDefaultValue)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
-                SetAttribute(XName.Get("textformat", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("textformat", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
         public string textcase {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("textcase", ""));
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype, textcaseDefaultValue)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
-                SetAttribute(XName.Get("textcase", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("textcase", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
@@ -121,50 +121,50 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("language", ""));
                 // There is no fallback here, unlike the three attributes that default to "00".
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                SetAttribute(XName.Get("language", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("language", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
         public string transliteration {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("transliteration", ""));
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                SetAttribute(XName.Get("transliteration", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("transliteration", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
         public string datestamp {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("datestamp", ""));
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                SetAttribute(XName.Get("datestamp", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("datestamp", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
         public string sourcetype {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("sourcetype", ""));
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype, sourcetypeDefaultValue)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
-                SetAttribute(XName.Get("sourcetype", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("sourcetype", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         
         public string sourcename {
             get {
                 XAttribute tempXAtt = Attribute(XName.Get("sourcename", ""));
-                return ((string)(XTypedServices.ParseValue<string>(tempXAtt, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype)));
+                return XTypedServices.ParseValue<string>(tempXAtt, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
-                SetAttribute(XName.Get("sourcename", ""), value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String))).Datatype);
+                SetAttribute(XName.Get("sourcename", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
         

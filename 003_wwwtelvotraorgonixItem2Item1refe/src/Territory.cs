@@ -42,8 +42,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-			    XElement item = Untyped;
-				return item.ParseListValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+			    XElement element = Untyped;
+				return element.ParseListValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set
 			{
@@ -97,8 +97,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-			    XAttribute item = Attribute(XName.Get("textformat", ""));
-				return item.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+			    XAttribute attribute = Attribute(XName.Get("textformat", ""));
+				return attribute.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
 			}
 			set {
 				SetAttribute(XName.Get("textformat", ""), (object)value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -112,8 +112,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-			    XAttribute item = Attribute(XName.Get("textcase", ""));
-				return item.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+			    XAttribute attribute = Attribute(XName.Get("textcase", ""));
+				return attribute.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
 			}
 			set {
 				SetAttribute(XName.Get("textcase", ""), (object)value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -128,8 +128,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-			    XAttribute item = Attribute(XName.Get("language", ""));
-				return item.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+			    XAttribute attribute = Attribute(XName.Get("language", ""));
+				return attribute.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				SetAttribute(XName.Get("language", ""), (object)value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -140,8 +140,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-			    XAttribute item = Attribute(XName.Get("transliteration", ""));
-				return item.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+			    XAttribute attribute = Attribute(XName.Get("transliteration", ""));
+				return attribute.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				SetAttribute(XName.Get("transliteration", ""), (object)value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -152,8 +152,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-			    XAttribute item = Attribute(XName.Get("datestamp", ""));
-				return item.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+			    XAttribute attribute = Attribute(XName.Get("datestamp", ""));
+				return attribute.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				SetAttribute(XName.Get("datestamp", ""), (object)value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -170,8 +170,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-			    XAttribute item = Attribute(XName.Get("sourcetype", ""));
-				return item.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+			    XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
+				return attribute.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
 			}
 			set {
 				SetAttribute(XName.Get("sourcetype", ""), (object)value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -182,8 +182,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		{
 			get
 			{
-			    XAttribute item = Attribute(XName.Get("sourcename", ""));
-				return item.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+			    XAttribute attribute = Attribute(XName.Get("sourcename", ""));
+				return attribute.ParseValue<string>(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
 				SetAttribute(XName.Get("sourcename", ""), (object)value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

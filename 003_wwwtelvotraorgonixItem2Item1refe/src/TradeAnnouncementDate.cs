@@ -99,10 +99,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // An absent textformat attribute reads as "00", so callers cannot tell a missing
                 // attribute from an explicit "00".
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
 
             set
@@ -115,8 +115,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
 
             set
@@ -129,9 +129,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("language", ""));
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("language", ""));
                 // language has no default, so a missing attribute reads back as null.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
 
             set
@@ -144,8 +144,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
 
             set
@@ -158,8 +158,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
 
             set
@@ -172,10 +172,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // An absent sourcetype attribute reads as "00", the same as textformat and
                 // textcase.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
 
             set
@@ -188,8 +188,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                System.Xml.Linq.XAttribute av = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(av, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
 
             set

@@ -29,10 +29,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // The getter reads the content as a plain xs:string with no further check, so content
             // that fails the setter's rule can still be read back unchanged.
             get {
-                System.Xml.Linq.XElement element1 = base.Untyped;
+                System.Xml.Linq.XElement element = base.Untyped;
                 // An element with no text content comes back through the plain string parse and is
                 // not rejected here.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(element1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Writes are checked against NonEmptyString, a stricter type than the one used for
@@ -120,11 +120,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // Attributes are looked up with an empty namespace, so a namespace-qualified
                 // textformat attribute on the element is not found.
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // The third argument is the value returned when the attribute is absent, so a
                 // missing textformat reads as "00". Reading cannot tell a missing attribute from
                 // one explicitly set to "00".
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
             }
             set {
                 // Only the xs:string type is checked here, so any string is stored and no list of
@@ -140,9 +140,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string textcase {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
                 // A missing textcase reads as "00", the same default as textformat and sourcetype.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -156,10 +156,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string language {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("language", ""));
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("language", ""));
                 // No default is passed, so a missing language attribute does not read as "00" the
                 // way textformat does.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -173,8 +173,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string transliteration {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -188,8 +188,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string datestamp {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -203,10 +203,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string sourcetype {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // A missing sourcetype defaults to "00", while sourcename, datestamp and
                 // transliteration have no default.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -220,8 +220,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string sourcename {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -28,8 +28,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // Reads the content as a plain xs:string with no check, so values the setter would
             // refuse can still be read.
             get {
-                System.Xml.Linq.XElement element1 = base.Untyped;
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(element1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XElement element = base.Untyped;
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Writes must pass NonEmptyString, which is stricter than the read path, so
@@ -115,10 +115,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // The lookup uses an empty namespace, so only an unqualified textformat attribute
                 // is seen.
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("textformat", ""));
                 // When the attribute is absent, "00" is returned in its place. A caller cannot
                 // tell that default apart from a stored "00".
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
             }
             set {
                 // Stored as a plain string, so any text is accepted and no code list applies.
@@ -133,9 +133,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string textcase {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("textcase", ""));
                 // Like textformat, a missing textcase reads as "00".
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -149,10 +149,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string language {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("language", ""));
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("language", ""));
                 // No default is passed, so a missing language attribute does not come back as "00"
                 // the way the coded attributes do.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -166,8 +166,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string transliteration {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("transliteration", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -181,10 +181,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string datestamp {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("datestamp", ""));
                 // datestamp is typed as a plain string here, so no date format is enforced on read
                 // or write.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -198,10 +198,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string sourcetype {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("sourcetype", ""));
                 // A missing sourcetype reads as "00". Of the optional attributes, only textformat,
                 // textcase and sourcetype have this default.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, "00");
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -215,8 +215,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// or the item is not found.</exception>
         public string sourcename {
             get {
-                System.Xml.Linq.XAttribute a1 = base.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a1, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                System.Xml.Linq.XAttribute attribute = base.Attribute(System.Xml.Linq.XName.Get("sourcename", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(System.Xml.Linq.XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);

@@ -6862,14 +6862,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <param name="xmlFile">A file that contains XML.</param>
         public static XRootNamespace Load(string xmlFile)
         {
-            XRootNamespace o = new XRootNamespace();
+            XRootNamespace document = new XRootNamespace();
             // The document is parsed before any typing is tried, so malformed XML fails inside
             // XDocument.Load with its own exception rather than the LinqToXsdException below.
-            o.doc = System.Xml.Linq.XDocument.Load(xmlFile);
+            document.doc = System.Xml.Linq.XDocument.Load(xmlFile);
             // The typed wrapper is chosen by the root element's name and type through
             // LinqToXsdTypeManager, so the result is whichever generated class matches; it returns
             // null when no mapping exists, and that case is turned into an exception below.
-            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(o.doc.Root, LinqToXsdTypeManager.Instance);
+            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(document.doc.Root, LinqToXsdTypeManager.Instance);
             // A null root means the document parsed as XML but its root element is not one this
             // schema maps to a typed class; failing here keeps rootObject from ever being null
             // after a successful load.
@@ -6879,8 +6879,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             }
             // rootObject is set only after the check passes, so a failed load leaves no half-built
             // instance reachable by the caller.
-            o.rootObject = root;
-            return o;
+            document.rootObject = root;
+            return document;
         }
     
         /// <summary>
@@ -6891,17 +6891,17 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <param name="options">Indicates whether to preserve white space, set the base URI, and set line information.</param>
         public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace o = new XRootNamespace();
+            XRootNamespace document = new XRootNamespace();
             // LoadOptions only affects whitespace, base URI and line information; root typing and
             // the null check are the same as in the overload without options.
-            o.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(o.doc.Root, LinqToXsdTypeManager.Instance);
+            document.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
+            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(document.doc.Root, LinqToXsdTypeManager.Instance);
             if (root == null)
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            o.rootObject = root;
-            return o;
+            document.rootObject = root;
+            return document;
         }
     
         /// <summary>
@@ -6911,15 +6911,15 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <param name="textReader">A text reader that contains XML.</param>
         public static XRootNamespace Load(System.IO.TextReader textReader)
         {
-            XRootNamespace o = new XRootNamespace();
-            o.doc = System.Xml.Linq.XDocument.Load(textReader);
-            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(o.doc.Root, LinqToXsdTypeManager.Instance);
+            XRootNamespace document = new XRootNamespace();
+            document.doc = System.Xml.Linq.XDocument.Load(textReader);
+            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(document.doc.Root, LinqToXsdTypeManager.Instance);
             if (root == null)
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            o.rootObject = root;
-            return o;
+            document.rootObject = root;
+            return document;
         }
     
         /// <summary>
@@ -6930,15 +6930,15 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <param name="options">Indicates whether to preserve white space, set the base URI, and set line information.</param>
         public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace o = new XRootNamespace();
-            o.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(o.doc.Root, LinqToXsdTypeManager.Instance);
+            XRootNamespace document = new XRootNamespace();
+            document.doc = System.Xml.Linq.XDocument.Load(textReader, options);
+            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(document.doc.Root, LinqToXsdTypeManager.Instance);
             if (root == null)
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            o.rootObject = root;
-            return o;
+            document.rootObject = root;
+            return document;
         }
     
         /// <summary>
@@ -6948,15 +6948,15 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <param name="xmlReader">A XmlReader that reads XML.</param>
         public static XRootNamespace Load(System.Xml.XmlReader xmlReader)
         {
-            XRootNamespace o = new XRootNamespace();
-            o.doc = System.Xml.Linq.XDocument.Load(xmlReader);
-            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(o.doc.Root, LinqToXsdTypeManager.Instance);
+            XRootNamespace document = new XRootNamespace();
+            document.doc = System.Xml.Linq.XDocument.Load(xmlReader);
+            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(document.doc.Root, LinqToXsdTypeManager.Instance);
             if (root == null)
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            o.rootObject = root;
-            return o;
+            document.rootObject = root;
+            return document;
         }
     
         /// <summary>
@@ -6966,17 +6966,17 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <param name="text">A string that contains XML.</param>
         public static XRootNamespace Parse(string text)
         {
-            XRootNamespace o = new XRootNamespace();
+            XRootNamespace document = new XRootNamespace();
             // An empty or whitespace-only string fails here in XDocument.Parse, before the root
             // check is reached.
-            o.doc = System.Xml.Linq.XDocument.Parse(text);
-            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(o.doc.Root, LinqToXsdTypeManager.Instance);
+            document.doc = System.Xml.Linq.XDocument.Parse(text);
+            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(document.doc.Root, LinqToXsdTypeManager.Instance);
             if (root == null)
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            o.rootObject = root;
-            return o;
+            document.rootObject = root;
+            return document;
         }
     
         /// <summary>
@@ -6987,15 +6987,15 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <param name="options">Indicates whether to preserve white space, set the base URI, and set line information.</param>
         public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options)
         {
-            XRootNamespace o = new XRootNamespace();
-            o.doc = System.Xml.Linq.XDocument.Parse(text, options);
-            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(o.doc.Root, LinqToXsdTypeManager.Instance);
+            XRootNamespace document = new XRootNamespace();
+            document.doc = System.Xml.Linq.XDocument.Parse(text, options);
+            global::Xml.Schema.Linq.XTypedElement root = global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(document.doc.Root, LinqToXsdTypeManager.Instance);
             if (root == null)
             {
                 throw new global::Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
             }
-            o.rootObject = root;
-            return o;
+            document.rootObject = root;
+            return document;
         }
 
         /// <summary>

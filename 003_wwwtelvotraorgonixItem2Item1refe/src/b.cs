@@ -711,10 +711,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // Attributes are looked up with an empty namespace, so a namespaced attribute of
                 // the same local name is not seen.
-                global::System.Xml.Linq.XAttribute d = this.Attribute(global::System.Xml.Linq.XName.Get("id", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("id", ""));
                 // Parsed as xs:ID; when the attribute is absent the lookup yields null and the
                 // read goes through ParseValue with that null.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(d, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Id).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Id).Datatype);
             }
             set {
                 // The value is checked against the xs:ID datatype on write, so a string that is
@@ -728,9 +728,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///<value>The string value of the class attribute.</value>
         public string @class {
             get {
-                global::System.Xml.Linq.XAttribute d = this.Attribute(global::System.Xml.Linq.XName.Get("class", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("class", ""));
                 // Plain xs:string, so any text round-trips unchanged.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(d, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("class", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -742,8 +742,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///<value>The string value of the style attribute.</value>
         public string style {
             get {
-                global::System.Xml.Linq.XAttribute d = this.Attribute(global::System.Xml.Linq.XName.Get("style", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(d, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("style", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("style", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -755,8 +755,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///<value>The string value of the title attribute.</value>
         public string title {
             get {
-                global::System.Xml.Linq.XAttribute d = this.Attribute(global::System.Xml.Linq.XName.Get("title", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(d, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("title", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("title", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -768,9 +768,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///<value>The string value of the lang attribute.</value>
         public string lang {
             get {
-                global::System.Xml.Linq.XAttribute d = this.Attribute(global::System.Xml.Linq.XName.Get("lang", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("lang", ""));
                 // Typed as NMTOKEN, so a value holding spaces does not fit the declared type.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(d, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("lang", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
@@ -782,10 +782,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///<value>The string value of the &quot;dir&quot; attribute.</value>
         public string dir {
             get {
-                global::System.Xml.Linq.XAttribute d = this.Attribute(global::System.Xml.Linq.XName.Get("dir", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("dir", ""));
                 // Also NMTOKEN; the type accepts any single token, not just a fixed set of
                 // direction words.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(d, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("dir", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);

@@ -75,7 +75,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		/// </summary>
 		public static explicit operator bdo(XElement xe) 
 		{
-			return XTypedServices.ToXTypedElement<bdo>(xe, LinqToXsdTypeManager.Instance as ILinqToXsdTypeManager);
+			return XTypedServices.ToXTypedElement<bdo>(xe, LinqToXsdTypeManager.Instance);
 		}
 		
 		/// <summary>

@@ -137,7 +137,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             // The list is created on first read and cached, so reading never returns null and an
             // untouched element reads as an empty list rather than a missing one.
             get {
-                return ((XTypedList<a>)(this.aField)) ?? (this.aField =
+                return this.aField ?? (this.aField =
                             new XTypedList<a>(this, LinqToXsdTypeManager.Instance, XName.Get("a", "http://www.telvotra.org/onix/2.1/reference")));
             }
             // Three cases: null drops the cached wrapper, the first non-null value builds a
@@ -165,7 +165,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;br></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/br.htm">br</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "br"
         public System.Collections.Generic.IList<br> br {
             get {
-                return ((XTypedList<br>)(this.brField)) ?? (this.brField =
+                return this.brField ?? (this.brField =
                             new XTypedList<br>(this, LinqToXsdTypeManager.Instance, XName.Get("br", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -184,7 +184,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;span></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/span.htm">span</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "span"
         public System.Collections.Generic.IList<span> span {
             get {
-                return ((XTypedList<span>)(this.spanField)) ?? (this.spanField =
+                return this.spanField ?? (this.spanField =
                             new XTypedList<span>(this, LinqToXsdTypeManager.Instance, XName.Get("span", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -203,7 +203,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;bdo></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/bdo.htm">bdo</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "bdo"
         public System.Collections.Generic.IList<bdo> bdo {
             get {
-                return ((XTypedList<bdo>)(this.bdoField)) ?? (this.bdoField =
+                return this.bdoField ?? (this.bdoField =
                             new XTypedList<bdo>(this, LinqToXsdTypeManager.Instance, XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -222,7 +222,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;@object></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/object.htm">object</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "object"
         public System.Collections.Generic.IList<@object> @object {
             get {
-                return ((XTypedList<@object>)(this.objectField)) ?? (this.objectField =
+                return this.objectField ?? (this.objectField =
                             new XTypedList<@object>(this, LinqToXsdTypeManager.Instance, XName.Get("object", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -241,7 +241,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;img></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/img.htm">img</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "img"
         public System.Collections.Generic.IList<img> img {
             get {
-                return ((XTypedList<img>)(this.imgField)) ?? (this.imgField =
+                return this.imgField ?? (this.imgField =
                             new XTypedList<img>(this, LinqToXsdTypeManager.Instance, XName.Get("img", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -260,7 +260,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;map></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/map.htm">map</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "map"
         public System.Collections.Generic.IList<map> map {
             get {
-                return ((XTypedList<map>)(this.mapField)) ?? (this.mapField =
+                return this.mapField ?? (this.mapField =
                             new XTypedList<map>(this, LinqToXsdTypeManager.Instance, XName.Get("map", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -279,7 +279,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;tt></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/tt.htm">tt</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "tt"
         public System.Collections.Generic.IList<tt> tt {
             get {
-                return ((XTypedList<tt>)(this.ttField)) ?? (this.ttField =
+                return this.ttField ?? (this.ttField =
                             new XTypedList<tt>(this, LinqToXsdTypeManager.Instance, XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -298,7 +298,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;i></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/i.htm">i</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "i"
         public System.Collections.Generic.IList<i> i {
             get {
-                return ((XTypedList<i>)(this.iField)) ?? (this.iField =
+                return this.iField ?? (this.iField =
                             new XTypedList<i>(this, LinqToXsdTypeManager.Instance, XName.Get("i", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -317,7 +317,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;b></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/b.htm">b</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "b"
         public System.Collections.Generic.IList<b> b {
             get {
-                return ((XTypedList<b>)(this.bField)) ?? (this.bField =
+                return this.bField ?? (this.bField =
                             new XTypedList<b>(this, LinqToXsdTypeManager.Instance, XName.Get("b", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -336,7 +336,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;big></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/big.htm">big</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "big"
         public System.Collections.Generic.IList<big> big {
             get {
-                return ((XTypedList<big>)(this.bigField)) ?? (this.bigField =
+                return this.bigField ?? (this.bigField =
                             new XTypedList<big>(this, LinqToXsdTypeManager.Instance, XName.Get("big", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -355,7 +355,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;small></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/small.htm">small</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "small"
         public System.Collections.Generic.IList<small> small {
             get {
-                return ((XTypedList<small>)(this.smallField)) ?? (this.smallField =
+                return this.smallField ?? (this.smallField =
                             new XTypedList<small>(this, LinqToXsdTypeManager.Instance, XName.Get("small", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -374,7 +374,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;em></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/em.htm">em</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "em"
         public System.Collections.Generic.IList<em> em {
             get {
-                return ((XTypedList<em>)(this.emField)) ?? (this.emField =
+                return this.emField ?? (this.emField =
                             new XTypedList<em>(this, LinqToXsdTypeManager.Instance, XName.Get("em", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -393,7 +393,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;strong></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/strong.htm">strong</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "strong"
         public System.Collections.Generic.IList<strong> strong {
             get {
-                return ((XTypedList<strong>)(this.strongField)) ?? (this.strongField =
+                return this.strongField ?? (this.strongField =
                             new XTypedList<strong>(this, LinqToXsdTypeManager.Instance, XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -412,7 +412,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;dfn></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/dfn.htm">dfn</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "dfn"
         public System.Collections.Generic.IList<dfn> dfn {
             get {
-                return ((XTypedList<dfn>)(this.dfnField)) ?? (this.dfnField =
+                return this.dfnField ?? (this.dfnField =
                             new XTypedList<dfn>(this, LinqToXsdTypeManager.Instance, XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -431,7 +431,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;code></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/code.htm">code</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "code"
         public System.Collections.Generic.IList<code> code {
             get {
-                return ((XTypedList<code>)(this.codeField)) ?? (this.codeField =
+                return this.codeField ?? (this.codeField =
                             new XTypedList<code>(this, LinqToXsdTypeManager.Instance, XName.Get("code", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -450,7 +450,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;q></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/q.htm">q</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "q"
         public System.Collections.Generic.IList<q> q {
             get {
-                return ((XTypedList<q>)(this.qField)) ?? (this.qField =
+                return this.qField ?? (this.qField =
                             new XTypedList<q>(this, LinqToXsdTypeManager.Instance, XName.Get("q", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -469,7 +469,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;sub></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/sub.htm">sub</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "sub"
         public System.Collections.Generic.IList<sub> sub {
             get {
-                return ((XTypedList<sub>)(this.subField)) ?? (this.subField =
+                return this.subField ?? (this.subField =
                             new XTypedList<sub>(this, LinqToXsdTypeManager.Instance, XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -488,7 +488,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;sup></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/sup.htm">sup</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "sup"
         public System.Collections.Generic.IList<sup> sup {
             get {
-                return ((XTypedList<sup>)(this.supField)) ?? (this.supField =
+                return this.supField ?? (this.supField =
                             new XTypedList<sup>(this, LinqToXsdTypeManager.Instance, XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -507,7 +507,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;samp></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/samp.htm">samp</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "samp"
         public System.Collections.Generic.IList<samp> samp {
             get {
-                return ((XTypedList<samp>)(this.sampField)) ?? (this.sampField =
+                return this.sampField ?? (this.sampField =
                             new XTypedList<samp>(this, LinqToXsdTypeManager.Instance, XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -526,7 +526,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;kbd></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/kbd.htm">kbd</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "kbd"
         public System.Collections.Generic.IList<kbd> kbd {
             get {
-                return ((XTypedList<kbd>)(this.kbdField)) ?? (this.kbdField =
+                return this.kbdField ?? (this.kbdField =
                             new XTypedList<kbd>(this, LinqToXsdTypeManager.Instance, XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -545,7 +545,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;@var></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/var.htm">var</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "var"
         public System.Collections.Generic.IList<var> @var {
             get {
-                return ((XTypedList<var>)(this.varField)) ?? (this.varField =
+                return this.varField ?? (this.varField =
                             new XTypedList<var>(this, LinqToXsdTypeManager.Instance, XName.Get("var", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -564,7 +564,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;cite></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/cite.htm">cite</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "cite"
         public System.Collections.Generic.IList<cite> cite {
             get {
-                return ((XTypedList<cite>)(this.citeField)) ?? (this.citeField =
+                return this.citeField ?? (this.citeField =
                             new XTypedList<cite>(this, LinqToXsdTypeManager.Instance, XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -583,7 +583,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;abbr></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/abbr.htm">abbr</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "abbr"
         public System.Collections.Generic.IList<abbr> abbr {
             get {
-                return ((XTypedList<abbr>)(this.abbrField)) ?? (this.abbrField =
+                return this.abbrField ?? (this.abbrField =
                             new XTypedList<abbr>(this, LinqToXsdTypeManager.Instance, XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {
@@ -602,7 +602,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         /// <span class="syntax">&lt;xs:element/></span> Children A collection (<span class="syntax">List&lt;acronym></span>) of <a class="schema" href="http://www.telvotra.org/onix/2.1/reference/acronym.htm">acronym</a> objects. Represents child elements of type <span class="syntax">xs:element</span>. Expected cardinality is [0…*]. This collection corresponds to the <span class="syntax">&lt;xs:element></span> with <span class="attribute_name">ref</span> attribute equal to "acronym"
         public System.Collections.Generic.IList<acronym> acronym {
             get {
-                return ((XTypedList<acronym>)(this.acronymField)) ?? (this.acronymField =
+                return this.acronymField ?? (this.acronymField =
                             new XTypedList<acronym>(this, LinqToXsdTypeManager.Instance, XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference")));
             }
             set {

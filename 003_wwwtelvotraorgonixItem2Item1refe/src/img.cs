@@ -10,7 +10,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         // to a typed instance. Users shouldn't call this explicit conversion operator. It is
         // declared public due to limitation of C# language.
         public static explicit operator img(System.Xml.Linq.XElement xe) {
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<img>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<img>(xe, LinqToXsdTypeManager.Instance);
         }
         
         public img() {

@@ -151,7 +151,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // The type manager passed here must be the same one returned by
             // IXMetaData.TypeManager. Otherwise child elements could be wrapped with different
             // typed classes depending on how the object was reached.
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<@object>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<@object>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -180,7 +180,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                     // The namespace URI must match the one in BuildElementDictionary and
                     // SchemaName. A child written under a different URI would not be found by this
                     // list.
-                    this.paramField = new Xml.Schema.Linq.XTypedList<param>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("param", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.paramField = new Xml.Schema.Linq.XTypedList<param>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("param", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.paramField;
             }
@@ -193,7 +193,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                     if ((this.paramField == null)) {
                         // This is the first assignment when no list exists yet. Initialize binds
                         // the new list to this element and loads it from the given values.
-                        this.paramField = Xml.Schema.Linq.XTypedList<param>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("param", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.paramField = Xml.Schema.Linq.XTypedList<param>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("param", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         // A list already exists, so its contents are replaced in place. Any
@@ -208,7 +208,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<p> p {
             get {
                 if ((this.pField == null)) {
-                    this.pField = new Xml.Schema.Linq.XTypedList<p>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("p", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.pField = new Xml.Schema.Linq.XTypedList<p>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("p", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.pField;
             }
@@ -218,7 +218,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.pField == null)) {
-                        this.pField = Xml.Schema.Linq.XTypedList<p>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("p", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.pField = Xml.Schema.Linq.XTypedList<p>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("p", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.pField, value);
@@ -230,7 +230,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<h1> h1 {
             get {
                 if ((this.h1Field == null)) {
-                    this.h1Field = new Xml.Schema.Linq.XTypedList<h1>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("h1", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h1Field = new Xml.Schema.Linq.XTypedList<h1>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("h1", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h1Field;
             }
@@ -240,7 +240,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.h1Field == null)) {
-                        this.h1Field = Xml.Schema.Linq.XTypedList<h1>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("h1", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h1Field = Xml.Schema.Linq.XTypedList<h1>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("h1", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.h1Field, value);
@@ -252,7 +252,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<h2> h2 {
             get {
                 if ((this.h2Field == null)) {
-                    this.h2Field = new Xml.Schema.Linq.XTypedList<h2>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("h2", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h2Field = new Xml.Schema.Linq.XTypedList<h2>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("h2", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h2Field;
             }
@@ -262,7 +262,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.h2Field == null)) {
-                        this.h2Field = Xml.Schema.Linq.XTypedList<h2>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("h2", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h2Field = Xml.Schema.Linq.XTypedList<h2>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("h2", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.h2Field, value);
@@ -274,7 +274,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<h3> h3 {
             get {
                 if ((this.h3Field == null)) {
-                    this.h3Field = new Xml.Schema.Linq.XTypedList<h3>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("h3", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h3Field = new Xml.Schema.Linq.XTypedList<h3>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("h3", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h3Field;
             }
@@ -284,7 +284,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.h3Field == null)) {
-                        this.h3Field = Xml.Schema.Linq.XTypedList<h3>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("h3", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h3Field = Xml.Schema.Linq.XTypedList<h3>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("h3", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.h3Field, value);
@@ -296,7 +296,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<h4> h4 {
             get {
                 if ((this.h4Field == null)) {
-                    this.h4Field = new Xml.Schema.Linq.XTypedList<h4>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("h4", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h4Field = new Xml.Schema.Linq.XTypedList<h4>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("h4", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h4Field;
             }
@@ -306,7 +306,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.h4Field == null)) {
-                        this.h4Field = Xml.Schema.Linq.XTypedList<h4>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("h4", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h4Field = Xml.Schema.Linq.XTypedList<h4>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("h4", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.h4Field, value);
@@ -318,7 +318,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<h5> h5 {
             get {
                 if ((this.h5Field == null)) {
-                    this.h5Field = new Xml.Schema.Linq.XTypedList<h5>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("h5", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h5Field = new Xml.Schema.Linq.XTypedList<h5>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("h5", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h5Field;
             }
@@ -328,7 +328,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.h5Field == null)) {
-                        this.h5Field = Xml.Schema.Linq.XTypedList<h5>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("h5", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h5Field = Xml.Schema.Linq.XTypedList<h5>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("h5", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.h5Field, value);
@@ -340,7 +340,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<h6> h6 {
             get {
                 if ((this.h6Field == null)) {
-                    this.h6Field = new Xml.Schema.Linq.XTypedList<h6>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("h6", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.h6Field = new Xml.Schema.Linq.XTypedList<h6>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("h6", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.h6Field;
             }
@@ -350,7 +350,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.h6Field == null)) {
-                        this.h6Field = Xml.Schema.Linq.XTypedList<h6>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("h6", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.h6Field = Xml.Schema.Linq.XTypedList<h6>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("h6", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.h6Field, value);
@@ -362,7 +362,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<div> div {
             get {
                 if ((this.divField == null)) {
-                    this.divField = new Xml.Schema.Linq.XTypedList<div>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("div", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.divField = new Xml.Schema.Linq.XTypedList<div>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("div", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.divField;
             }
@@ -372,7 +372,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.divField == null)) {
-                        this.divField = Xml.Schema.Linq.XTypedList<div>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("div", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.divField = Xml.Schema.Linq.XTypedList<div>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("div", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.divField, value);
@@ -384,7 +384,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<ul> ul {
             get {
                 if ((this.ulField == null)) {
-                    this.ulField = new Xml.Schema.Linq.XTypedList<ul>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("ul", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ulField = new Xml.Schema.Linq.XTypedList<ul>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ul", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ulField;
             }
@@ -394,7 +394,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ulField == null)) {
-                        this.ulField = Xml.Schema.Linq.XTypedList<ul>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("ul", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ulField = Xml.Schema.Linq.XTypedList<ul>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ul", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.ulField, value);
@@ -406,7 +406,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<ol> ol {
             get {
                 if ((this.olField == null)) {
-                    this.olField = new Xml.Schema.Linq.XTypedList<ol>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("ol", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.olField = new Xml.Schema.Linq.XTypedList<ol>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ol", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.olField;
             }
@@ -416,7 +416,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.olField == null)) {
-                        this.olField = Xml.Schema.Linq.XTypedList<ol>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("ol", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.olField = Xml.Schema.Linq.XTypedList<ol>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ol", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.olField, value);
@@ -428,7 +428,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<dl> dl {
             get {
                 if ((this.dlField == null)) {
-                    this.dlField = new Xml.Schema.Linq.XTypedList<dl>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("dl", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.dlField = new Xml.Schema.Linq.XTypedList<dl>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("dl", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.dlField;
             }
@@ -438,7 +438,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.dlField == null)) {
-                        this.dlField = Xml.Schema.Linq.XTypedList<dl>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("dl", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.dlField = Xml.Schema.Linq.XTypedList<dl>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("dl", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.dlField, value);
@@ -450,7 +450,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<pre> pre {
             get {
                 if ((this.preField == null)) {
-                    this.preField = new Xml.Schema.Linq.XTypedList<pre>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("pre", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.preField = new Xml.Schema.Linq.XTypedList<pre>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("pre", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.preField;
             }
@@ -460,7 +460,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.preField == null)) {
-                        this.preField = Xml.Schema.Linq.XTypedList<pre>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("pre", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.preField = Xml.Schema.Linq.XTypedList<pre>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("pre", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.preField, value);
@@ -472,7 +472,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<hr> hr {
             get {
                 if ((this.hrField == null)) {
-                    this.hrField = new Xml.Schema.Linq.XTypedList<hr>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("hr", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.hrField = new Xml.Schema.Linq.XTypedList<hr>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("hr", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.hrField;
             }
@@ -482,7 +482,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.hrField == null)) {
-                        this.hrField = Xml.Schema.Linq.XTypedList<hr>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("hr", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.hrField = Xml.Schema.Linq.XTypedList<hr>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("hr", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.hrField, value);
@@ -494,7 +494,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<blockquote> blockquote {
             get {
                 if ((this.blockquoteField == null)) {
-                    this.blockquoteField = new Xml.Schema.Linq.XTypedList<blockquote>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("blockquote", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.blockquoteField = new Xml.Schema.Linq.XTypedList<blockquote>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("blockquote", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.blockquoteField;
             }
@@ -504,7 +504,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.blockquoteField == null)) {
-                        this.blockquoteField = Xml.Schema.Linq.XTypedList<blockquote>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("blockquote", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.blockquoteField = Xml.Schema.Linq.XTypedList<blockquote>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("blockquote", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.blockquoteField, value);
@@ -516,7 +516,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<address> address {
             get {
                 if ((this.addressField == null)) {
-                    this.addressField = new Xml.Schema.Linq.XTypedList<address>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("address", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.addressField = new Xml.Schema.Linq.XTypedList<address>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("address", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.addressField;
             }
@@ -526,7 +526,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.addressField == null)) {
-                        this.addressField = Xml.Schema.Linq.XTypedList<address>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("address", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.addressField = Xml.Schema.Linq.XTypedList<address>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("address", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.addressField, value);
@@ -538,7 +538,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<table> table {
             get {
                 if ((this.tableField == null)) {
-                    this.tableField = new Xml.Schema.Linq.XTypedList<table>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("table", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.tableField = new Xml.Schema.Linq.XTypedList<table>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("table", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.tableField;
             }
@@ -548,7 +548,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.tableField == null)) {
-                        this.tableField = Xml.Schema.Linq.XTypedList<table>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("table", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.tableField = Xml.Schema.Linq.XTypedList<table>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("table", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.tableField, value);
@@ -560,7 +560,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<a> a {
             get {
                 if ((this.aField == null)) {
-                    this.aField = new Xml.Schema.Linq.XTypedList<a>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.aField = new Xml.Schema.Linq.XTypedList<a>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.aField;
             }
@@ -570,7 +570,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.aField == null)) {
-                        this.aField = Xml.Schema.Linq.XTypedList<a>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.aField = Xml.Schema.Linq.XTypedList<a>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("a", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.aField, value);
@@ -582,7 +582,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<br> br {
             get {
                 if ((this.brField == null)) {
-                    this.brField = new Xml.Schema.Linq.XTypedList<br>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.brField = new Xml.Schema.Linq.XTypedList<br>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.brField;
             }
@@ -592,7 +592,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.brField == null)) {
-                        this.brField = Xml.Schema.Linq.XTypedList<br>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.brField = Xml.Schema.Linq.XTypedList<br>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("br", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.brField, value);
@@ -604,7 +604,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<span> span {
             get {
                 if ((this.spanField == null)) {
-                    this.spanField = new Xml.Schema.Linq.XTypedList<span>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.spanField = new Xml.Schema.Linq.XTypedList<span>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.spanField;
             }
@@ -614,7 +614,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.spanField == null)) {
-                        this.spanField = Xml.Schema.Linq.XTypedList<span>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.spanField = Xml.Schema.Linq.XTypedList<span>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("span", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.spanField, value);
@@ -626,7 +626,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<bdo> bdo {
             get {
                 if ((this.bdoField == null)) {
-                    this.bdoField = new Xml.Schema.Linq.XTypedList<bdo>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bdoField = new Xml.Schema.Linq.XTypedList<bdo>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bdoField;
             }
@@ -636,7 +636,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.bdoField == null)) {
-                        this.bdoField = Xml.Schema.Linq.XTypedList<bdo>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bdoField = Xml.Schema.Linq.XTypedList<bdo>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("bdo", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.bdoField, value);
@@ -650,7 +650,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 if ((this.object1Field == null)) {
                     // The local name here is "object", not "object1". Only the C# property name
                     // differs from the XML name.
-                    this.object1Field = new Xml.Schema.Linq.XTypedList<@object>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.object1Field = new Xml.Schema.Linq.XTypedList<@object>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.object1Field;
             }
@@ -660,7 +660,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.object1Field == null)) {
-                        this.object1Field = Xml.Schema.Linq.XTypedList<@object>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.object1Field = Xml.Schema.Linq.XTypedList<@object>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("object", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.object1Field, value);
@@ -672,7 +672,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<img> img {
             get {
                 if ((this.imgField == null)) {
-                    this.imgField = new Xml.Schema.Linq.XTypedList<img>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.imgField = new Xml.Schema.Linq.XTypedList<img>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.imgField;
             }
@@ -682,7 +682,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.imgField == null)) {
-                        this.imgField = Xml.Schema.Linq.XTypedList<img>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.imgField = Xml.Schema.Linq.XTypedList<img>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("img", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.imgField, value);
@@ -694,7 +694,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<map> map {
             get {
                 if ((this.mapField == null)) {
-                    this.mapField = new Xml.Schema.Linq.XTypedList<map>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.mapField = new Xml.Schema.Linq.XTypedList<map>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.mapField;
             }
@@ -704,7 +704,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.mapField == null)) {
-                        this.mapField = Xml.Schema.Linq.XTypedList<map>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.mapField = Xml.Schema.Linq.XTypedList<map>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("map", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.mapField, value);
@@ -716,7 +716,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<tt> tt {
             get {
                 if ((this.ttField == null)) {
-                    this.ttField = new Xml.Schema.Linq.XTypedList<tt>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.ttField = new Xml.Schema.Linq.XTypedList<tt>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.ttField;
             }
@@ -726,7 +726,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.ttField == null)) {
-                        this.ttField = Xml.Schema.Linq.XTypedList<tt>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.ttField = Xml.Schema.Linq.XTypedList<tt>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("tt", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.ttField, value);
@@ -738,7 +738,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<i> i {
             get {
                 if ((this.iField == null)) {
-                    this.iField = new Xml.Schema.Linq.XTypedList<i>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.iField = new Xml.Schema.Linq.XTypedList<i>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.iField;
             }
@@ -748,7 +748,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.iField == null)) {
-                        this.iField = Xml.Schema.Linq.XTypedList<i>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.iField = Xml.Schema.Linq.XTypedList<i>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("i", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.iField, value);
@@ -760,7 +760,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<b> b {
             get {
                 if ((this.bField == null)) {
-                    this.bField = new Xml.Schema.Linq.XTypedList<b>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bField = new Xml.Schema.Linq.XTypedList<b>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bField;
             }
@@ -770,7 +770,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.bField == null)) {
-                        this.bField = Xml.Schema.Linq.XTypedList<b>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bField = Xml.Schema.Linq.XTypedList<b>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("b", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.bField, value);
@@ -782,7 +782,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<big> big {
             get {
                 if ((this.bigField == null)) {
-                    this.bigField = new Xml.Schema.Linq.XTypedList<big>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.bigField = new Xml.Schema.Linq.XTypedList<big>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.bigField;
             }
@@ -792,7 +792,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.bigField == null)) {
-                        this.bigField = Xml.Schema.Linq.XTypedList<big>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.bigField = Xml.Schema.Linq.XTypedList<big>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("big", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.bigField, value);
@@ -804,7 +804,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<small> small {
             get {
                 if ((this.smallField == null)) {
-                    this.smallField = new Xml.Schema.Linq.XTypedList<small>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.smallField = new Xml.Schema.Linq.XTypedList<small>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.smallField;
             }
@@ -814,7 +814,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.smallField == null)) {
-                        this.smallField = Xml.Schema.Linq.XTypedList<small>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.smallField = Xml.Schema.Linq.XTypedList<small>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("small", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.smallField, value);
@@ -826,7 +826,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<em> em {
             get {
                 if ((this.emField == null)) {
-                    this.emField = new Xml.Schema.Linq.XTypedList<em>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.emField = new Xml.Schema.Linq.XTypedList<em>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.emField;
             }
@@ -836,7 +836,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.emField == null)) {
-                        this.emField = Xml.Schema.Linq.XTypedList<em>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.emField = Xml.Schema.Linq.XTypedList<em>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("em", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.emField, value);
@@ -848,7 +848,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<strong> strong {
             get {
                 if ((this.strongField == null)) {
-                    this.strongField = new Xml.Schema.Linq.XTypedList<strong>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.strongField = new Xml.Schema.Linq.XTypedList<strong>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.strongField;
             }
@@ -858,7 +858,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.strongField == null)) {
-                        this.strongField = Xml.Schema.Linq.XTypedList<strong>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.strongField = Xml.Schema.Linq.XTypedList<strong>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("strong", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.strongField, value);
@@ -870,7 +870,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<dfn> dfn {
             get {
                 if ((this.dfnField == null)) {
-                    this.dfnField = new Xml.Schema.Linq.XTypedList<dfn>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.dfnField = new Xml.Schema.Linq.XTypedList<dfn>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.dfnField;
             }
@@ -880,7 +880,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.dfnField == null)) {
-                        this.dfnField = Xml.Schema.Linq.XTypedList<dfn>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.dfnField = Xml.Schema.Linq.XTypedList<dfn>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("dfn", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.dfnField, value);
@@ -892,7 +892,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<code> code {
             get {
                 if ((this.codeField == null)) {
-                    this.codeField = new Xml.Schema.Linq.XTypedList<code>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.codeField = new Xml.Schema.Linq.XTypedList<code>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.codeField;
             }
@@ -902,7 +902,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.codeField == null)) {
-                        this.codeField = Xml.Schema.Linq.XTypedList<code>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.codeField = Xml.Schema.Linq.XTypedList<code>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("code", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.codeField, value);
@@ -914,7 +914,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<q> q {
             get {
                 if ((this.qField == null)) {
-                    this.qField = new Xml.Schema.Linq.XTypedList<q>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.qField = new Xml.Schema.Linq.XTypedList<q>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.qField;
             }
@@ -924,7 +924,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.qField == null)) {
-                        this.qField = Xml.Schema.Linq.XTypedList<q>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.qField = Xml.Schema.Linq.XTypedList<q>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("q", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.qField, value);
@@ -936,7 +936,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<sub> sub {
             get {
                 if ((this.subField == null)) {
-                    this.subField = new Xml.Schema.Linq.XTypedList<sub>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.subField = new Xml.Schema.Linq.XTypedList<sub>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.subField;
             }
@@ -946,7 +946,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.subField == null)) {
-                        this.subField = Xml.Schema.Linq.XTypedList<sub>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.subField = Xml.Schema.Linq.XTypedList<sub>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("sub", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.subField, value);
@@ -958,7 +958,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<sup> sup {
             get {
                 if ((this.supField == null)) {
-                    this.supField = new Xml.Schema.Linq.XTypedList<sup>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.supField = new Xml.Schema.Linq.XTypedList<sup>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.supField;
             }
@@ -968,7 +968,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.supField == null)) {
-                        this.supField = Xml.Schema.Linq.XTypedList<sup>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.supField = Xml.Schema.Linq.XTypedList<sup>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("sup", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.supField, value);
@@ -980,7 +980,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<samp> samp {
             get {
                 if ((this.sampField == null)) {
-                    this.sampField = new Xml.Schema.Linq.XTypedList<samp>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.sampField = new Xml.Schema.Linq.XTypedList<samp>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.sampField;
             }
@@ -990,7 +990,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.sampField == null)) {
-                        this.sampField = Xml.Schema.Linq.XTypedList<samp>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.sampField = Xml.Schema.Linq.XTypedList<samp>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("samp", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.sampField, value);
@@ -1002,7 +1002,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<kbd> kbd {
             get {
                 if ((this.kbdField == null)) {
-                    this.kbdField = new Xml.Schema.Linq.XTypedList<kbd>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.kbdField = new Xml.Schema.Linq.XTypedList<kbd>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.kbdField;
             }
@@ -1012,7 +1012,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.kbdField == null)) {
-                        this.kbdField = Xml.Schema.Linq.XTypedList<kbd>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.kbdField = Xml.Schema.Linq.XTypedList<kbd>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("kbd", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.kbdField, value);
@@ -1024,7 +1024,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<var> var {
             get {
                 if ((this.varField == null)) {
-                    this.varField = new Xml.Schema.Linq.XTypedList<var>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.varField = new Xml.Schema.Linq.XTypedList<var>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.varField;
             }
@@ -1034,7 +1034,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.varField == null)) {
-                        this.varField = Xml.Schema.Linq.XTypedList<var>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.varField = Xml.Schema.Linq.XTypedList<var>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("var", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.varField, value);
@@ -1046,7 +1046,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<cite> cite {
             get {
                 if ((this.citeField == null)) {
-                    this.citeField = new Xml.Schema.Linq.XTypedList<cite>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.citeField = new Xml.Schema.Linq.XTypedList<cite>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.citeField;
             }
@@ -1056,7 +1056,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.citeField == null)) {
-                        this.citeField = Xml.Schema.Linq.XTypedList<cite>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.citeField = Xml.Schema.Linq.XTypedList<cite>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("cite", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.citeField, value);
@@ -1068,7 +1068,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<abbr> abbr {
             get {
                 if ((this.abbrField == null)) {
-                    this.abbrField = new Xml.Schema.Linq.XTypedList<abbr>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.abbrField = new Xml.Schema.Linq.XTypedList<abbr>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.abbrField;
             }
@@ -1078,7 +1078,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.abbrField == null)) {
-                        this.abbrField = Xml.Schema.Linq.XTypedList<abbr>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.abbrField = Xml.Schema.Linq.XTypedList<abbr>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("abbr", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.abbrField, value);
@@ -1090,7 +1090,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public System.Collections.Generic.IList<acronym> acronym {
             get {
                 if ((this.acronymField == null)) {
-                    this.acronymField = new Xml.Schema.Linq.XTypedList<acronym>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
+                    this.acronymField = new Xml.Schema.Linq.XTypedList<acronym>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
                 }
                 return this.acronymField;
             }
@@ -1100,7 +1100,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
                 }
                 else {
                     if ((this.acronymField == null)) {
-                        this.acronymField = Xml.Schema.Linq.XTypedList<acronym>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
+                        this.acronymField = Xml.Schema.Linq.XTypedList<acronym>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("acronym", "http://www.telvotra.org/onix/2.1/reference"));
                     }
                     else {
                         Xml.Schema.Linq.XTypedServices.SetList(this.acronymField, value);

@@ -71,11 +71,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				System.Xml.Linq.XAttribute attr = base.Attribute(System.Xml.Linq.XName.Get("id", ""));
 				// Reads the id attribute typed as xs:ID; when the attribute is absent, ParseValue
 				// gets a null attribute.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Id).Datatype)));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Id).Datatype);
 			}
 			set
 			{
-				base.SetAttribute(System.Xml.Linq.XName.Get("id", ""), value, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Id).Datatype)));
+				base.SetAttribute(System.Xml.Linq.XName.Get("id", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Id).Datatype);
 			}
 		}
 		
@@ -86,11 +86,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				// Attribute names use the empty namespace, so an id, class, style, title, lang or
 				// dir attribute that carries a namespace prefix is not matched.
 				System.Xml.Linq.XAttribute attr = base.Attribute(System.Xml.Linq.XName.Get("class", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				base.SetAttribute(System.Xml.Linq.XName.Get("class", ""), value, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+				base.SetAttribute(System.Xml.Linq.XName.Get("class", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		
@@ -99,11 +99,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				System.Xml.Linq.XAttribute attr = base.Attribute(System.Xml.Linq.XName.Get("style", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				base.SetAttribute(System.Xml.Linq.XName.Get("style", ""), value, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+				base.SetAttribute(System.Xml.Linq.XName.Get("style", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		
@@ -112,11 +112,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				System.Xml.Linq.XAttribute attr = base.Attribute(System.Xml.Linq.XName.Get("title", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 			set
 			{
-				base.SetAttribute(System.Xml.Linq.XName.Get("title", ""), value, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype)));
+				base.SetAttribute(System.Xml.Linq.XName.Get("title", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		
@@ -127,11 +127,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				System.Xml.Linq.XAttribute attr = base.Attribute(System.Xml.Linq.XName.Get("lang", ""));
 				// lang and dir are read and written as NMTOKEN, not as free strings like class,
 				// style and title.
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype)));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
 			}
 			set
 			{
-				base.SetAttribute(System.Xml.Linq.XName.Get("lang", ""), value, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype)));
+				base.SetAttribute(System.Xml.Linq.XName.Get("lang", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
 			}
 		}
 		
@@ -140,11 +140,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get
 			{
 				System.Xml.Linq.XAttribute attr = base.Attribute(System.Xml.Linq.XName.Get("dir", ""));
-				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype)));
+				return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
 			}
 			set
 			{
-				base.SetAttribute(System.Xml.Linq.XName.Get("dir", ""), value, ((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype)));
+				base.SetAttribute(System.Xml.Linq.XName.Get("dir", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
 			}
 		}
 		

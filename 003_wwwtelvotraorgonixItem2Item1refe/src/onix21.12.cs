@@ -64,8 +64,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 // Untyped is the underlying XElement, and its text content is the element's value.
-                XElement untypedValue = this.Untyped;
-                return XTypedServices.ParseValue<string>(untypedValue, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -395,8 +395,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement untypedValue = this.Untyped;
-                return XTypedServices.ParseValue<string>(untypedValue, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -696,8 +696,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XElement untypedValue = this.Untyped;
-                return XTypedServices.ParseValue<string>(untypedValue, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {

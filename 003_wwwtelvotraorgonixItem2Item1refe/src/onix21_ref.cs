@@ -17,7 +17,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
         public static explicit operator PricePer(XElement xe)
         {
-            return XTypedServices.ToXTypedElement<PricePer>(xe, (ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<PricePer>(xe, LinqToXsdTypeManager.Instance);
         }
         public PricePer() : base() { }
 
@@ -28,8 +28,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // The getter reads the element's text through the untyped XElement without
                 // checking it against List60. Only the setter validates, so a loaded document can
                 // hold a code outside the list and still be read back.
-                XElement value = this.Untyped;
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -101,11 +101,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("textformat", ""));
+                XAttribute attribute = this.Attribute(XName.Get("textformat", ""));
                 // When the attribute is absent the default "00" is returned, so a caller cannot
                 // tell a missing attribute from an explicit "00". Saving does not add the
                 // attribute unless it was set.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
             {
@@ -120,9 +120,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("textcase", ""));
+                XAttribute attribute = this.Attribute(XName.Get("textcase", ""));
                 // The default is returned only on read. "00" is never written unless assigned.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
             {
@@ -135,10 +135,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("language", ""));
+                XAttribute attribute = this.Attribute(XName.Get("language", ""));
                 // This attribute has no default, so the result is whatever ParseValue gives for a
                 // missing attribute. Callers should allow for a null or empty result.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -151,8 +151,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -163,8 +163,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -179,10 +179,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("sourcetype", ""));
+                XAttribute attribute = this.Attribute(XName.Get("sourcetype", ""));
                 // As with textformat and textcase, "00" is supplied only when the attribute is
                 // absent.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
             {
@@ -194,8 +194,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -288,7 +288,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
         public static explicit operator PriceQualifier(XElement xe)
         {
-            return XTypedServices.ToXTypedElement<PriceQualifier>(xe, (ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<PriceQualifier>(xe, LinqToXsdTypeManager.Instance);
         }
         public PriceQualifier() : base() { }
 
@@ -297,8 +297,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 // The getter does not validate. Only the setter checks the value against List59.
-                XElement value = this.Untyped;
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -365,9 +365,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("textformat", ""));
+                XAttribute attribute = this.Attribute(XName.Get("textformat", ""));
                 // An absent attribute reads as "00", but nothing is written back to the XML.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
             {
@@ -382,9 +382,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("textcase", ""));
+                XAttribute attribute = this.Attribute(XName.Get("textcase", ""));
                 // "00" is used when the attribute is absent, and it is applied on read only.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
             {
@@ -397,10 +397,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("language", ""));
+                XAttribute attribute = this.Attribute(XName.Get("language", ""));
                 // There is no default here, so an absent attribute yields ParseValue's empty
                 // result.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -413,8 +413,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -425,8 +425,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -441,9 +441,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("sourcetype", ""));
+                XAttribute attribute = this.Attribute(XName.Get("sourcetype", ""));
                 // "00" is returned only when the attribute is missing.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
             {
@@ -455,8 +455,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -545,7 +545,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
     {
         public static explicit operator PriceStatus(XElement xe)
         {
-            return XTypedServices.ToXTypedElement<PriceStatus>(xe, (ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<PriceStatus>(xe, LinqToXsdTypeManager.Instance);
         }
         public PriceStatus() : base() { }
 
@@ -555,8 +555,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             {
                 // The getter does not check the value against List61, so codes read from a
                 // document are not validated.
-                XElement value = this.Untyped;
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -623,9 +623,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("textformat", ""));
+                XAttribute attribute = this.Attribute(XName.Get("textformat", ""));
                 // A missing attribute reads as "00", and the default is never stored.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set
             {
@@ -640,9 +640,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("textcase", ""));
+                XAttribute attribute = this.Attribute(XName.Get("textcase", ""));
                 // The "00" default is applied on read only.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set
             {
@@ -655,9 +655,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("language", ""));
+                XAttribute attribute = this.Attribute(XName.Get("language", ""));
                 // With no default, an absent attribute gives ParseValue's empty result.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -670,8 +670,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("transliteration", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("transliteration", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -682,8 +682,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("datestamp", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("datestamp", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -698,9 +698,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("sourcetype", ""));
+                XAttribute attribute = this.Attribute(XName.Get("sourcetype", ""));
                 // "00" is returned only when the attribute is absent.
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set
             {
@@ -712,8 +712,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         {
             get
             {
-                XAttribute value = this.Attribute(XName.Get("sourcename", ""));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XAttribute attribute = this.Attribute(XName.Get("sourcename", ""));
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {

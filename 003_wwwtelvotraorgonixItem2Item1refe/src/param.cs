@@ -31,7 +31,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             // The conversion goes through the shared type manager, so the XElement must carry this
             // element's schema name in the reference namespace. It wraps the existing element
             // rather than building a separate tree.
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<param>(xe, (Xml.Schema.Linq.ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<param>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>

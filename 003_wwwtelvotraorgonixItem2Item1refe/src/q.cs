@@ -910,13 +910,13 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("id", ""));
                 // A missing attribute is passed on as a null XAttribute, and ParseValue decides
                 // the result for that case.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Id))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Id).Datatype);
             }
             set
             {
                 // Setting goes through SetAttribute with the ID datatype, so the value is
                 // converted by that type's rules.
-                this.SetAttribute(System.Xml.Linq.XName.Get("id", ""), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Id))).Datatype);
+                this.SetAttribute(System.Xml.Linq.XName.Get("id", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Id).Datatype);
             }
         }
         
@@ -929,11 +929,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("class", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
-                this.SetAttribute(System.Xml.Linq.XName.Get("class", ""), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                this.SetAttribute(System.Xml.Linq.XName.Get("class", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
@@ -945,11 +945,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("style", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
-                this.SetAttribute(System.Xml.Linq.XName.Get("style", ""), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                this.SetAttribute(System.Xml.Linq.XName.Get("style", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
@@ -958,11 +958,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("title", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
-                this.SetAttribute(System.Xml.Linq.XName.Get("title", ""), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                this.SetAttribute(System.Xml.Linq.XName.Get("title", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
         
@@ -975,11 +975,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("lang", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
             set
             {
-                this.SetAttribute(System.Xml.Linq.XName.Get("lang", ""), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken))).Datatype);
+                this.SetAttribute(System.Xml.Linq.XName.Get("lang", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
         }
         
@@ -991,11 +991,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
             get
             {
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("dir", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
             set
             {
-                this.SetAttribute(System.Xml.Linq.XName.Get("dir", ""), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken))).Datatype);
+                this.SetAttribute(System.Xml.Linq.XName.Get("dir", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
         }
         
@@ -1012,11 +1012,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
                 // uses the reference namespace. Mixing these up would make the lookup find
                 // nothing.
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("cite", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
-                this.SetAttribute(System.Xml.Linq.XName.Get("cite", ""), value, ((System.Xml.Schema.XmlSchemaSimpleType)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String))).Datatype);
+                this.SetAttribute(System.Xml.Linq.XName.Get("cite", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
         }
 

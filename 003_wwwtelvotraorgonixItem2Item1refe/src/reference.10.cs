@@ -43,8 +43,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XElement d = this.Untyped;
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -97,11 +97,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("textformat", ""));
+                XAttribute attribute = Attribute(XName.Get("textformat", ""));
                 // When the attribute is absent, the default is passed in as a fallback, so a
                 // reader gets "00" instead of null. The setter does not write that default, so an
                 // unset attribute stays absent from saved XML.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDescription.textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDescription.textformatDefaultValue);
             }
             set
             {
@@ -113,10 +113,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("textcase", ""));
+                XAttribute attribute = Attribute(XName.Get("textcase", ""));
                 // When the attribute is missing, the default "00" is returned. Reading this value
                 // does not add the attribute to the element.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDescription.textcaseDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDescription.textcaseDefaultValue);
             }
             set
             {
@@ -128,10 +128,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("language", ""));
+                XAttribute attribute = Attribute(XName.Get("language", ""));
                 // This attribute has no default, so the getter can return null when the attribute
                 // is absent.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -143,9 +143,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("transliteration", ""));
+                XAttribute attribute = Attribute(XName.Get("transliteration", ""));
                 // No default is supplied, so a missing attribute reads as null.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -157,10 +157,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("datestamp", ""));
+                XAttribute attribute = Attribute(XName.Get("datestamp", ""));
                 // The value is kept as a plain string; it is not parsed as a date, and a missing
                 // attribute reads as null.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -172,10 +172,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("sourcetype", ""));
+                XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
                 // When the attribute is absent, the getter falls back to "00"; only an explicit
                 // set writes the attribute.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDescription.sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDescription.sourcetypeDefaultValue);
             }
             set
             {
@@ -187,9 +187,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("sourcename", ""));
+                XAttribute attribute = Attribute(XName.Get("sourcename", ""));
                 // No default is supplied, so a missing attribute reads as null.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -320,8 +320,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XElement d = this.Untyped;
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = this.Untyped;
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -372,10 +372,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("textformat", ""));
+                XAttribute attribute = Attribute(XName.Get("textformat", ""));
                 // When the attribute is missing, the getter supplies "00". Saved output contains
                 // the attribute only after a set.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDetail.textformatDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDetail.textformatDefaultValue);
             }
             set
             {
@@ -387,10 +387,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("textcase", ""));
+                XAttribute attribute = Attribute(XName.Get("textcase", ""));
                 // When the attribute is absent, the getter falls back to "00", and the element is
                 // not changed by the read.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDetail.textcaseDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDetail.textcaseDefaultValue);
             }
             set
             {
@@ -402,9 +402,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("language", ""));
+                XAttribute attribute = Attribute(XName.Get("language", ""));
                 // This attribute has no default, so a missing attribute reads as null.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -416,9 +416,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("transliteration", ""));
+                XAttribute attribute = Attribute(XName.Get("transliteration", ""));
                 // No default is supplied, so the getter returns null when the attribute is absent.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -430,10 +430,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("datestamp", ""));
+                XAttribute attribute = Attribute(XName.Get("datestamp", ""));
                 // The value is handled as a plain string, with no date parsing, and reads as null
                 // when absent.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -445,9 +445,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("sourcetype", ""));
+                XAttribute attribute = Attribute(XName.Get("sourcetype", ""));
                 // When the attribute is absent, the getter returns "00" instead of null.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDetail.sourcetypeDefaultValue);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype, ProductFormDetail.sourcetypeDefaultValue);
             }
             set
             {
@@ -459,9 +459,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         {
             get
             {
-                XAttribute d = Attribute(XName.Get("sourcename", ""));
+                XAttribute attribute = Attribute(XName.Get("sourcename", ""));
                 // No default is supplied, so a missing attribute reads as null.
-                return XTypedServices.ParseValue<string>(d, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attribute, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {

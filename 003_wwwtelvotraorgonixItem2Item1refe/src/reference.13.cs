@@ -577,9 +577,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			get {
 				// GetElement looks up the child by its namespace-qualified name. A child written
 				// without the reference namespace does not match.
-				System.Xml.Linq.XElement position = GetElement(System.Xml.Linq.XName.Get("SenderIDType", "http://www.telvotra.org/onix/2.1/reference"));
+				System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("SenderIDType", "http://www.telvotra.org/onix/2.1/reference"));
 				
-				return ((SenderIDType)(position));
+				return ((SenderIDType)(element));
 			}
 			// SetElement uses the content model to decide where the child goes. This keeps
 			// SenderIDType ahead of IDTypeName and IDValue in the output.
@@ -588,9 +588,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		
 		public IDTypeName IDTypeName { 
 			get {
-				System.Xml.Linq.XElement position = GetElement(System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
+				System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
 				
-				return ((IDTypeName)(position));
+				return ((IDTypeName)(element));
 			}
 			set { SetElement(System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"), value); }
 		}
@@ -601,9 +601,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 		/// </summary>
 		public IDValue IDValue { 
 			get {
-				System.Xml.Linq.XElement position = GetElement(System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
+				System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
 				
-				return ((IDValue)(position));
+				return ((IDValue)(element));
 			}
 			set { SetElement(System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"), value); }
 		}

@@ -210,7 +210,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             }
         }
         
-        /// <summary>Save the current contents of the XTypedService to a file.</summary>
+        /// <summary>Save the current contents of the XTypedElement to a file.</summary>
 		public void Save(string xmlFile) {
 			// Saving writes the underlying untyped element, so the output holds exactly the
 			// attributes that were set. Defaults and fixed values reported only by the getters are
@@ -218,18 +218,18 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 			global::Xml.Schema.Linq.XTypedServices.Save(xmlFile, this.Untyped);
 		}
 		
-		/// <summary>Save the current contents of the XTypedService to a TextWriter.</summary>
+		/// <summary>Save the current contents of the XTypedElement to a TextWriter.</summary>
 		public void Save(global::System.IO.TextWriter tw) {
 			global::Xml.Schema.Linq.XTypedServices.Save(tw, this.Untyped);
 		}
 		
-		/// <summary>Save the current contents of the XTypedService to an XmlWriter.</summary>
+		/// <summary>Save the current contents of the XTypedElement to an XmlWriter.</summary>
 		public void Save(global::System.Xml.XmlWriter xmlWriter) {
 			global::Xml.Schema.Linq.XTypedServices.Save(xmlWriter, this.Untyped);
 		}
 		
 		/// <summary>
-		/// Creates a XTypedService bound to a file.
+		/// Creates a XTypedElement bound to a file.
 		/// </summary>
 		public static global::www.telvotra.org.onix.Item2.Item1.reference.SuffixToKey Load(string xmlFile) {
 			// Loading goes through the shared type services. If the root element is not
@@ -238,14 +238,14 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 		}
 		
 		/// <summary>
-		/// Creates a XTypedService bound to a TextReader containing XML data.
+		/// Creates a XTypedElement bound to a TextReader containing XML data.
 		/// </summary>
 		public static global::www.telvotra.org.onix.Item2.Item1.reference.SuffixToKey Load(global::System.IO.TextReader xmlFile) {
 			return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.SuffixToKey>(xmlFile);
 		}
 		
 		/// <summary>
-		/// Creates a XTypedService initialized comprising the given Xml.
+		/// Creates a XTypedElement initialized comprising the given Xml.
 		/// </summary>
 		public static global::www.telvotra.org.onix.Item2.Item1.reference.SuffixToKey Parse(string xml) {
 			// Parse takes XML text and not a file path; use Load for files.
@@ -452,39 +452,39 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             }
         }
         
-        /// <summary>Save the current contents of the XTypedService to a file.</summary>
+        /// <summary>Save the current contents of the XTypedElement to a file.</summary>
 		public void Save(string xmlFile) {
 			// Only attributes actually present are written out; the getter defaults are not
 			// materialised.
 			global::Xml.Schema.Linq.XTypedServices.Save(xmlFile, this.Untyped);
 		}
 		
-		/// <summary>Save the current contents of the XTypedService to a TextWriter.</summary>
+		/// <summary>Save the current contents of the XTypedElement to a TextWriter.</summary>
 		public void Save(global::System.IO.TextWriter tw) {
 			global::Xml.Schema.Linq.XTypedServices.Save(tw, this.Untyped);
 		}
 		
-		/// <summary>Save the current contents of the XTypedService to an XmlWriter.</summary>
+		/// <summary>Save the current contents of the XTypedElement to an XmlWriter.</summary>
 		public void Save(global::System.Xml.XmlWriter xmlWriter) {
 			global::Xml.Schema.Linq.XTypedServices.Save(xmlWriter, this.Untyped);
 		}
 		
 		/// <summary>
-		/// Creates a XTypedService bound to a file.
+		/// Creates a XTypedElement bound to a file.
 		/// </summary>
 		public static global::www.telvotra.org.onix.Item2.Item1.reference.SupplierEANLocationNumber Load(string xmlFile) {
 			return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierEANLocationNumber>(xmlFile);
 		}
 		
 		/// <summary>
-		/// Creates a XTypedService bound to a TextReader containing XML data.
+		/// Creates a XTypedElement bound to a TextReader containing XML data.
 		/// </summary>
 		public static global::www.telvotra.org.onix.Item2.Item1.reference.SupplierEANLocationNumber Load(global::System.IO.TextReader xmlFile) {
 			return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierEANLocationNumber>(xmlFile);
 		}
 		
 		/// <summary>
-		/// Creates a XTypedService initialized comprising the given Xml.
+		/// Creates a XTypedElement initialized comprising the given Xml.
 		/// </summary>
 		public static global::www.telvotra.org.onix.Item2.Item1.reference.SupplierEANLocationNumber Parse(string xml) {
 			return global::Xml.Schema.Linq.XTypedServices.Parse<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierEANLocationNumber>(xml);
@@ -687,38 +687,38 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             }
         }
         
-        /// <summary>Save the current contents of the XTypedService to a file.</summary>
+        /// <summary>Save the current contents of the XTypedElement to a file.</summary>
 		public void Save(string xmlFile) {
 			// Only attributes actually present are saved.
 			global::Xml.Schema.Linq.XTypedServices.Save(xmlFile, this.Untyped);
 		}
 		
-		/// <summary>Save the current contents of the XTypedService to a TextWriter.</summary>
+		/// <summary>Save the current contents of the XTypedElement to a TextWriter.</summary>
 		public void Save(global::System.IO.TextWriter tw) {
 			global::Xml.Schema.Linq.XTypedServices.Save(tw, this.Untyped);
 		}
 		
-		/// <summary>Save the current contents of the XTypedService to an XmlWriter.</summary>
+		/// <summary>Save the current contents of the XTypedElement to an XmlWriter.</summary>
 		public void Save(global::System.Xml.XmlWriter xmlWriter) {
 			global::Xml.Schema.Linq.XTypedServices.Save(xmlWriter, this.Untyped);
 		}
 		
 		/// <summary>
-		/// Creates a XTypedService bound to a file.
+		/// Creates a XTypedElement bound to a file.
 		/// </summary>
 		public static global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIDType Load(string xmlFile) {
 			return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIDType>(xmlFile);
 		}
 		
 		/// <summary>
-		/// Creates a XTypedService bound to a TextReader containing XML data.
+		/// Creates a XTypedElement bound to a TextReader containing XML data.
 		/// </summary>
 		public static global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIDType Load(global::System.IO.TextReader xmlFile) {
 			return global::Xml.Schema.Linq.XTypedServices.Load<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIDType>(xmlFile);
 		}
 		
 		/// <summary>
-		/// Creates a XTypedService initialized comprising the given Xml.
+		/// Creates a XTypedElement initialized comprising the given Xml.
 		/// </summary>
 		public static global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIDType Parse(string xml) {
 			return global::Xml.Schema.Linq.XTypedServices.Parse<global::www.telvotra.org.onix.Item2.Item1.reference.SupplierIDType>(xml);

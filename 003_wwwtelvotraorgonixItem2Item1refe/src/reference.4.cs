@@ -32,7 +32,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public static explicit operator ISBN(System.Xml.Linq.XElement xe) {
             // This wraps an existing XElement through the shared type manager instead of building
             // a new element. It lets an ISBN be taken from an already-parsed document tree.
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ISBN>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ISBN>(xe, LinqToXsdTypeManager.Instance);
         }
 
         public ISBN() {
@@ -267,7 +267,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         private static string sourcetypeDefaultValue = "00";
 
         public static explicit operator ISBNOfSet(System.Xml.Linq.XElement xe) {
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ISBNOfSet>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ISBNOfSet>(xe, LinqToXsdTypeManager.Instance);
         }
 
         public ISBNOfSet() {
@@ -476,7 +476,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         private static string sourcetypeDefaultValue = "00";
 
         public static explicit operator ISMN(System.Xml.Linq.XElement xe) {
-            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ISMN>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ISMN>(xe, LinqToXsdTypeManager.Instance);
         }
 
         public ISMN() {

@@ -78,7 +78,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				}
 				// The attribute is written only so it appears in the saved XML; the getter above
 				// never reads it back and always returns the fixed value.
-				this.SetAttribute(System.Xml.Linq.XName.Get("refname", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("refname", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
 			}
 		}
 		public string shortname
@@ -100,7 +100,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				}
 				// The attribute is written as an NMTOKEN, so it keeps the same fixed token when
 				// the element is saved.
-				this.SetAttribute(System.Xml.Linq.XName.Get("shortname", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("shortname", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
 			}
 		}
 		public string textformat
@@ -116,7 +116,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			{
 				// Setting a value does not check it against any code list; it is only typed as an
 				// xs:string.
-				this.SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string textcase
@@ -129,7 +129,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string language
@@ -143,7 +143,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("language", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("language", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string transliteration
@@ -155,7 +155,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("transliteration", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("transliteration", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string datestamp
@@ -167,7 +167,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("datestamp", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("datestamp", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string sourcetype
@@ -180,7 +180,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string sourcename
@@ -192,7 +192,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("sourcename", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("sourcename", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		
@@ -339,7 +339,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				}
 				// The attribute is written for output only; the getter keeps returning the fixed
 				// value.
-				this.SetAttribute(System.Xml.Linq.XName.Get("refname", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("refname", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
 			}
 		}
 		public string shortname
@@ -358,7 +358,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 				{
 					throw new Xml.Schema.Linq.LinqToXsdFixedValueException(value, shortnameFixedValue);
 				}
-				this.SetAttribute(System.Xml.Linq.XName.Get("shortname", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("shortname", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
 			}
 		}
 		public string textformat
@@ -371,7 +371,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("textformat", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string textcase
@@ -384,7 +384,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("textcase", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string language
@@ -397,7 +397,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("language", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("language", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string transliteration
@@ -409,7 +409,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("transliteration", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("transliteration", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string datestamp
@@ -421,7 +421,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("datestamp", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("datestamp", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string sourcetype
@@ -434,7 +434,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("sourcetype", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		public string sourcename
@@ -446,7 +446,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
 			}
 			set
 			{
-				this.SetAttribute(System.Xml.Linq.XName.Get("sourcename", ""), (System.String)value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+				this.SetAttribute(System.Xml.Linq.XName.Get("sourcename", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
 			}
 		}
 		

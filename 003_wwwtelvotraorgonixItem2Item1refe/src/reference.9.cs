@@ -62,8 +62,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public PrizeName PrizeName {
             get {
-                global::System.Xml.Linq.XElement item = base.GetElement(global::System.Xml.Linq.XName.Get("PrizeName", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((PrizeName)(item));
+                global::System.Xml.Linq.XElement element = base.GetElement(global::System.Xml.Linq.XName.Get("PrizeName", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((PrizeName)(element));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("PrizeName", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -75,8 +75,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public PrizeYear PrizeYear {
             get {
-                global::System.Xml.Linq.XElement item = base.GetElement(global::System.Xml.Linq.XName.Get("PrizeYear", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((PrizeYear)(item));
+                global::System.Xml.Linq.XElement element = base.GetElement(global::System.Xml.Linq.XName.Get("PrizeYear", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((PrizeYear)(element));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("PrizeYear", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -85,8 +85,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public PrizeCountry PrizeCountry {
             get {
-                global::System.Xml.Linq.XElement item = base.GetElement(global::System.Xml.Linq.XName.Get("PrizeCountry", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((PrizeCountry)(item));
+                global::System.Xml.Linq.XElement element = base.GetElement(global::System.Xml.Linq.XName.Get("PrizeCountry", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((PrizeCountry)(element));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("PrizeCountry", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -95,8 +95,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public PrizeCode PrizeCode {
             get {
-                global::System.Xml.Linq.XElement item = base.GetElement(global::System.Xml.Linq.XName.Get("PrizeCode", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((PrizeCode)(item));
+                global::System.Xml.Linq.XElement element = base.GetElement(global::System.Xml.Linq.XName.Get("PrizeCode", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((PrizeCode)(element));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("PrizeCode", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -108,8 +108,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public PrizeJury PrizeJury {
             get {
-                global::System.Xml.Linq.XElement item = base.GetElement(global::System.Xml.Linq.XName.Get("PrizeJury", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((PrizeJury)(item));
+                global::System.Xml.Linq.XElement element = base.GetElement(global::System.Xml.Linq.XName.Get("PrizeJury", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((PrizeJury)(element));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("PrizeJury", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -162,11 +162,11 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string textformat {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
                 // When the textformat attribute is absent, the getter yields the default "00"
                 // rather than null. Reading the value therefore cannot tell a missing attribute
                 // from one explicitly set to "00".
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue)));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("textformat", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -178,8 +178,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string textcase {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -192,8 +192,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string language {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("language", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -202,8 +202,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string transliteration {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -215,8 +215,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string datestamp {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -228,8 +228,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string sourcetype {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -238,8 +238,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcename {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -356,8 +356,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string TypedValue {
             get {
-                global::System.Xml.Linq.XElement item = this.Untyped;
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                global::System.Xml.Linq.XElement element = this.Untyped;
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Writes are validated against List41's type definition. Reads through the getter
@@ -420,8 +420,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string textformat {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textformatDefaultValue);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("textformat", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -430,8 +430,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string textcase {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, textcaseDefaultValue);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -440,8 +440,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
 
         public string language {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("language", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -450,8 +450,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string transliteration {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -460,8 +460,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string datestamp {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -470,8 +470,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcetype {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, sourcetypeDefaultValue);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -480,8 +480,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public string sourcename {
             get {
-                global::System.Xml.Linq.XAttribute item = base.Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
-                return ((string)(global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype)));
+                global::System.Xml.Linq.XAttribute attribute = base.Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);

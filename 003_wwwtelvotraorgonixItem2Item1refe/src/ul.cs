@@ -61,7 +61,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         public static explicit operator ul(XElement xe) {
             // The conversion goes through the shared type manager so an untyped element named ul
             // in this namespace comes back as this typed wrapper.
-            return (ul) XTypedServices.ToXTypedElement<ul>(xe, LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<ul>(xe, LinqToXsdTypeManager.Instance);
         }
         
         // This is the constructor that your code can use if you want to 

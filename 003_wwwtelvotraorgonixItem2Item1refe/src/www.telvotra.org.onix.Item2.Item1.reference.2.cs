@@ -47,10 +47,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <value> Typed value for this instance, based on its list of element content and their array or occurrance constraints. </value>
         public string TypedValue {
             get {
-                global::System.Xml.Linq.XElement member = this.Untyped;
+                global::System.Xml.Linq.XElement element = this.Untyped;
                 // The element text is read as a plain string without code list checks, so a value
                 // loaded from a file comes back even if the setter would refuse it.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Validation runs against List20.TypeDefinition, so a string that the code list
@@ -105,10 +105,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <value> Value of the attribute or default value if absent. </value>
         public string textformat {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
                 // When the attribute is absent, the getter returns "00" but nothing is written.
                 // Saving an unchanged element therefore emits no textformat attribute.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceRole.textformatDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceRole.textformatDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("textformat", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -121,10 +121,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <value> Value of the attribute or default value if absent. </value>
         public string textcase {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
                 // The "00" default applies only to reads. An absent attribute stays absent in the
                 // output.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceRole.textcaseDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceRole.textcaseDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -136,10 +136,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///</summary>
         public string language {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("language", ""));
                 // No default is passed here, so the result for an absent attribute is whatever
                 // ParseValue gives for a missing attribute.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -151,8 +151,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///</summary>
         public string transliteration {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -164,8 +164,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///</summary>
         public string datestamp {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -178,10 +178,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <value> Value of the attribute or default value if absent. </value>
         public string sourcetype {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
                 // Reads the attribute or falls back to "00". The default is never stored on the
                 // element.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceRole.sourcetypeDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceRole.sourcetypeDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -193,8 +193,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///</summary>
         public string sourcename {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -216,7 +216,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <summary>
         ///Gets schema origin type.
         ///</summary>
-        /// <value>One of LinqToXsdSchemaOrigin enumerations.</value>
+        /// <value>One of SchemaOrigin enumerations.</value>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
@@ -377,8 +377,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // The child is looked up by its namespace-qualified name. A child with the right
                 // local name in another namespace is not found.
-                global::System.Xml.Linq.XElement member = this.GetElement(global::System.Xml.Linq.XName.Get("ConferenceSponsorIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((ConferenceSponsorIdentifier)(member));
+                global::System.Xml.Linq.XElement element = this.GetElement(global::System.Xml.Linq.XName.Get("ConferenceSponsorIdentifier", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((ConferenceSponsorIdentifier)(element));
             }
             set {
                 // Sets or replaces the single ConferenceSponsorIdentifier child of this element.
@@ -506,9 +506,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <value> Value of the attribute or default value if absent. </value>
         public string textformat {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("textformat", ""));
                 // Falls back to "00" on read only, and writes nothing to the element.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceSponsor.textformatDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceSponsor.textformatDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("textformat", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -521,9 +521,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <value> Value of the attribute or default value if absent. </value>
         public string textcase {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("textcase", ""));
                 // Gives "00" when the attribute is absent, without adding the attribute.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceSponsor.textcaseDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceSponsor.textcaseDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("textcase", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -535,8 +535,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///</summary>
         public string language {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("language", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("language", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("language", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -548,8 +548,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///</summary>
         public string transliteration {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("transliteration", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("transliteration", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -561,8 +561,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///</summary>
         public string datestamp {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("datestamp", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("datestamp", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -575,10 +575,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <value> Value of the attribute or default value if absent. </value>
         public string sourcetype {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("sourcetype", ""));
                 // Gives "00" when the attribute is absent. Only an explicit set writes the
                 // attribute.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceSponsor.sourcetypeDefaultValue);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, ConferenceSponsor.sourcetypeDefaultValue);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcetype", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -590,8 +590,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         ///</summary>
         public string sourcename {
             get {
-                global::System.Xml.Linq.XAttribute member = this.Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(member, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute attribute = this.Attribute(global::System.Xml.Linq.XName.Get("sourcename", ""));
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("sourcename", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -625,7 +625,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// <summary>
         ///Gets schema origin type.
         ///</summary>
-        /// <value>One of LinqToXsdSchemaOrigin enumerations.</value>
+        /// <value>One of SchemaOrigin enumerations.</value>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {

@@ -59,9 +59,9 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
             get {
                 // The getter reads the first child with this name in the reference namespace. An
                 // element in any other namespace is not found.
-                System.Xml.Linq.XElement item = this.GetElement(System.Xml.Linq.XName.Get("LocationIDType", "http://www.telvotra.org/onix/2.1/reference"));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("LocationIDType", "http://www.telvotra.org/onix/2.1/reference"));
                 // The explicit conversion turns the untyped child into its typed wrapper.
-                return ((LocationIDType)(item));
+                return ((LocationIDType)(element));
             }
             set {
                 // Assigning a value replaces the existing child with this name. The new child is
@@ -72,8 +72,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public IDTypeName IDTypeName {
             get {
-                System.Xml.Linq.XElement item = this.GetElement(System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((IDTypeName)(item));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((IDTypeName)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("IDTypeName", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -82,8 +82,8 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         
         public IDValue IDValue {
             get {
-                System.Xml.Linq.XElement item = this.GetElement(System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
-                return ((IDValue)(item));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"));
+                return ((IDValue)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("IDValue", "http://www.telvotra.org/onix/2.1/reference"), value);
@@ -329,10 +329,10 @@ namespace www.telvotra.org.onix.Item2.Item1.reference {
         /// </summary>
         public string TypedValue {
             get {
-                System.Xml.Linq.XElement item = this.Untyped;
+                System.Xml.Linq.XElement element = this.Untyped;
                 // The text is read as a plain string, without the non-empty rule the setter
                 // applies.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // The setter validates against NonEmptyString, so a value that does not meet that

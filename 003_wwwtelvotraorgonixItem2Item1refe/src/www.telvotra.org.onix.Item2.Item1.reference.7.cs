@@ -28,7 +28,7 @@ namespace www.telvotra.org.onix.Item2.Item1.reference
         public string TypedValue
         {
             get {
-                global::System.Xml.Linq.XElement xe = (global::System.Xml.Linq.XElement) Untyped;
+                global::System.Xml.Linq.XElement xe = Untyped;
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(xe, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             // The setter validates against List57.TypeDefinition, but the getter parses as a plain
