@@ -5,7 +5,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Runs the built converter (002) as the README does: in a working folder that holds the feed
+    /// Runs the built converter (LinqBasics) as the README does: in a working folder that holds the feed
     /// and the shipped stylesheet under the program's own file names.
     /// </summary>
     public class ProgramTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The ONIX 2.1 reference typed model (003) as its example uses it: load a reference-tag
+    /// The ONIX 2.1 reference typed model as its example uses it: load a reference-tag
     /// message, read products, titles and prices, change a value, save.
     /// </summary>
     public class ReferenceModelTests

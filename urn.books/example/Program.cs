@@ -6,7 +6,7 @@ namespace UrnBooksExample
 {
     class Program
     {
-        // Usage: urnbooks.example <input books.xml> <output books.xml>
+        // Usage: urn.books.example <input books.xml> <output books.xml>
         static void Main(string[] args)
         {
             XRoot root = XRoot.Load(args[0]);
