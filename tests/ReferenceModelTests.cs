@@ -72,6 +72,10 @@ namespace Tests
             Assert.Equal("03", idType.Untyped.Value);
             Assert.Throws<LinqToXsdException>(() => idType.TypedValue = "99");
             Assert.Equal("03", idType.Untyped.Value);
+
+            TerritoryExcluded territories = new TerritoryExcluded();
+            territories.TypedValue = new List<string> { "US-NY", "GB-ENG" };
+            Assert.Equal("US-NY GB-ENG", territories.Untyped.Value);
         }
 
         [Fact]
